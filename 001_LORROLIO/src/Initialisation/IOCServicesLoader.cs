@@ -1,0 +1,20 @@
+using Microsoft.Extensions.DependencyInjection;
+using Toolbox.Mobile.Data.Repositories.LookUp;
+using Toolbox.Mobile.Diagnostics.Rollbar;
+using Toolbox.Mobile.Diagnostics.MicrosoftApplicationInsights;
+using Toolbox.Mobile.Ui.ViewModels.Navigation;
+
+namespace LORROLIO.Initialisation;
+
+public static class IOCServicesLoader
+{
+    /// <summary>
+    /// Registers the shared UI services first, then the Windows platform services, so those can
+    /// build on the shared ones.
+    /// </summary>
+    public static void Load(IServiceCollection builder)
+    {
+        Ui.Initialisation.IOCServicesLoader.Load(builder);
+        Platforms.Windows.IOCServicesLoader.Load(builder);
+    }
+}

@@ -1,0 +1,26 @@
+using System.Text.Json.Serialization;
+
+using Toolbox.Mobile.Assessments.Model.SupportPlan;
+using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
+using Toolbox.Mobile.Services.Models;
+using Toolbox.Mobile.Services.Models.Addresses;
+using Toolbox.Mobile.Services.Models.Clients;
+using Toolbox.Mobile.Services.Models.EnumTypes;
+using Toolbox.Mobile.Services.Models.Notes;
+using Toolbox.Mobile.Services.Models.SupportPlan;
+using Toolbox.Mobile.Services.Models.SupportPlan.Recommendations;
+using Toolbox.Mobile.Services.Models.SupportPlan.Review;
+
+namespace Toolbox.Mobile.Assessments.Model.Questions;
+
+/// <summary>
+/// Source-generated JSON type metadata for the assessment and support plan models.
+/// </summary>
+[JsonSourceGenerationOptions(WriteIndented = false)]
+[JsonSerializable(typeof(SupportPlanSummaryServiceModel))]
+[JsonSerializable(typeof(SupportPlanReviewServiceModel))]
+[JsonSerializable(typeof(SupportPlanModel))]
+[JsonSerializable(typeof(OtherPersonModel))]
+[JsonSerializable(typeof(RecommendedClassificationModel))]
+[JsonSerializable(typeof(AnswerModel))]
+public partial class AssessmentsSerializerContext : JsonSerializerContext;

@@ -1,0 +1,48 @@
+using System.Text.RegularExpressions;
+using Toolbox.Mobile.Assessments.Ui.ViewModels.Questions;
+using Toolbox.Mobile.Business.Model;
+using Toolbox.Mobile.Ui.Views;
+
+namespace Toolbox.Mobile.Assessments.Ui.Views.Questions;
+
+/// <summary>
+/// Code-behind for HealthConditionSelectQuestion
+/// </summary>
+public partial class HealthConditionSelectQuestion : BaseQuestionControl<ListHealthConditionsVM>
+{
+    /// <summary>
+    /// Match timeout of 2000 ms.
+    /// </summary>
+    [GeneratedRegex(@"\s+", RegexOptions.None, 2000)]
+    private static partial Regex AutoCompleteRegex();
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    public HealthConditionSelectQuestion()
+    {
+        this.InitializeComponent();
+
+        // Items whose whitespace-stripped text starts with the query sort first; the rest keep
+        // their list order because the sort is stable.
+        HCSelectField.FilterSuggestionsFunc = (text) =>
+        {
+            return ((SOLLENORPickerEntry)HCSelectField).ItemsSource.Cast<object>().Where(x =>
+            {
+                // Whitespace is stripped from each item's Concatenated text but not from the typed
+                // text, so a query containing a space matches nothing. Matching is
+                // case-insensitive through invariant lowercasing.
+                return AutoCompleteRegex().Replace(((HealthConditionModel)x).Concatenated.ToLowerInvariant(), string.Empty).Contains(text.ToLowerInvariant());
+            }).OrderByDescending(x => AutoCompleteRegex().Replace(((HealthConditionModel)x).Concatenated, string.Empty).StartsWith(text, System.StringComparison.CurrentCultureIgnoreCase));
+        };
+
+    }
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="viewModel">Associated view model</param>
+    public HealthConditionSelectQuestion(ListHealthConditionsVM viewModel) : this()
+    {
+        this.BindingContext = viewModel;
+    }
+}

@@ -1,0 +1,59 @@
+using System.ComponentModel;
+
+namespace Toolbox.Mobile.Business.Model.EnumTypes
+{
+    /// <summary>
+    /// Category Types of Classification
+    /// </summary>
+    public enum ClassificationCategoryTypeModel
+    {
+
+        /// <summary>
+        /// SaH Class
+        /// </summary>
+        [Description("SaH Class")]
+        SaHClass = 0,
+
+        /// <summary>
+        /// Specified Needs
+        /// </summary>
+        [Description("Specified needs")]
+        SpecifiedNeeds = 1,
+
+        /// <summary>
+        /// SaH RCP
+        /// </summary>
+        [Description("SaH RCP")]
+        SaHRCP = 2,
+
+        /// <summary>
+        /// SaH EOL
+        /// </summary>
+        [Description("SaH EOL")]
+        SaHEOL = 3,
+
+        /// <summary>
+        /// AT
+        /// </summary>
+        [Description("AT")]
+        AT = 4,
+
+        /// <summary>
+        /// HM
+        /// </summary>
+        [Description("HM")]
+        HM = 5,
+
+        /// <summary>
+        /// Transitioned HCP Class
+        /// </summary>
+        [Description("Transitioned HCP Class")]
+        TransitionedHCPClass = 6,
+
+        /// <summary>
+        /// CHSP
+        /// </summary>
+        [Description("CHSP")]
+        CHSP = 7,
+    }
+}

@@ -1,0 +1,39 @@
+namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person
+{
+
+
+    #pragma warning disable // Disable all warnings
+
+    /// <summary>
+    /// Mandatory Structured Address Type
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
+    public enum StateType : int
+    {
+        [System.Runtime.Serialization.EnumMember(Value = @"ACT")]
+        ACT = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"NSW")]
+        NSW = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"NT")]
+        NT = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"SA")]
+        SA = 3,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"QLD")]
+        QLD = 4,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"TAS")]
+        TAS = 5,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"VIC")]
+        VIC = 6,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"WA")]
+        WA = 7,
+    }
+
+}
+#pragma warning restore  // Enable all warnings

@@ -1,0 +1,178 @@
+namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
+    public enum MandatoryStructuredAddressTypeAddressPurpose
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Home")]
+        Home = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Hospital")]
+        Hospital = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Assessment")]
+        Assessment = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Business")]
+        Business = 3,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Postal")]
+        Postal = 4,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Service Delivery")]
+        Service_Delivery = 5,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"HOME")]
+        HOME = 6,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"HOSPITAL")]
+        HOSPITAL = 7,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"ASSESSMENT")]
+        ASSESSMENT = 8,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"BUSINESS")]
+        BUSINESS = 9,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"POSTAL")]
+        POSTAL = 10,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"SERVICE DELIVERY")]
+        SERVICE_DELIVERY = 11
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
+    public enum MandatoryStructuredAddressTypeAddressType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Street Address")]
+        Street_Address = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Postal Address")]
+        Postal_Address = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"STREET ADDRESS")]
+        STREET_ADDRESS = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"POSTAL ADDRESS")]
+        POSTAL_ADDRESS = 3
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
+    public enum MandatoryStructuredAddressTypeFloorType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Basement")]
+        Basement = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Floor")]
+        Floor = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Ground")]
+        Ground = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Level")]
+        Level = 3,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Lobby")]
+        Lobby = 4,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Lower Ground Floor")]
+        Lower_Ground_Floor = 5,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Mezzanine")]
+        Mezzanine = 6,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Observation deck")]
+        Observation_deck = 7,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Parking")]
+        Parking = 8,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Penthouse")]
+        Penthouse = 9,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Platform")]
+        Platform = 10,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Podium")]
+        Podium = 11,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Rooftop")]
+        Rooftop = 12,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Sub-basement")]
+        SubBasement = 13,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Upper Ground Floor")]
+        Upper_Ground_Floor = 14,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"BASEMENT")]
+        BASEMENT = 15,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"FLOOR")]
+        FLOOR = 16,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"GROUND")]
+        GROUND = 17,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"LEVEL")]
+        LEVEL = 18,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"LOBBY")]
+        LOBBY = 19,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"LOWER GROUND FLOOR")]
+        LOWER_GROUND_FLOOR = 20,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"MEZZANINE")]
+        MEZZANINE = 21,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"OBSERVATION DECK")]
+        OBSERVATION_DECK = 22,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"PARKING")]
+        PARKING = 23,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"PENTHOUSE")]
+        PENTHOUSE = 24,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"PLATFORM")]
+        PLATFORM = 25,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"PODIUM")]
+        PODIUM = 26,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"ROOFTOP")]
+        ROOFTOP = 27,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"SUB-BASEMENT")]
+        SUBBASEMENT = 28,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"UPPER GROUND FLOOR")]
+        UPPER_GROUND_FLOOR = 29
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
+    public enum MandatoryStructuredAddressTypeStreetNumberType
+    {
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Street Number")]
+        Street_Number = 0,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Lot Number")]
+        Lot_Number = 1,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"Section Number")]
+        Section_Number = 2,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"STREET NUMBER")]
+        STREET_NUMBER = 3,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"LOT NUMBER")]
+        LOT_NUMBER = 4,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"SECTION NUMBER")]
+        SECTION_NUMBER = 5
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+
+[DataContract]
+public class UploadAttachmentRequestRoot
+{
+    [DataMember]
+    public UploadAttachmentRequest UploadAttachmentRequest { get; set; }
+}

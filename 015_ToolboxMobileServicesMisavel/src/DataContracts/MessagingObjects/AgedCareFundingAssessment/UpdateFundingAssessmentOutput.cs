@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
+
+namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment
+{
+    /// <summary>
+    /// Reports only the outcome of an assessment update.
+    /// </summary>
+    [DataContract]
+    public class UpdateFundingAssessmentOutput
+    {
+        [Required]
+        [DataMember]
+        public TransactionStatus TransactionStatus { get; set; } = new TransactionStatus();
+    }
+}

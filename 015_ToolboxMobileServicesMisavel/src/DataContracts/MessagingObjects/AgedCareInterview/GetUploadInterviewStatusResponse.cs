@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Toolbox.Mobile.Core.JsonConverters;
+using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
+
+namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview
+{
+    /// <summary>
+    /// Wrapper for the upload status result; the output is pre-created so it is never null on a
+    /// fresh instance.
+    /// </summary>
+    [DataContract]
+    public class GetUploadInterviewStatusResponse
+    {
+        [Required]
+        [DataMember]
+        public GetUploadInterviewStatusOutput GetUploadInterviewStatusOutput { get; set; } = new GetUploadInterviewStatusOutput();
+    }
+}

@@ -1,0 +1,121 @@
+using Toolbox.Mobile.Core.JsonConverters;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Authenticate;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Facilities;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareEmployee;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareOrganisation;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReport;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareVerificationCode;
+using System.Text.Json.Serialization;
+
+namespace Toolbox.Mobile.Services.Misavel;
+
+// Source-generated metadata exists only for the types listed below and for the types reachable
+// through their properties, so any new request or response root must be added here. Otherwise,
+// serializing or deserializing it through this context fails at runtime, because no reflection
+// fallback is generated. The class has to stay partial, since the generator supplies its body.
+// These options apply to every listed type. Null properties are left out of written JSON, so the
+// service cannot tell a null value from an absent one; a property that must be sent as an explicit
+// null needs its own ignore condition. Numeric properties also accept quoted values when reading,
+// so "42" and 42 both deserialize to 42, while writing still emits bare numbers.
+// DateTimeOffsetConverter handles every DateTimeOffset property in these messages, and its format
+// is what the service receives and is expected to send back. Indented output makes request bodies
+// larger but does not change their meaning.
+[JsonSourceGenerationOptions(
+	WriteIndented = true,
+	DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
+	NumberHandling = JsonNumberHandling.AllowReadingFromString,
+	Converters = [typeof(DateTimeOffsetConverter)]
+)]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralResponseRoot))]
+
+[JsonSerializable(typeof(ListFacilityRequestRoot))]
+[JsonSerializable(typeof(ListFacilityResponseRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewResponse))]
+[JsonSerializable(typeof(SubmitCarerCallBackInputRoot))]
+[JsonSerializable(typeof(SubmitCarerCallBackResponseRoot))]
+
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+
+[JsonSerializable(typeof(ListMyAssessmentsRequestRoot))]
+[JsonSerializable(typeof(ListMyAssessmentsResponseRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentRequestRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentResponseRoot))]
+[JsonSerializable(typeof(StartAssessmentRequestRoot))]
+[JsonSerializable(typeof(StartAssessmentResponseRoot))]
+[JsonSerializable(typeof(UploadAttachmentRequestRoot))]
+[JsonSerializable(typeof(UploadAttachmentResponseRoot))]
+
+[JsonSerializable(typeof(GetAttachmentDetailsRequestRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsResponseRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusRequestRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusResponseRoot))]
+[JsonSerializable(typeof(ListAttachmentsRequestRoot))]
+[JsonSerializable(typeof(ListAttachmentsResponseRoot))]
+[JsonSerializable(typeof(AuthenticateResponse))]
+
+[JsonSerializable(typeof(ListNotesRequestRoot))]
+[JsonSerializable(typeof(ListNotesResponseRoot))]
+[JsonSerializable(typeof(CreateNoteRequestRoot))]
+[JsonSerializable(typeof(CreateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateNoteRequestRoot))]
+[JsonSerializable(typeof(UpdateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateClientsRequestRoot))]
+[JsonSerializable(typeof(UpdateClientsResponseRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(PerformWalletCheckRequestRoot))]
+[JsonSerializable(typeof(PerformWalletCheckResponseRoot))]
+[JsonSerializable(typeof(GetClientRequestRoot))]
+[JsonSerializable(typeof(GetClientResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentReferralsResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(HandshakeRequestRoot))]
+[JsonSerializable(typeof(HandshakeResponseRoot))]
+[JsonSerializable(typeof(UploadInterviewRequestRoot))]
+[JsonSerializable(typeof(UploadInterviewResponseRoot))]
+[JsonSerializable(typeof(ListOrganisationsRequest))]
+[JsonSerializable(typeof(ListOrganisationsResponse))]
+[JsonSerializable(typeof(ListOutletsRequest))]
+[JsonSerializable(typeof(ListOutletsResponse))]
+[JsonSerializable(typeof(SupportPlanRestResponse))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewOutput))]
+[JsonSerializable(typeof(SupportPlanReportRequestRoot))]
+[JsonSerializable(typeof(SupportPlanReportResponseRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewResponseRoot))]
+[JsonSerializable(typeof(MergeSupportPlanRequestRoot))]
+[JsonSerializable(typeof(MergeSupportPlanResponseRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsRequestRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsResponseRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionRequestRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionResponseRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileRequestRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileResponseRoot))]
+[JsonSerializable(typeof(ListAssessmentVersionsResponseRoot))]
+[JsonSerializable(typeof(GetLovCacheRequestRoot))]
+[JsonSerializable(typeof(GetLovCacheResponseRoot))]
+public partial class MISAVELSerializerContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,112 @@
+using System.Text.Json.Serialization;
+using Toolbox.Mobile.Core.JsonConverters;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Authenticate;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Facilities;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareEmployee;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareOrganisation;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReport;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareVerificationCode;
+
+namespace Toolbox.Mobile.Services.Misavel;
+
+// Source-generated metadata: the generator fills in this partial class with a typed property for
+// each listed root type, and for the types reachable from its members. A message type that is not
+// listed gets no metadata here, so serializing it through this context fails at run time instead
+// of falling back to reflection. Each new request or response therefore needs its own line below.
+// The options apply to every registered type. With WhenWritingNull, a null property is left out of
+// the written JSON, so the service sees the field as missing rather than as an explicit null.
+// AllowReadingFromString affects reading only: a number sent as text, such as "42", is read as 42,
+// while numbers are still written as plain JSON numbers. The listed converter replaces the default
+// handling for the type it converts in every message, both when reading and when writing. Indented
+// output makes payloads larger but leaves their meaning unchanged.
+[JsonSourceGenerationOptions(WriteIndented = true, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, 
+NumberHandling = JsonNumberHandling.AllowReadingFromString, Converters = [typeof(DateTimeOffsetConverter)])]
+[JsonSerializable(typeof(ListFacilityRequestRoot))]
+[JsonSerializable(typeof(ListFacilityResponseRoot))]
+[JsonSerializable(typeof(ListAssessmentVersionsResponseRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileRequestRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileResponseRoot))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+[JsonSerializable(typeof(ListMyAssessmentsRequestRoot))]
+[JsonSerializable(typeof(ListMyAssessmentsResponseRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentRequestRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentResponseRoot))]
+[JsonSerializable(typeof(HandshakeRequestRoot))]
+[JsonSerializable(typeof(HandshakeResponseRoot))]
+[JsonSerializable(typeof(StartAssessmentRequestRoot))]
+[JsonSerializable(typeof(StartAssessmentResponseRoot))]
+[JsonSerializable(typeof(ListOrganisationsRequest))]
+[JsonSerializable(typeof(ListOrganisationsResponse))]
+[JsonSerializable(typeof(ListOutletsRequest))]
+[JsonSerializable(typeof(ListOutletsResponse))]
+[JsonSerializable(typeof(UploadOfflineErrorsRequestRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsResponseRoot))]
+[JsonSerializable(typeof(UploadAttachmentRequestRoot))]
+[JsonSerializable(typeof(UploadAttachmentResponseRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsRequestRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsResponseRoot))]
+[JsonSerializable(typeof(AuthenticateResponse))]
+[JsonSerializable(typeof(GetUploadInterviewStatusRequestRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusResponseRoot))]
+[JsonSerializable(typeof(ListAttachmentsRequestRoot))]
+[JsonSerializable(typeof(ListAttachmentsResponseRoot))]
+[JsonSerializable(typeof(ListNotesRequestRoot))]
+[JsonSerializable(typeof(ListNotesResponseRoot))]
+[JsonSerializable(typeof(CreateNoteRequestRoot))]
+[JsonSerializable(typeof(CreateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateNoteRequestRoot))]
+[JsonSerializable(typeof(UpdateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(UploadInterviewRequestRoot))]
+[JsonSerializable(typeof(UploadInterviewResponseRoot))]
+[JsonSerializable(typeof(UpdateClientsRequestRoot))]
+[JsonSerializable(typeof(UpdateClientsResponseRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(PerformWalletCheckRequestRoot))]
+[JsonSerializable(typeof(PerformWalletCheckResponseRoot))]
+[JsonSerializable(typeof(GetClientRequestRoot))]
+[JsonSerializable(typeof(GetClientResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentReferralsResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(SubmitCarerCallBackInputRoot))]
+[JsonSerializable(typeof(SubmitCarerCallBackResponseRoot))]
+[JsonSerializable(typeof(SupportPlanRestResponse))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewOutput))]
+[JsonSerializable(typeof(SupportPlanReportRequestRoot))]
+[JsonSerializable(typeof(SupportPlanReportResponseRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewResponse))]
+[JsonSerializable(typeof(ListSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewResponseRoot))]
+[JsonSerializable(typeof(MergeSupportPlanRequestRoot))]
+[JsonSerializable(typeof(MergeSupportPlanResponseRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionRequestRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionResponseRoot))]
+[JsonSerializable(typeof(GetLovCacheRequestRoot))]
+[JsonSerializable(typeof(GetLovCacheResponseRoot))]
+public partial class MISAVELSerializerContext : JsonSerializerContext
+{
+
+}

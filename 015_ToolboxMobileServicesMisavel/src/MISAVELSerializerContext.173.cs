@@ -1,0 +1,126 @@
+#region Using Directives
+using System;
+
+using System.Runtime.CompilerServices;
+using System.Text.Encodings.Web;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Authenticate;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Facilities;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareEmployee;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareOrganisation;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReport;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareVerificationCode;
+
+#endregion Using Directives
+
+namespace Toolbox.Mobile.Services.Misavel;
+
+// The source generator builds serialization metadata at compile time only for the types listed
+// below and the types reachable from their properties. Serializing any other type through this
+// context fails at run time, so every new request or response root must be added here. No naming
+// policy is set, so JSON property names follow the C# property names unless an attribute overrides
+// them. Renaming a property therefore changes the wire format the back-end sees. Because null
+// properties are left out when writing, the receiver sees an absent field rather than an explicit
+// null. This setting does not affect reading, where missing fields simply keep their defaults.
+// Numbers may arrive quoted, such as "42", and still bind to numeric properties, but they are
+// always written unquoted. The converter listed here applies to every type in this context, not
+// only to those that name it. The class must stay partial because the generator supplies the rest
+// of its members.
+[JsonSourceGenerationOptions(WriteIndented = true
+, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull
+, NumberHandling = JsonNumberHandling.AllowReadingFromString
+, Converters = new[] { typeof(Toolbox.Mobile.Core.JsonConverters.DateTimeOffsetConverter) }
+)]
+#region Serializable
+[JsonSerializable(typeof(CreateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(ListFacilityRequestRoot))]
+[JsonSerializable(typeof(ListFacilityResponseRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewResponse))]
+[JsonSerializable(typeof(SubmitCarerCallBackInputRoot))]
+[JsonSerializable(typeof(SubmitCarerCallBackResponseRoot))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+[JsonSerializable(typeof(ListMyAssessmentsRequestRoot))]
+[JsonSerializable(typeof(ListMyAssessmentsResponseRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentRequestRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentResponseRoot))]
+[JsonSerializable(typeof(StartAssessmentRequestRoot))]
+[JsonSerializable(typeof(StartAssessmentResponseRoot))]
+[JsonSerializable(typeof(UploadAttachmentRequestRoot))]
+[JsonSerializable(typeof(UploadAttachmentResponseRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsRequestRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsResponseRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusRequestRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusResponseRoot))]
+[JsonSerializable(typeof(ListAttachmentsRequestRoot))]
+[JsonSerializable(typeof(ListAttachmentsResponseRoot))]
+#region Authentication
+[JsonSerializable(typeof(AuthenticateResponse))]
+#endregion Authentication
+[JsonSerializable(typeof(ListNotesRequestRoot))]
+[JsonSerializable(typeof(ListNotesResponseRoot))]
+[JsonSerializable(typeof(CreateNoteRequestRoot))]
+[JsonSerializable(typeof(CreateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateNoteRequestRoot))]
+[JsonSerializable(typeof(UpdateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateClientsRequestRoot))]
+[JsonSerializable(typeof(UpdateClientsResponseRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(PerformWalletCheckRequestRoot))]
+[JsonSerializable(typeof(PerformWalletCheckResponseRoot))]
+[JsonSerializable(typeof(GetClientRequestRoot))]
+[JsonSerializable(typeof(GetClientResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentReferralsResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(HandshakeRequestRoot))]
+[JsonSerializable(typeof(HandshakeResponseRoot))]
+[JsonSerializable(typeof(UploadInterviewRequestRoot))]
+[JsonSerializable(typeof(UploadInterviewResponseRoot))]
+[JsonSerializable(typeof(ListOrganisationsRequest))]
+[JsonSerializable(typeof(ListOrganisationsResponse))]
+[JsonSerializable(typeof(ListOutletsRequest))]
+[JsonSerializable(typeof(ListOutletsResponse))]
+[JsonSerializable(typeof(SupportPlanRestResponse))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewOutput))]
+[JsonSerializable(typeof(SupportPlanReportRequestRoot))]
+[JsonSerializable(typeof(SupportPlanReportResponseRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewResponseRoot))]
+[JsonSerializable(typeof(MergeSupportPlanRequestRoot))]
+[JsonSerializable(typeof(MergeSupportPlanResponseRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsRequestRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsResponseRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionRequestRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionResponseRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileRequestRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileResponseRoot))]
+[JsonSerializable(typeof(ListAssessmentVersionsResponseRoot))]
+[JsonSerializable(typeof(GetLovCacheRequestRoot))]
+[JsonSerializable(typeof(GetLovCacheResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralResponseRoot))]
+#endregion Serializable
+public partial class MISAVELSerializerContext : JsonSerializerContext
+{
+}

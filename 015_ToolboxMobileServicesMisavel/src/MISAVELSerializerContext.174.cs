@@ -1,0 +1,113 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using Toolbox.Mobile.Core.JsonConverters;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Authenticate;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Facilities;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
+using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareEmployee;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareOrganisation;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReport;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareVerificationCode;
+
+namespace Toolbox.Mobile.Services.Misavel;
+
+// Only types listed here, and the types reachable from their properties, get generated metadata,
+// so every new request or response type needs its own attribute; serializing an unlisted type
+// through this context fails at runtime, not at compile time. The options are fixed when the code
+// is generated and apply to every listed message at once, so changing one changes the wire format
+// of all of them. Null properties are left out of outgoing JSON, so the service sees them as
+// absent rather than null. Numeric properties also accept quoted values on read, so a value sent
+// as "12" still deserializes, while written numbers stay unquoted. The DateTimeOffset converter
+// replaces the default date handling for every DateTimeOffset property in these messages, so any
+// date format change belongs in that converter. Indented output makes each payload larger than
+// compact output would. The class must stay partial because the source generator supplies the rest
+// of its members.
+[JsonSourceGenerationOptions(WriteIndented = true, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, NumberHandling = JsonNumberHandling.AllowReadingFromString, Converters = [typeof(DateTimeOffsetConverter)])]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(ListFacilityRequestRoot))]
+[JsonSerializable(typeof(ListFacilityResponseRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewResponse))]
+[JsonSerializable(typeof(SubmitCarerCallBackInputRoot))]
+[JsonSerializable(typeof(SubmitCarerCallBackResponseRoot))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+[JsonSerializable(typeof(ListMyAssessmentsRequestRoot))]
+[JsonSerializable(typeof(ListMyAssessmentsResponseRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentRequestRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentResponseRoot))]
+[JsonSerializable(typeof(StartAssessmentRequestRoot))]
+[JsonSerializable(typeof(StartAssessmentResponseRoot))]
+[JsonSerializable(typeof(UploadAttachmentRequestRoot))]
+[JsonSerializable(typeof(UploadAttachmentResponseRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsRequestRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsResponseRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusRequestRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusResponseRoot))]
+[JsonSerializable(typeof(ListAttachmentsRequestRoot))]
+[JsonSerializable(typeof(ListAttachmentsResponseRoot))]
+[JsonSerializable(typeof(AuthenticateResponse))]
+[JsonSerializable(typeof(ListNotesRequestRoot))]
+[JsonSerializable(typeof(ListNotesResponseRoot))]
+[JsonSerializable(typeof(CreateNoteRequestRoot))]
+[JsonSerializable(typeof(CreateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateNoteRequestRoot))]
+[JsonSerializable(typeof(UpdateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateClientsRequestRoot))]
+[JsonSerializable(typeof(UpdateClientsResponseRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(PerformWalletCheckRequestRoot))]
+[JsonSerializable(typeof(PerformWalletCheckResponseRoot))]
+[JsonSerializable(typeof(GetClientRequestRoot))]
+[JsonSerializable(typeof(GetClientResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentReferralsResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(HandshakeRequestRoot))]
+[JsonSerializable(typeof(HandshakeResponseRoot))]
+[JsonSerializable(typeof(UploadInterviewRequestRoot))]
+[JsonSerializable(typeof(UploadInterviewResponseRoot))]
+[JsonSerializable(typeof(ListOrganisationsRequest))]
+[JsonSerializable(typeof(ListOrganisationsResponse))]
+[JsonSerializable(typeof(ListOutletsRequest))]
+[JsonSerializable(typeof(ListOutletsResponse))]
+[JsonSerializable(typeof(SupportPlanRestResponse))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewOutput))]
+[JsonSerializable(typeof(SupportPlanReportRequestRoot))]
+[JsonSerializable(typeof(SupportPlanReportResponseRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewResponseRoot))]
+[JsonSerializable(typeof(MergeSupportPlanRequestRoot))]
+[JsonSerializable(typeof(MergeSupportPlanResponseRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsRequestRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsResponseRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionRequestRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionResponseRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileRequestRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileResponseRoot))]
+[JsonSerializable(typeof(ListAssessmentVersionsResponseRoot))]
+[JsonSerializable(typeof(GetLovCacheRequestRoot))]
+[JsonSerializable(typeof(GetLovCacheResponseRoot))]
+public partial class MISAVELSerializerContext : JsonSerializerContext;

@@ -1,0 +1,111 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Toolbox.Mobile.Core.JsonConverters;
+
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Authenticate;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Facilities;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Service;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareEmployee;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareOrganisation;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReport;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareVerificationCode;
+
+namespace Toolbox.Mobile.Services.Misavel
+{
+
+    // This represents the "data volume" usable for serialization by the SystemTextJsonSerializer
+    [JsonSerializable(typeof(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment.UpdateFundingAssessmentReferralRequestRoot))]
+    [JsonSerializable(typeof(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment.UpdateFundingAssessmentReferralResponseRoot))]
+
+    [JsonSerializable(typeof(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment.CreateFundingAssessmentReferralRequestRoot))]
+    [JsonSerializable(typeof(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment.CreateFundingAssessmentReferralResponseRoot))]
+
+    [JsonSerializable(typeof(ListFacilityRequestRoot))]
+    [JsonSerializable(typeof(ListFacilityResponseRoot))]
+    [JsonSerializable(typeof(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview.UpdateSupportPlanReviewRequestRoot))]
+    [JsonSerializable(typeof(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview.UpdateSupportPlanReviewResponse))]
+    [JsonSerializable(typeof(SubmitCarerCallBackInputRoot))]
+    [JsonSerializable(typeof(SubmitCarerCallBackResponseRoot))]
+    [JsonSerializable(typeof(SearchStructuredAddressRequest))]
+    [JsonSerializable(typeof(SearchStructuredAddressResponse))]
+    [JsonSerializable(typeof(SearchStructuredAddressRequest))]
+    [JsonSerializable(typeof(SearchStructuredAddressResponse))]
+    [JsonSerializable(typeof(ListMyAssessmentsRequestRoot))]
+    [JsonSerializable(typeof(ListMyAssessmentsResponseRoot))]
+    [JsonSerializable(typeof(CheckinCheckoutAssessmentRequestRoot))]
+    [JsonSerializable(typeof(CheckinCheckoutAssessmentResponseRoot))]
+    [JsonSerializable(typeof(StartAssessmentRequestRoot))]
+    [JsonSerializable(typeof(StartAssessmentResponseRoot))]
+    [JsonSerializable(typeof(UploadAttachmentRequestRoot))]
+    [JsonSerializable(typeof(UploadAttachmentResponseRoot))]
+    [JsonSerializable(typeof(GetAttachmentDetailsRequestRoot))]
+    [JsonSerializable(typeof(GetAttachmentDetailsResponseRoot))]
+    [JsonSerializable(typeof(GetUploadInterviewStatusRequestRoot))]
+    [JsonSerializable(typeof(GetUploadInterviewStatusResponseRoot))]
+    [JsonSerializable(typeof(ListAttachmentsRequestRoot))]
+    [JsonSerializable(typeof(ListAttachmentsResponseRoot))]
+    [JsonSerializable(typeof(AuthenticateResponse))]
+    [JsonSerializable(typeof(ListNotesRequestRoot))]
+    [JsonSerializable(typeof(ListNotesResponseRoot))]
+    [JsonSerializable(typeof(CreateNoteRequestRoot))]
+    [JsonSerializable(typeof(CreateNoteResponseRoot))]
+    [JsonSerializable(typeof(UpdateNoteRequestRoot))]
+    [JsonSerializable(typeof(UpdateNoteResponseRoot))]
+    [JsonSerializable(typeof(UpdateClientsRequestRoot))]
+    [JsonSerializable(typeof(UpdateClientsResponseRoot))]
+    [JsonSerializable(typeof(GenerateVerificationCodeRequestRoot))]
+    [JsonSerializable(typeof(GenerateVerificationCodeResponseRoot))]
+    [JsonSerializable(typeof(ValidateVerificationCodeRequestRoot))]
+    [JsonSerializable(typeof(ValidateVerificationCodeResponseRoot))]
+    [JsonSerializable(typeof(PerformWalletCheckRequestRoot))]
+    [JsonSerializable(typeof(PerformWalletCheckResponseRoot))]
+    [JsonSerializable(typeof(GetClientRequestRoot))]
+    [JsonSerializable(typeof(GetClientResponseRoot))]
+    [JsonSerializable(typeof(GetFundingAssessmentResponseRoot))]
+    [JsonSerializable(typeof(GetFundingAssessmentReferralsResponseRoot))]
+    [JsonSerializable(typeof(UpdateFundingAssessmentRequestRoot))]
+    [JsonSerializable(typeof(UpdateFundingAssessmentResponseRoot))]
+    [JsonSerializable(typeof(HandshakeRequestRoot))]
+    [JsonSerializable(typeof(HandshakeResponseRoot))]
+    [JsonSerializable(typeof(UploadInterviewRequestRoot))]
+    [JsonSerializable(typeof(UploadInterviewResponseRoot))]
+    [JsonSerializable(typeof(ListOrganisationsRequest))]
+    [JsonSerializable(typeof(ListOrganisationsResponse))]
+    [JsonSerializable(typeof(ListOutletsRequest))]
+    [JsonSerializable(typeof(ListOutletsResponse))]
+    [JsonSerializable(typeof(SupportPlanRestResponse))]
+    [JsonSerializable(typeof(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview.UpdateSupportPlanReviewRequestRoot))]
+    [JsonSerializable(typeof(UpdateSupportPlanReviewOutput))]
+    [JsonSerializable(typeof(SupportPlanReportRequestRoot))]
+    [JsonSerializable(typeof(SupportPlanReportResponseRoot))]
+    [JsonSerializable(typeof(ListSupportPlanReviewRequestRoot))]
+    [JsonSerializable(typeof(ListSupportPlanReviewResponseRoot))]
+    [JsonSerializable(typeof(MergeSupportPlanRequestRoot))]
+    [JsonSerializable(typeof(MergeSupportPlanResponseRoot))]
+    [JsonSerializable(typeof(UploadOfflineErrorsRequestRoot))]
+    [JsonSerializable(typeof(UploadOfflineErrorsResponseRoot))]
+    [JsonSerializable(typeof(ListEmployeesByPositionRequestRoot))]
+    [JsonSerializable(typeof(ListEmployeesByPositionResponseRoot))]
+    [JsonSerializable(typeof(GetEmployeeProfileRequestRoot))]
+    [JsonSerializable(typeof(GetEmployeeProfileResponseRoot))]
+    [JsonSerializable(typeof(ListAssessmentVersionsResponseRoot))]
+    [JsonSerializable(typeof(GetLovCacheRequestRoot))]
+    [JsonSerializable(typeof(GetLovCacheResponseRoot))]
+
+    [JsonSourceGenerationOptions(WriteIndented = true, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
+        NumberHandling = JsonNumberHandling.AllowReadingFromString,
+        Converters = new System.Type[] { typeof(DateTimeOffsetConverter) })]
+    public partial class MISAVELSerializerContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,117 @@
+using System.Text.Json.Serialization;
+using Toolbox.Mobile.Core.JsonConverters;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Authenticate;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Facilities;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareEmployee;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareOrganisation;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReport;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareVerificationCode;
+using JsonIgnoreCondition = System.Text.Json.Serialization.JsonIgnoreCondition;
+using JsonNumberHandling = System.Text.Json.Serialization.JsonNumberHandling;
+
+namespace Toolbox.Mobile.Services.Misavel;
+
+// Compile-time JSON metadata for the back-office messages. A request or response type needs its
+// own JsonSerializable entry here before it can go through this context; serializing an unlisted
+// root type fails at runtime. Types nested inside a listed root are covered without their own
+// entry. The class must stay partial because the source generator supplies its body. The options
+// below apply to every listed type at once. WhenWritingNull drops only null members: a zero int or
+// a false bool is still written, so "skip empty" never hides value-type defaults.
+// AllowReadingFromString affects reading only: both "42" and 42 read as 42, but numbers are always
+// written as bare JSON numbers. DateTimeOffsetConverter handles every DateTimeOffset member in
+// these graphs, so changing it changes the date format of every message. WriteIndented makes each
+// payload larger than compact output.
+[JsonSourceGenerationOptions(
+    WriteIndented = true,
+    DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
+    NumberHandling = JsonNumberHandling.AllowReadingFromString,
+    Converters = [typeof(DateTimeOffsetConverter)]
+)]
+[JsonSerializable(typeof(ListSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(ListSupportPlanReviewResponseRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsRequestRoot))]
+[JsonSerializable(typeof(UploadOfflineErrorsResponseRoot))]
+[JsonSerializable(typeof(ListAssessmentVersionsResponseRoot))]
+[JsonSerializable(typeof(ListMyAssessmentsRequestRoot))]
+[JsonSerializable(typeof(ListMyAssessmentsResponseRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileRequestRoot))]
+[JsonSerializable(typeof(GetEmployeeProfileResponseRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionRequestRoot))]
+[JsonSerializable(typeof(ListEmployeesByPositionResponseRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentRequestRoot))]
+[JsonSerializable(typeof(CheckinCheckoutAssessmentResponseRoot))]
+[JsonSerializable(typeof(StartAssessmentRequestRoot))]
+[JsonSerializable(typeof(StartAssessmentResponseRoot))]
+[JsonSerializable(typeof(UploadAttachmentRequestRoot))]
+[JsonSerializable(typeof(UploadAttachmentResponseRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsRequestRoot))]
+[JsonSerializable(typeof(GetAttachmentDetailsResponseRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusRequestRoot))]
+[JsonSerializable(typeof(GetUploadInterviewStatusResponseRoot))]
+[JsonSerializable(typeof(ListAttachmentsRequestRoot))]
+[JsonSerializable(typeof(ListAttachmentsResponseRoot))]
+[JsonSerializable(typeof(AuthenticateResponse))]
+[JsonSerializable(typeof(ListNotesRequestRoot))]
+[JsonSerializable(typeof(ListNotesResponseRoot))]
+[JsonSerializable(typeof(CreateNoteRequestRoot))]
+[JsonSerializable(typeof(CreateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateNoteRequestRoot))]
+[JsonSerializable(typeof(UpdateNoteResponseRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewOutput))]
+[JsonSerializable(typeof(SupportPlanReportRequestRoot))]
+[JsonSerializable(typeof(SupportPlanReportResponseRoot))]
+[JsonSerializable(typeof(MergeSupportPlanRequestRoot))]
+[JsonSerializable(typeof(MergeSupportPlanResponseRoot))]
+[JsonSerializable(typeof(UpdateClientsRequestRoot))]
+[JsonSerializable(typeof(UpdateClientsResponseRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(GenerateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeRequestRoot))]
+[JsonSerializable(typeof(ValidateVerificationCodeResponseRoot))]
+[JsonSerializable(typeof(PerformWalletCheckRequestRoot))]
+[JsonSerializable(typeof(PerformWalletCheckResponseRoot))]
+[JsonSerializable(typeof(GetClientRequestRoot))]
+[JsonSerializable(typeof(GetClientResponseRoot))]
+[JsonSerializable(typeof(ListOrganisationsRequest))]
+[JsonSerializable(typeof(ListOrganisationsResponse))]
+[JsonSerializable(typeof(ListOutletsRequest))]
+[JsonSerializable(typeof(ListOutletsResponse))]
+[JsonSerializable(typeof(GetFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(GetFundingAssessmentReferralsResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentResponseRoot))]
+[JsonSerializable(typeof(GetLovCacheRequestRoot))]
+[JsonSerializable(typeof(GetLovCacheResponseRoot))]
+[JsonSerializable(typeof(SupportPlanRestResponse))]
+[JsonSerializable(typeof(HandshakeRequestRoot))]
+[JsonSerializable(typeof(HandshakeResponseRoot))]
+[JsonSerializable(typeof(UploadInterviewRequestRoot))]
+[JsonSerializable(typeof(UploadInterviewResponseRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(UpdateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralRequestRoot))]
+[JsonSerializable(typeof(CreateFundingAssessmentReferralResponseRoot))]
+[JsonSerializable(typeof(ListFacilityRequestRoot))]
+[JsonSerializable(typeof(ListFacilityResponseRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+[JsonSerializable(typeof(UpdateSupportPlanReviewResponse))]
+[JsonSerializable(typeof(SubmitCarerCallBackInputRoot))]
+[JsonSerializable(typeof(SubmitCarerCallBackResponseRoot))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+[JsonSerializable(typeof(SearchStructuredAddressRequest))]
+[JsonSerializable(typeof(SearchStructuredAddressResponse))]
+public partial class MISAVELSerializerContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,121 @@
+#pragma warning disable CS0162
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Authenticate;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Facilities;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAttachment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareEmployee;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareFundingAssessment;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareOrganisation;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReport;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareVerificationCode;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+
+namespace Toolbox.Mobile.Services.Misavel
+{
+    // The source generator fills in this partial class with metadata for each listed root type and
+    // for every type reachable through its properties, so a new message only needs its root type
+    // added here, and a type reachable from none of them fails at run time when serialized through
+    // this context. Null properties are left out of written JSON, but zero, false and empty
+    // strings or collections are still written because the condition is WhenWritingNull.
+    // AllowReadingFromString applies only when reading, so a number sent as "42" is accepted,
+    // while numbers are still written as plain JSON numbers. Every DateTimeOffset in these
+    // messages goes through the shared converter rather than the default format, so changing that
+    // converter changes the date format of every request and response at once. WriteIndented adds
+    // whitespace to every payload sent and has no effect on reading. The options apply to this
+    // context's own metadata, so serializing these types without passing this context uses the
+    // default settings.
+    [JsonSerializable(typeof(UpdateFundingAssessmentReferralRequestRoot))]
+    [JsonSerializable(typeof(UpdateFundingAssessmentReferralResponseRoot))]
+    [JsonSerializable(typeof(CreateFundingAssessmentReferralRequestRoot))]
+    [JsonSerializable(typeof(CreateFundingAssessmentReferralResponseRoot))]
+    [JsonSerializable(typeof(ListFacilityRequestRoot))]
+    [JsonSerializable(typeof(ListFacilityResponseRoot))]
+    [JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+    [JsonSerializable(typeof(UpdateSupportPlanReviewResponse))]
+    [JsonSerializable(typeof(SubmitCarerCallBackInputRoot))]
+    [JsonSerializable(typeof(SubmitCarerCallBackResponseRoot))]
+    [JsonSerializable(typeof(SearchStructuredAddressRequest))]
+    [JsonSerializable(typeof(SearchStructuredAddressResponse))]
+    [JsonSerializable(typeof(SearchStructuredAddressRequest))]
+    [JsonSerializable(typeof(SearchStructuredAddressResponse))]
+    [JsonSerializable(typeof(ListMyAssessmentsRequestRoot))]
+    [JsonSerializable(typeof(ListMyAssessmentsResponseRoot))]
+    [JsonSerializable(typeof(CheckinCheckoutAssessmentRequestRoot))]
+    [JsonSerializable(typeof(CheckinCheckoutAssessmentResponseRoot))]
+    [JsonSerializable(typeof(StartAssessmentRequestRoot))]
+    [JsonSerializable(typeof(StartAssessmentResponseRoot))]
+    [JsonSerializable(typeof(UploadAttachmentRequestRoot))]
+    [JsonSerializable(typeof(UploadAttachmentResponseRoot))]
+    [JsonSerializable(typeof(GetAttachmentDetailsRequestRoot))]
+    [JsonSerializable(typeof(GetAttachmentDetailsResponseRoot))]
+    [JsonSerializable(typeof(GetUploadInterviewStatusRequestRoot))]
+    [JsonSerializable(typeof(GetUploadInterviewStatusResponseRoot))]
+    [JsonSerializable(typeof(ListAttachmentsRequestRoot))]
+    [JsonSerializable(typeof(ListAttachmentsResponseRoot))]
+    [JsonSerializable(typeof(AuthenticateResponse))]
+    [JsonSerializable(typeof(ListNotesRequestRoot))]
+    [JsonSerializable(typeof(ListNotesResponseRoot))]
+    [JsonSerializable(typeof(CreateNoteRequestRoot))]
+    [JsonSerializable(typeof(CreateNoteResponseRoot))]
+    [JsonSerializable(typeof(UpdateNoteRequestRoot))]
+    [JsonSerializable(typeof(UpdateNoteResponseRoot))]
+    [JsonSerializable(typeof(UpdateClientsRequestRoot))]
+    [JsonSerializable(typeof(UpdateClientsResponseRoot))]
+    [JsonSerializable(typeof(GenerateVerificationCodeRequestRoot))]
+    [JsonSerializable(typeof(GenerateVerificationCodeResponseRoot))]
+    [JsonSerializable(typeof(ValidateVerificationCodeRequestRoot))]
+    [JsonSerializable(typeof(ValidateVerificationCodeResponseRoot))]
+    [JsonSerializable(typeof(PerformWalletCheckRequestRoot))]
+    [JsonSerializable(typeof(PerformWalletCheckResponseRoot))]
+    [JsonSerializable(typeof(GetClientRequestRoot))]
+    [JsonSerializable(typeof(GetClientResponseRoot))]
+    [JsonSerializable(typeof(GetFundingAssessmentResponseRoot))]
+    [JsonSerializable(typeof(GetFundingAssessmentReferralsResponseRoot))]
+    [JsonSerializable(typeof(UpdateFundingAssessmentRequestRoot))]
+    [JsonSerializable(typeof(UpdateFundingAssessmentResponseRoot))]
+    [JsonSerializable(typeof(HandshakeRequestRoot))]
+    [JsonSerializable(typeof(HandshakeResponseRoot))]
+    [JsonSerializable(typeof(UploadInterviewRequestRoot))]
+    [JsonSerializable(typeof(UploadInterviewResponseRoot))]
+    [JsonSerializable(typeof(ListOrganisationsRequest))]
+    [JsonSerializable(typeof(ListOrganisationsResponse))]
+    [JsonSerializable(typeof(ListOutletsRequest))]
+    [JsonSerializable(typeof(ListOutletsResponse))]
+    [JsonSerializable(typeof(SupportPlanRestResponse))]
+    [JsonSerializable(typeof(UpdateSupportPlanReviewRequestRoot))]
+    [JsonSerializable(typeof(UpdateSupportPlanReviewOutput))]
+    [JsonSerializable(typeof(SupportPlanReportRequestRoot))]
+    [JsonSerializable(typeof(SupportPlanReportResponseRoot))]
+    [JsonSerializable(typeof(ListSupportPlanReviewRequestRoot))]
+    [JsonSerializable(typeof(ListSupportPlanReviewResponseRoot))]
+    [JsonSerializable(typeof(MergeSupportPlanRequestRoot))]
+    [JsonSerializable(typeof(MergeSupportPlanResponseRoot))]
+    [JsonSerializable(typeof(UploadOfflineErrorsRequestRoot))]
+    [JsonSerializable(typeof(UploadOfflineErrorsResponseRoot))]
+    [JsonSerializable(typeof(ListEmployeesByPositionRequestRoot))]
+    [JsonSerializable(typeof(ListEmployeesByPositionResponseRoot))]
+    [JsonSerializable(typeof(GetEmployeeProfileRequestRoot))]
+    [JsonSerializable(typeof(GetEmployeeProfileResponseRoot))]
+    [JsonSerializable(typeof(ListAssessmentVersionsResponseRoot))]
+    [JsonSerializable(typeof(GetLovCacheRequestRoot))]
+    [JsonSerializable(typeof(GetLovCacheResponseRoot))]
+
+    [JsonSourceGenerationOptions(
+        WriteIndented = true,
+        DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
+        NumberHandling = JsonNumberHandling.AllowReadingFromString,
+        Converters = [typeof(Core.JsonConverters.DateTimeOffsetConverter)]
+    )]
+    public partial class MISAVELSerializerContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using Microsoft.Maui.Controls.Xaml;
+
+namespace Toolbox.Mobile.Ui.Styles;
+
+[XamlFilePath("Styles\\CheckboxRadioButton.xaml")]
+public partial class CheckBoxRadioButtons : global::Microsoft.Maui.Controls.ResourceDictionary {
+}

@@ -1,0 +1,7 @@
+using Microsoft.Maui.Controls;
+
+namespace Toolbox.Mobile.Ui.Styles;
+
+public partial class CheckBoxRadioButtons : ResourceDictionary
+{
+}

@@ -1,0 +1,5 @@
+namespace Toolbox.Mobile.Ui.ThemeResources;
+
+public partial class FontAwesome
+{
+}

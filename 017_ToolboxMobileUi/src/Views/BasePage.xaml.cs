@@ -1,0 +1,23 @@
+using Microsoft.Maui.Controls;
+using toolbox.mobile.core;
+using Toolbox.Mobile.Ui.ViewModels;
+namespace Toolbox.Mobile.Ui.Views;
+
+public partial class WebviewPage : ContentPage<WebviewVM>
+{
+  public WebviewPage() => this.InitializeComponent();
+
+  public WebviewPage(WebviewVM webviewVM)
+  {
+    this.InitializeComponent();
+    // Binds the page to the passed view model, so the title, web view size and close commands read
+    // from it.
+    this.BindingContext = (object) webviewVM;
+  }
+
+  protected override void OnSizeAllocated(double width, double height)
+  {
+    base.OnSizeAllocated(width, height);
+    ((VisualElement) this.layoutPageTitle).MinimumWidthRequest = width - 125.0;
+  }
+}
