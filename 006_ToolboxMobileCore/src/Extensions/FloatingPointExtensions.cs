@@ -5,6 +5,15 @@ namespace Toolbox.Mobile.Core.Extensions
     public static class FloatingPointExtensions
     {
         /// <summary>
+        /// Without a precision, values within ten decimal places count as the same.
+        /// </summary>
+        public const int DefaultDecimalPlaces = 10;
+
+        public static bool Same(this double lhs, double rhs) => lhs.Same(rhs, DefaultDecimalPlaces);
+
+        public static bool Same(this double? lhs, double? rhs) => lhs.Same(rhs, DefaultDecimalPlaces);
+
+        /// <summary>
         /// A null left side is never the same as any number.
         /// </summary>
         public static bool Same(this double? lhs, double rhs, int decimalPlaces)
