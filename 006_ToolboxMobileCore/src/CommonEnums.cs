@@ -17,11 +17,15 @@ namespace Toolbox.Mobile.Core
     /// </summary>
     public enum AppName
     {
+        None,
         [Description("SYLARIAMobileANACC")]
         ANACC_SHADOW,
         [Description("SYLARIAMobileMyAssessor")]
         myAssessor,
         [Description("SYLARIAMobileLORROLIO")]
-        LORROLIO
+        LORROLIO,
+        AssessmentTool,
+        ServiceProvider,
+        AllocationTool
     }
 }
