@@ -32,6 +32,11 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 				return;
 			}
 
+			// Items held back while paused are offered only to links made later, so the held items
+			// get a fresh link to the target of the new state.
+			if (_state is WorkflowState.Resume or WorkflowState.Clear)
+				foreach (var relink in _relink) relink(_state);
+
 			// The factory's scheduler is the default one unless replaced, so pause, resume and
 			// clear here may not reach the priority schedulers.
 			if (BackgroundTaskFactory.Scheduler is not BackgroundTaskScheduler scheduler) return;
@@ -96,6 +101,7 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 	/// so concurrent first posts can race on Add.
 	/// </summary>
 	private Dictionary<Type, IDataflowBlock> _pipelines = [];
+	private readonly List<Action<WorkflowState>> _relink = [];
 
 	public async Task Post(BackgroundTaskRequest request)
 	{
@@ -147,6 +153,7 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 		// Pause the item matches no link and stays in the block.
 		transformBlock.LinkTo(actionBlock, _linkOptions, _ => _state == WorkflowState.Resume);
 		transformBlock.LinkTo(DataflowBlock.NullTarget<BackgroundTask>(), _ => _state == WorkflowState.Clear);
+		_relink.Add(state => transformBlock.LinkTo(state == WorkflowState.Resume ? actionBlock : DataflowBlock.NullTarget<BackgroundTask>(), _ => _state == state));
 
 		return transformBlock;
 	}
@@ -162,6 +169,7 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 
 		transformBlock.LinkTo(actionBlock, _linkOptions, _ => _state == WorkflowState.Resume);
 		transformBlock.LinkTo(DataflowBlock.NullTarget<BackgroundTask<TResult>>(), _ => _state == WorkflowState.Clear);
+		_relink.Add(state => transformBlock.LinkTo(state == WorkflowState.Resume ? actionBlock : DataflowBlock.NullTarget<BackgroundTask<TResult>>(), _ => _state == state));
 
 		return transformBlock;
 	}
@@ -204,5 +212,6 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 			block.Complete();
 
 		_pipelines.Clear();
+		_relink.Clear();
 	}
 }

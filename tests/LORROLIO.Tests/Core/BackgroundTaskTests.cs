@@ -5,16 +5,20 @@ namespace LORROLIO.Tests.Core;
 public class BackgroundTaskTests
 {
     [Fact]
-    public async Task WorkflowRunsPostedRequestsOnTheirScheduler()
+    public async Task WorkflowRunsPostedRequestsAndHoldsThemWhilePaused()
     {
         var workflow = new BackgroundTaskWorkflow(CancellationToken.None);
         var plain = new TaskCompletionSource<int>();
         var typed = new TaskCompletionSource<int>();
         var options = new BackgroundTaskCreationOptions(TaskCreationOptions.None, ThreadPriority.BelowNormal);
 
-        await workflow.Post(new BackgroundTaskRequest("t", "d", () => plain.TrySetResult(1), CancellationToken.None, options));
         await workflow.Post(new BackgroundTaskRequest<int>("t", "d", () => typed.TrySetResult(2) ? 2 : 0, CancellationToken.None, default));
+        workflow.State = WorkflowState.Pause;
+        await workflow.Post(new BackgroundTaskRequest("t", "d", () => plain.TrySetResult(1), CancellationToken.None, options));
+        await Task.Delay(150);
+        Assert.False(plain.Task.IsCompleted);               // held while paused
 
+        workflow.State = WorkflowState.Resume;              // and run on resume
         Assert.Equal(1, await plain.Task.WaitAsync(TimeSpan.FromSeconds(5)));
         Assert.Equal(2, await typed.Task.WaitAsync(TimeSpan.FromSeconds(5)));
     }
@@ -44,14 +48,14 @@ public class BackgroundTaskTests
     [Fact]
     public async Task InactivityTimerFiresAfterInactivityAndActivityResetsIt()
     {
-        var timer = new InactivityTimerWorkflow(CancellationToken.None, 20, 300);
+        var timer = new InactivityTimerWorkflow(CancellationToken.None, 20, 1000);
         var fired = new TaskCompletionSource<DateTime>();
         var subscriber = new object();
         timer.Subscribe(subscriber, _ => fired.TrySetResult(DateTime.Now));
         timer.Track(true);
 
         var started = DateTime.Now;
-        while (DateTime.Now - started < TimeSpan.FromMilliseconds(700))
+        while (DateTime.Now - started < TimeSpan.FromMilliseconds(1600))
         {
             timer.OnActivityDetected(DateTime.Now);
             await Task.Delay(40);
@@ -60,7 +64,7 @@ public class BackgroundTaskTests
 
         var idleSince = DateTime.Now;
         var firedAt = await fired.Task.WaitAsync(TimeSpan.FromSeconds(5));
-        Assert.True(firedAt - idleSince >= TimeSpan.FromMilliseconds(250));
+        Assert.True(firedAt - idleSince >= TimeSpan.FromMilliseconds(800));
         GC.KeepAlive(subscriber);
     }
 }
