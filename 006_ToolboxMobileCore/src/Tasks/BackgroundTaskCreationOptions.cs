@@ -2,7 +2,7 @@ namespace Toolbox.Mobile.Core.Tasks;
 
 /// <summary>
 /// How a background task is created and which scheduler runs it. A struct, so a task built without
-/// options reads the defaults (no TaskCreationOptions, Normal priority).
+/// options reads default(...) (no TaskCreationOptions, ThreadPriority.Lowest) instead of null.
 /// </summary>
 public struct BackgroundTaskCreationOptions
 {
