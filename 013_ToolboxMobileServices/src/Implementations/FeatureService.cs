@@ -115,7 +115,7 @@ public class FeatureService : IFeatureService
 
 		// persist features
         await _persistanceService.Serialise(
-            settings: ServicesSerializerContext.PreserveReferences, 
+            ctx: ServicesSerializerContext.PreserveReferences, 
             filename: _featureFileName, 
             data: _features);
 

@@ -73,7 +73,7 @@ public class ProxyInfoProvider(ISettingService settingService) : IProxyInfoProvi
             HttpClientHandler handler = new();
 
             // when auto proxy, ie proxy true and url null or empty and username null or empty
-            if (settingService.GetSetting<bool>("ProxyAuto"))
+            if (settingService.GetSetting<bool>("ProxyAuto", false))
             {
                 // indicate the following for auto proxy use
                 handler.UseProxy = true;
@@ -91,7 +91,7 @@ public class ProxyInfoProvider(ISettingService settingService) : IProxyInfoProvi
             else
             {
                 // Not auto proxy, check for stand-alone proxy credentials
-                string? url = settingService.GetSetting<string>("ProxyUrl");
+                string? url = settingService.GetSetting<string>("ProxyUrl", false);
 
                 // sanity check
                 if (string.IsNullOrWhiteSpace(url))
@@ -149,8 +149,8 @@ public class ProxyInfoProvider(ISettingService settingService) : IProxyInfoProvi
     {
         // Reads the stored values as they are, without checking them; the last three are read as
         // private settings.
-        var isAutoProxy = settingService.GetSetting<bool>("ProxyAuto");
-        var url = settingService.GetSetting<string>("ProxyUrl");
+        var isAutoProxy = settingService.GetSetting<bool>("ProxyAuto", false);
+        var url = settingService.GetSetting<string>("ProxyUrl", false);
         var username = settingService.GetSetting<string>("ProxyUsername", true);
         var password = settingService.GetSetting<string>("ProxyPassword", true);
         var domain = settingService.GetSetting<string>("ProxyDomain", true);
