@@ -1,5 +1,6 @@
 using System.Text.Json.Serialization;
 using Toolbox.Mobile.Core.JsonConverters;
+using Toolbox.Mobile.Services.Generic.DataContracts;
 using Toolbox.Mobile.Services.Generic.DataContracts.ActivateRepresentative;
 using Toolbox.Mobile.Services.Generic.DataContracts.ClientSearch;
 using Toolbox.Mobile.Services.Generic.DataContracts.Referral;
@@ -22,6 +23,12 @@ namespace Toolbox.Mobile.Services.Generic;
 // [JsonSerializable(typeof(Toolbox.Mobile.Services.Generic.DataContracts.*NewSerialzableDataContract*))]
 // Common namespace is: toolbox.mobile.services.generic.DataContracts 
 [JsonSourceGenerationOptions(WriteIndented = true, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull, NumberHandling = JsonNumberHandling.AllowReadingFromString, Converters = [typeof(DateTimeOffsetConverter)])]
+[JsonSerializable(typeof(Messages))]
+[JsonSerializable(typeof(Message))]
+[JsonSerializable(typeof(MessagesWrapper))]
+[JsonSerializable(typeof(ServiceReturnMessage))]
+[JsonSerializable(typeof(Referral))]
+[JsonSerializable(typeof(List<ClientResultDetailRoot>))]
 [JsonSerializable(typeof(ReferralRequest))]
 [JsonSerializable(typeof(ReferralResponse))]
 [JsonSerializable(typeof(RepresentativeServiceModel))]

@@ -39,7 +39,7 @@ public class RepresentativeService : IRepresentativeService
         var oRestURI = new Uri(_environment.RepresentativeSearchServiceRestUri + querystring);
 
         var oResult = await _restWebService
-            .GetDataAuthenticatedAsync<ClientResultsRoot>(GenericSerializerContext.Default, oRestURI)
+            .GetDataAuthenticatedAsync<ClientResultsRoot>(GenericSerializerContext.Default, oRestURI, null, HttpMethod.Get)
             ;
 
         if (oResult == null)
@@ -64,7 +64,7 @@ public class RepresentativeService : IRepresentativeService
         var oRestURI = new Uri(_environment.CheckForDuplicateRepresentativeRestUri + "?" + oParameters);
 
         var oResult = await _restWebService
-            .GetDataAuthenticatedAsync<ClientDuplicateCheckResult>(GenericSerializerContext.Default, oRestURI);
+            .GetDataAuthenticatedAsync<ClientDuplicateCheckResult>(GenericSerializerContext.Default, oRestURI, null, HttpMethod.Get);
 
         // A null root and a root with no match list are both logged and returned as null. An empty
         // match list returns an empty list.

@@ -40,7 +40,6 @@ namespace Toolbox.Mobile.Services.Generic.Mappers
         /// <see cref="StructuredAddressServiceModel.Status"/> is ignored, as data contract <see cref="generic_client.Address"/> does not have Status.
         /// </remarks>
         [MapProperty(nameof(StructuredAddressServiceModel.IsVerifiedAddress), nameof(generic_client.Address.ValidateAddressFlag))]
-        [MapperIgnoreSource(nameof(StructuredAddressServiceModel.Status))]
         public static partial generic_client.Address? ToAddress(
             this StructuredAddressServiceModel? model);
 
@@ -109,7 +108,6 @@ namespace Toolbox.Mobile.Services.Generic.Mappers
         /// <remarks>
         /// <see cref="RemoveRepresentativeServiceModel.EndDate"/> is ignored, as data contract <see cref="generic_remove_representative.RepresentativeRemoveDetails"/> does not have EndDate.
         /// </remarks>
-        [MapperIgnoreSource(nameof(RemoveRepresentativeServiceModel.EndDate))]
         public static partial generic_remove_representative.RepresentativeRemoveDetails? ToRepresentativeRemoveDetails(
            this RemoveRepresentativeServiceModel? model);
 

@@ -1,6 +1,7 @@
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using Toolbox.Mobile.Services.Generic.UpdateClient;
+using Toolbox.Mobile.Services.Generic.DataContracts;
 
 
 namespace Toolbox.Mobile.Services.Generic.UpdateRelationshipClient
