@@ -45,6 +45,11 @@ namespace Toolbox.Mobile.Services.Generic.Mappers
         [MapperIgnoreTarget(nameof(RepresentativeRegistrationServiceModel.ErrorMessages))]
         public static partial RepresentativeRegistrationServiceModel ToRepresentativeRegistrationServiceModel(generic_register_client.RepresentativeRegisterResult model);
 
+        /// <summary>
+        /// Matches may come without government ids; a missing block stays null.
+        /// </summary>
+        private static partial GovernmentIDsServiceModel? ToGovernmentIDsServiceModel(generic_client.GovernmentIds? model);
+
         private static DateTimeOffset? ToBirthDate(string? date) =>
             string.IsNullOrWhiteSpace(date) ? null : DateConverter.Parse(date);
     }
