@@ -19,6 +19,9 @@ namespace Toolbox.Mobile.Services.Models.EnumTypes
         Summary,
         Assessment,
         Section,
-        Referral
+        Referral,
+        Error,
+        NavigationAnalytic,
+        OfflineMerge
     }
 }

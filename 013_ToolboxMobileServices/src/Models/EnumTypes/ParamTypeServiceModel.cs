@@ -54,6 +54,12 @@ namespace Toolbox.Mobile.Services.Models.EnumTypes
         /// <summary>
         /// OutletId has no Description and follows SupportPlanReviewId, so its value is 29.
         /// </summary>
-        OutletId
+        OutletId,
+        [Description("attachment id")]
+        AttachmentId = 30,
+        [Description("exception")]
+        Exception = 31,
+        [Description("misavel exception")]
+        MisavelException = 32
     }
 }

@@ -61,7 +61,9 @@ public enum PropertyTypeServiceModel
     CompletedAssessments = 53,  // Counts how many Assessments are completed.
     IdleAssessor = 54,          // Flags if the assessor is idle during the session.
     AssessmentCompleted = 55,   // Indicates if the assessment was completed before upload.
-    AssessmentUploaded = 56     // Indicates is the assessment was uploaded/sent before the session was ended.
+    AssessmentUploaded = 56,    // Indicates is the assessment was uploaded/sent before the session was ended.
+    SecondLastBackupDateTime = 57, // When the backup before the latest one was made, in milliseconds since epoch.
+    AssessmentReadyToSync = 58  // Indicates every section of the assessment is completed, so it can be synchronised.
 }
 
 /// <summary>
