@@ -1,5 +1,4 @@
 using Toolbox.Mobile.Business.Model;
-using Toolbox.Mobile.Business.Model.Lov;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Questions;
 using System;

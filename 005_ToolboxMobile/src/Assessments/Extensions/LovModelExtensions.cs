@@ -1,6 +1,3 @@
-using Toolbox.Mobile.Apps.DomCHAPTR.Business.Definitions.Model;
-using Toolbox.Mobile.Business.Model.Defitions.QDS;
-using Toolbox.Mobile.Business.Model.Defitions;
 using Toolbox.Mobile.Assessments.Model.Questions;
 using Toolbox.Mobile.Business.Model;
 

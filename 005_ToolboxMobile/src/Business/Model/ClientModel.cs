@@ -4,9 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Toolbox.Mobile.Core.Common;
-using static Toolbox.Mobile.Business.Model.EnumTypes;
-using toolbox.mobile.core.log;
-using Severity = toolbox.mobile.core.log.Severity;
+using Toolbox.Mobile.Business.Model.EnumTypes;
 using PropertyChanged.SourceGenerator;
 using Toolbox.Mobile.Core.Extensions;
 using Toolbox.Mobile.Core;
@@ -546,7 +544,7 @@ namespace Toolbox.Mobile.Business.Model
         /// space, three mixed characters, four digits, and an optional trailing letter.
         /// </summary>
         [GeneratedRegex(@"^( |N|V|Q|W|S|T)(([A-Z][A-Z][A-Z])|([A-Z][A-Z][0-9])|([A-Z][0-9][0-9])|( [0-9][0-9]))([0-9]{4})([A-Z]?)$", RegexOptions.IgnoreCase)]
-        static partial Regex Regex_GovIDs_DVA();
+        private static partial Regex Regex_GovIDs_DVA();
 
         private bool ValidateDVANumber(string dva)
         {

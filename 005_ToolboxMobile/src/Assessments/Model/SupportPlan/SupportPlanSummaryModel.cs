@@ -4,8 +4,6 @@ using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Summary;
 using Toolbox.Mobile.Business.Definitions.Model.Assessments;
 using Toolbox.Mobile.Business.Model;
-using Toolbox.Mobile.Business.Model.Media;
-using Toolbox.Mobile.Business.Model.Messaging;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Core.Common;
 

@@ -3,7 +3,6 @@ using System.Text.Json.Serialization;
 using PropertyChanged.SourceGenerator;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Core.Extensions;
-using Toolbox.Mobile.Core.ServerQueue;
 using Toolbox.Mobile.Core.Common;
 using Toolbox.Mobile.Assessments.Model;
 using Toolbox.Mobile.Assessments.Model.Assessments;

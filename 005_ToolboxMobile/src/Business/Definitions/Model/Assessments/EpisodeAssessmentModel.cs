@@ -10,7 +10,6 @@ using Toolbox.Mobile.Assessments.Model.SupportPlan.Review;
 using Toolbox.Mobile.Business.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Assessments;
 using Toolbox.Mobile.Core.Common;
-using Toolbox.Mobile.Core.ServerQueue;
 
 namespace Toolbox.Mobile.Business.Definitions.Model.Assessments;
 

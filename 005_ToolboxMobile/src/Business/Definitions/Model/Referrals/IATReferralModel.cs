@@ -12,7 +12,7 @@ using Toolbox.Mobile.Core.Common;
 
 namespace Toolbox.Mobile.Business.Definitions.Model.Referrals;
 
-public partial class IATReferralModel : BaseReferralModel
+public abstract partial class IATReferralModel : BaseReferralModel
 {
     /// <summary>
     ///     These are any errors that came up after the response time

@@ -3,9 +3,6 @@ using Toolbox.Mobile.Business.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Assessments;
-using Toolbox.Mobile.Assessments.Model.Assessors;
-using Toolbox.Mobile.Assessments.Model.Clients;
-using Toolbox.Mobile.Assessments.Model.Facilities;
 using Toolbox.Mobile.Assessments.Model.Questions;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +13,7 @@ using Toolbox.Mobile.Core.Extensions;
 
 namespace Toolbox.Mobile.Business.Definitions.Model.Referrals;
 
-public partial class ReferralModel : Toolbox.Mobile.Assessments.Model.Referrals.BaseReferralModel
+public abstract partial class ReferralModel : Toolbox.Mobile.Assessments.Model.Referrals.BaseReferralModel
 {
     private bool _isValid;
 
