@@ -94,6 +94,21 @@ namespace Toolbox.Mobile.Business.Model
         }
         
         /// <summary>
+        /// Store the value and raise the change, with its old and new values, when it differs from the current one
+        /// </summary>
+        /// <returns>True when the value changed</returns>
+        protected bool SetProperty<T>(ref T storage, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            if (EqualityComparer<T>.Default.Equals(storage, value))
+                return false;
+
+            var oldValue = storage;
+            storage = value;
+            OnPropertyChanged(new PropertyChangedEventArgs(propertyName), oldValue, value);
+            return true;
+        }
+
+        /// <summary>
         /// Handle a child property changed event
         /// </summary>
         /// <param name="sender">The event sender</param>

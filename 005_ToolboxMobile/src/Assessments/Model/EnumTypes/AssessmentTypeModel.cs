@@ -231,7 +231,10 @@ namespace Toolbox.Mobile.Assessments.Model.EnumTypes
         /// end-of-life triage Support Plan Review
         /// </summary>
         [Description("Support Plan Review")]
-        SupportPlanReview = 16
+        SupportPlanReview = 16,
+
+        [Description("Not Started")]
+        NotStarted = 17
     }
 
 

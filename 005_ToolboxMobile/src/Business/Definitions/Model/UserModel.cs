@@ -284,7 +284,7 @@ public class UserModel
         // With no app passed, the user's current App decides. Only None and RASNavigator can
         // match, and the three titles are matched as substrings of the position name.
         app ??= App;
-        return app is AppName.None or AppName.RASNavigator
+        return app is AppName.None or AppName.ANACC_SHADOW
                && (positionName.Contains(ANACC_POSITION_SHADOW)
                    || positionName.Contains(ANACC_POSITION_SHADOW_DEPARTMENTAL_OFFICER)
                    || positionName.Contains(LORROLIO_POSITION_COMPREHENSIVE_ASSESSOR));
@@ -296,9 +296,9 @@ public class UserModel
         // outlet is RAS or ACAT, and any other app keeps every position.
         IEnumerable<UserPositionModel>? positions = app switch
         {
-            AppName.RASNavigator =>
+            AppName.ANACC_SHADOW =>
                 UserPositions?.Where(x => this.PositionNameMatch(x?.Position, app)),
-            AppName.ACAT => UserPositions?.Where(x => x?.OutletIsRAS == true || x?.OutletIsACAT == true),
+            AppName.myAssessor => UserPositions?.Where(x => x?.OutletIsRAS == true || x?.OutletIsACAT == true),
             _ => UserPositions,
         };
         // The result is copied to a list, and a null UserPositions gives an empty sequence, never
@@ -314,10 +314,10 @@ public class UserModel
     {
         switch (App)
         {
-            case AppName.RASNavigator:
+            case AppName.ANACC_SHADOW:
                 Logger.Debug(() => $"TB - ValidateUserPermissions - HasPositionAnacc for '{this}'");
                 return HasPositionAnaccShadowInternal();
-            case AppName.ACAT:
+            case AppName.myAssessor:
                 Logger.Debug(() => $"TB - ValidateUserPermissions - HasPositionMyAssessor for '{this}'");
                 return HasPositionMyAssessorInternal();
             // Any other app checks both, which updates both roles. Access is refused only when
@@ -336,7 +336,7 @@ public class UserModel
 
     private string HasPositionMyAssessorInternal()
     {
-        var canSupportAppMyAssessor = GetPositions(AppName.ACAT);
+        var canSupportAppMyAssessor = GetPositions(AppName.myAssessor);
         // Roles is changed in place when it is a HashSet. If it has been replaced by another
         // collection type, the changes go to a throwaway set and Roles is not updated.
         var roles = Roles as HashSet<RoleTypeModel> ?? new HashSet<RoleTypeModel>();
@@ -354,7 +354,7 @@ public class UserModel
 
     private  string HasPositionAnaccShadowInternal()
     {
-        IEnumerable<UserPositionModel> canSupportAppAnaccShadow = GetPositions(AppName.RASNavigator);
+        IEnumerable<UserPositionModel> canSupportAppAnaccShadow = GetPositions(AppName.ANACC_SHADOW);
         var roles = Roles as HashSet<RoleTypeModel> ?? new HashSet<RoleTypeModel>();
         // A user with no matching RASNavigator position loses the RFA role; any such position
         // grants it.

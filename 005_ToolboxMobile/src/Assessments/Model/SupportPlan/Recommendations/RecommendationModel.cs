@@ -147,7 +147,7 @@ public partial class RecommendationModel : BaseModel
 
 	public bool IsSAH => RecommendedClassification?.IsSAH ?? false;
 
-	public bool IsEndDated => (EndDate?.Date).DaysFromDate() < 0;
+	public bool IsEndDated => DatetimeHelper.DaysFromDate(EndDate?.Date) < 0;
 
 	public bool IsTransitionedHCP => RecommendedClassification?.IsTransitionedHCP ?? false;
 

@@ -173,6 +173,11 @@ public partial class EpisodeAssessmentModel : BaseAssessmentModel
     }
 
     /// <summary>
+    /// Whether a clinical declaration is required; the question-based rule is in the assessments layer's override.
+    /// </summary>
+    public virtual bool ShouldShowClinicalDeclarationRequirement() => false;
+
+    /// <summary>
     /// Checks to see if the declaration has been completed.
     /// </summary>
     public bool IsClinicalDeclarationCompleted()
