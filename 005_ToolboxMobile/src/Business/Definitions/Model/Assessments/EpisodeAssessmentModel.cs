@@ -10,7 +10,6 @@ using Toolbox.Mobile.Assessments.Model.SupportPlan.Review;
 using Toolbox.Mobile.Business.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Assessments;
 using Toolbox.Mobile.Core.Common;
-using Toolbox.Mobile.Core.ServerQueue;
 
 namespace Toolbox.Mobile.Business.Definitions.Model.Assessments;
 
@@ -172,6 +171,11 @@ public partial class EpisodeAssessmentModel : BaseAssessmentModel
         // Fields whose questions are absent come back null.
         return (controlId, firstName, lastName, completingUnderGuidance);
     }
+
+    /// <summary>
+    /// Whether a clinical declaration is required; the question-based rule is in the assessments layer's override.
+    /// </summary>
+    public virtual bool ShouldShowClinicalDeclarationRequirement() => false;
 
     /// <summary>
     /// Checks to see if the declaration has been completed.
