@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.Maui.Graphics;
+using MetadataType = ZXing.ResultMetadataType;
 
 namespace Toolbox.Mobile.Ui.Models.QRScanner
 {
