@@ -1,6 +1,8 @@
 using Microsoft.Maui.Platform;
 using Colors = Microsoft.Maui.Graphics.Colors;
+#if WINDOWS
 using HorizontalAlignment = Microsoft.UI.Xaml.HorizontalAlignment;
+#endif
 
 namespace Toolbox.Mobile.Ui.Components;
 
@@ -215,6 +217,7 @@ public class ExtendedButton : Button
     {
         // This only runs for the WinUI MauiButton. On other platforms, or before a handler exists,
         // the alignment properties have no effect.
+#if WINDOWS
         if (Handler?.PlatformView is MauiButton nativeButton)
         {
             // Center and the vertical alignment are not mapped here, so after Start or End is
@@ -229,5 +232,6 @@ public class ExtendedButton : Button
                     break;
             }
         }
+#endif
     }
 }

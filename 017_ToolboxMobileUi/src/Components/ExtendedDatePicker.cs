@@ -5,7 +5,9 @@ using System.Linq;
 using Microsoft.Maui.Controls;
 using Toolbox.Mobile.Core.Common;
 using Toolbox.Mobile.Core.Log.Loggers;
+#if WINDOWS
 using Microsoft.UI.Xaml.Controls;
+#endif
 
 /// <summary>
 /// Datepicker with visible text (as opposed to MAUI datepicker)
@@ -561,8 +563,10 @@ public class ExtendedDatePicker : ContentView, IDisposable
         // Reaches into the Windows platform view to open the calendar in code. This needs the
         // inner picker's handler to be created already and its platform view to be a WinUI
         // CalendarDatePicker.
+#if WINDOWS
         var datePicker = (CalendarDatePicker)_datePicker.Handler.PlatformView;
         datePicker.IsCalendarOpen = true;
+#endif
     }
 
     private void UpdateDate()

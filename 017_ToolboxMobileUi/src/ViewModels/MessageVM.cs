@@ -1,4 +1,5 @@
 using Microsoft.Maui.Primitives;
+using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 using Microsoft.Maui.Storage;
 using Toolbox.Mobile.Ui.Models.Messages;
 using System;

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Maui.Controls;
-using Toolbox.Mobile.Ui.Definitions;
 using Toolbox.Mobile.Ui.Extensions;
 
 

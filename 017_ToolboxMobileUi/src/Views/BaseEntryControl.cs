@@ -1,5 +1,4 @@
 using System.Text.RegularExpressions;
-using Toolbox.Mobile.Core.BaseViewModels;
 using Toolbox.Mobile.Core.Extensions;
 using Toolbox.Mobile.Core.Log.Loggers;
 using Toolbox.Mobile.Ui.Helpers;

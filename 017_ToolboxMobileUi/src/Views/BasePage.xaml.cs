@@ -1,5 +1,4 @@
 using Microsoft.Maui.Controls;
-using toolbox.mobile.core;
 using Toolbox.Mobile.Ui.ViewModels;
 namespace Toolbox.Mobile.Ui.Views;
 

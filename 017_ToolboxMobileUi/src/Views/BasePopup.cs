@@ -4,7 +4,6 @@ using CommunityToolkit.Maui.Views;
 using Microsoft.Maui.Dispatching;
 using Toolbox.Mobile.Ui.ViewModels;
 using Toolbox.Mobile.Ui.Extensions;
-using Toolbox.Mobile.Ui.Definitions;
 using Microsoft.Maui.Graphics;
 using System.Diagnostics.CodeAnalysis;
 using Colors = Microsoft.Maui.Graphics.Colors;

@@ -1,6 +1,4 @@
-using CommunityToolkit.Maui.Core.Extensions;
 using Microsoft.Maui.Controls;
-using Toolbox.Mobile.Core.Controls;
 #if IOS
 using Toolbox.Mobile.Ui.Platforms.iOS.Extensions;
 #endif

@@ -1,7 +1,6 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.DependencyInjection;
 using Toolbox.Mobile.Ui.ViewModels;
-using Toolbox.Mobile.Ui.Definitions;
 using Toolbox.Mobile.Ui.Models;
 using Color = Microsoft.Maui.Graphics.Color;
 using Thickness = Microsoft.Maui.Thickness;

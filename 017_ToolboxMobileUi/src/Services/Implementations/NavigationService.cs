@@ -7,7 +7,6 @@ using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.EnumTypes;
 using Toolbox.Mobile.Services.Models.PubSub;
 using Toolbox.Mobile.Ui.Analytics.Models;
-using Toolbox.Mobile.Ui.Constants;
 using Toolbox.Mobile.Ui.Services.Interfaces;
 using Toolbox.Mobile.Ui.ViewModels;
 using Toolbox.Mobile.Ui.Views;
