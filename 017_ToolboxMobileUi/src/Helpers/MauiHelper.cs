@@ -184,23 +184,23 @@ public static class MauiHelper
         if (DeviceInfo.Current.Platform == DevicePlatform.Android)
             return AppRuntime.Android;
 
-        // macOS and watchOS are reported as Ios. Only MacCatalyst maps to Maccatalyst.
+        // macOS and watchOS are reported as IOS. Only MacCatalyst maps to MacCatalyst.
         if (DeviceInfo.Current.Platform == DevicePlatform.iOS
             || DeviceInfo.Current.Platform == DevicePlatform.macOS
             || DeviceInfo.Current.Platform == DevicePlatform.watchOS)
-            return AppRuntime.Ios;
+            return AppRuntime.IOS;
 
         if (DeviceInfo.Current.Platform == DevicePlatform.MacCatalyst)
-            return AppRuntime.Maccatalyst;
+            return AppRuntime.MacCatalyst;
 
         if (DeviceInfo.Current.Platform == DevicePlatform.Tizen)
             return AppRuntime.Tizen;
 
         if (DeviceInfo.Current.Platform == DevicePlatform.WinUI)
-            return AppRuntime.Windows;
+            return AppRuntime.WinUI;
 
 
-        return AppRuntime.Unknown;
+        return AppRuntime.DotNet;
     }
 
     /// <summary>

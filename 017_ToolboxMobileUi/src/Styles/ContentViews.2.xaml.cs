@@ -28,7 +28,7 @@ public partial class ContentViews : ResourceDictionary
         // The name scope is attached to the grid so that "ContentPresenter" can be looked up by
         // name from inside the templated tree.
         NameScope.SetNameScope(grid, nameScope);
-        nameScope.RegisterName("ContentPresenter", contentPresenter);
+        ((INameScope)nameScope).RegisterName("ContentPresenter", contentPresenter);
         if (contentPresenter.StyleId == null)
         {
             contentPresenter.StyleId = "ContentPresenter";

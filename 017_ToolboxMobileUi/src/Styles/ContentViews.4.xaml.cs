@@ -2,6 +2,7 @@ using global::Microsoft.Maui;
 using global::Microsoft.Maui.Controls;
 using global::Microsoft.Maui.Controls.Shapes;
 using global::Microsoft.Maui.Graphics;
+using Path = Microsoft.Maui.Controls.Shapes.Path;
 namespace Toolbox.Mobile.Ui.Styles {
     public partial class ContentViews : global::Microsoft.Maui.Controls.ResourceDictionary {
         private sealed partial class gx {

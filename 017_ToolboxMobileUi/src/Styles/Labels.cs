@@ -2,7 +2,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Toolbox.Mobile.Ui.Styles;
 
-[XamlFilePath("Styles\\Labels.xaml")]
 public partial class Labels : global::Microsoft.Maui.Controls.ResourceDictionary
 {
     /// <summary>

@@ -22,7 +22,7 @@ namespace Toolbox.Mobile.Ui.ThemeResources
             {
                 // Falls back to BaseSOLLENOR when nothing is stored; a stored name that is not a
                 // Theme member makes Enum.Parse throw.
-                return Enum.Parse<Theme>(_settingService.GetSetting("AppTheme", false, $"{Theme.BaseSOLLENOR}"));
+                return Enum.Parse<Theme>(_settingService.GetSetting<string>("AppTheme", false, $"{Theme.BaseSOLLENOR}"));
             }
             set
             {

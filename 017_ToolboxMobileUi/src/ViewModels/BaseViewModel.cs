@@ -216,6 +216,11 @@ namespace Toolbox.Mobile.Ui.ViewModels
             get => _isConnected;
             set => SetProperty(ref _isConnected, value);
         }
+
+        /// <summary>
+        /// Authenticated with the web server, as the connectivity service last found.
+        /// </summary>
+        public bool IsAuthenticated => _connectivityService.HasAuthentication;
         #endregion
 
         public virtual Task Initialize()
@@ -319,7 +324,7 @@ namespace Toolbox.Mobile.Ui.ViewModels
                 if (now < SessionExpirationTime)
                 {
                     TimeSpan timeToWait = SessionExpirationTime - now;
-                    LogToConsole($"Inactivity - Session duration {timeToWait.ToPrettyPrint(true)}, waiting ...");
+                    LogToConsole($"Inactivity - Session duration {DatetimeHelper.ToPrettyPrint(timeToWait, true)}, waiting ...");
                     // The cast to int limits a single wait to about 24.8 days of milliseconds.
                     await Task.Delay((int)timeToWait.TotalMilliseconds);
                 }

@@ -238,7 +238,7 @@ namespace Toolbox.Mobile.Ui.ViewModels
                         // count as failures, so some skipped and the rest failed still reads
                         // "some".
                         string title = $"Saving {(issues.Count == Message.Attachments.Count ? "all" : "some")} attachments failed";
-                        await _messageService.ShowMessage(title, string.Join(Environment.NewLine, issues));
+                        await _messageService.ShowMessage(title, string.Join(System.Environment.NewLine, issues));
                     }
                 }
             }

@@ -15,7 +15,7 @@ namespace Toolbox.Mobile.Ui.ViewModels
     [SuppressMessage("Usage", "CA2214:Do not call overridable methods in constructors", Justification = "<Pending>")]
     [SuppressMessage("Usage", "MVVMTK0030:Suspicious notification raise call", Justification = "<Pending>")]
     [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
-    public abstract class ObservableViewModel : INotifyPropertyChanged, IViewModel, ISession, IDisposable
+    public abstract partial class ObservableViewModel : INotifyPropertyChanged, IViewModel, ISession, IDisposable
     {
         /// <summary>
         /// Re-entry guard for RemoveAllEventHandlers; it is set once and never cleared, so handler

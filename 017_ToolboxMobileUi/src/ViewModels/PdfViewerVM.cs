@@ -132,7 +132,7 @@ namespace Toolbox.Mobile.Ui.ViewModels
             // raise "PdfViewerClosed" a second time.
             _performingCloseAction = true;
             NavigationService.NavigateBack();
-            _pubSubService.Raise("PdfViewerClosed");
+            _pubSubService.Raise("PdfViewerClosed", null);
         }
 
         public override async Task ViewDisappearing()
@@ -141,7 +141,7 @@ namespace Toolbox.Mobile.Ui.ViewModels
             // listeners still get the closed event.
             if (!_performingCloseAction)
             {
-                _pubSubService.Raise("PdfViewerClosed");
+                _pubSubService.Raise("PdfViewerClosed", null);
             }
         }
     }

@@ -1035,8 +1035,8 @@ namespace Toolbox.Mobile.Ui.Views
                 string? styleName = newValue as string;
                 // The style is applied only when the name resolves to a Style in the application
                 // resources. An unknown name, or a resource of another type, leaves the current
-                // style unchanged. App.Current must exist when this runs.
-                if (styleName is not null && !string.IsNullOrWhiteSpace(styleName) && App.Current!.Resources.TryGetValue(styleName, out var style) && style is Style)
+                // style unchanged. Application.Current must exist when this runs.
+                if (styleName is not null && !string.IsNullOrWhiteSpace(styleName) && Application.Current!.Resources.TryGetValue(styleName, out var style) && style is Style)
                 {
                     control.Style = style as Style;
                 }

@@ -248,7 +248,7 @@ public partial class SOLLENORGroupedCheckbox : BaseEntryControl
     /// </summary>
     public override void Dispose()
     {
-        if (GetVisualTreeDescendants().OfType<FlexLayout>().FirstOrDefault() is FlexLayout checkboxLayout)
+        if (this.GetVisualTreeDescendants().OfType<FlexLayout>().FirstOrDefault() is FlexLayout checkboxLayout)
         {
             checkboxLayout.ChildAdded -= FlexLayout_ChildrenChanged;
             foreach (var checkbox in checkboxLayout.GetVisualTreeDescendants().OfType<SOLLENORCheckbox>().ToList())

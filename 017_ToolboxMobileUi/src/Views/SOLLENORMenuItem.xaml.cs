@@ -55,11 +55,6 @@ public partial class SOLLENORMenuItem : ContentView
     public static readonly BindableProperty BadgeStyleProperty =
         BindableProperty.Create(nameof(BadgeStyle), typeof(Style), typeof(SOLLENORMenuItem));
 
-    public SOLLENORMenuItem()
-    {
-        InitializeComponent();
-
-    }
 
     public MenuItemState ItemState
     {

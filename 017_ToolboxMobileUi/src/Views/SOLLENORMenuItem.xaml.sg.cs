@@ -194,13 +194,13 @@ namespace Toolbox.Mobile.Ui.Views {
                 {
                     foreach (var value in parentValues)
                     {
-                        if (value is IResourcesProvider provider && provider.IsResourcesCreated
+                        if (value is VisualElement provider
                             && provider.Resources.TryGetValue(key, out var resource))
                             return resource;
                     }
                 }
 
-                if (Application.Current is IResourcesProvider application && application.IsResourcesCreated
+                if (Application.Current is { } application
                     && application.Resources.TryGetValue(key, out var applicationResource))
                     return applicationResource;
 

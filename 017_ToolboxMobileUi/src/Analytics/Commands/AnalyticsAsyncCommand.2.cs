@@ -41,7 +41,7 @@ public class AnalyticsAsyncCommand<T> : AsyncCommand<T> where T : class
             {
                 // When logging fails, actionEvent stays null and the outcome is not recorded, but
                 // the action still runs.
-                actionEvent = analyticsService.LogEvent(AnalyticsTypeServiceModel.Action, name) as ActionEvent;
+                actionEvent = analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name) as ActionEvent;
             }
             catch
             {

@@ -42,7 +42,7 @@ public class AnalyticsAsyncCommand : AsyncCommand
             {
                 // If logging fails or returns something other than an ActionEvent, the action
                 // still runs and no result is recorded.
-                actionEvent = analyticsService.LogEvent(AnalyticsTypeServiceModel.Action, name) as ActionEvent;
+                actionEvent = analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name) as ActionEvent;
             }
             catch
             {

@@ -20,7 +20,7 @@ public class AnalyticsCommand<T> : Command
     /// null result from LogEvent throws before the action runs.
     /// </summary>
     public AnalyticsCommand(string name, IAnalyticsService analyticsService, Func<T, bool> execute) : 
-        base((e) => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Action, name)).Update(execute((T)e)))
+        base((e) => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name)).Update(execute((T)e)))
     {
     }
 
@@ -32,7 +32,7 @@ public class AnalyticsCommand<T> : Command
     }
 
     public AnalyticsCommand(string name, IAnalyticsService analyticsService, Func<T, bool> execute, Func<object, bool> canExecute) :
-        base((e) => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Action, name)).Update(execute((T)e)), canExecute)
+        base((e) => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name)).Update(execute((T)e)), canExecute)
     {
     }
 }

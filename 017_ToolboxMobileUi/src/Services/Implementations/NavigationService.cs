@@ -131,7 +131,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                         Source = className,
                     }));
         });
@@ -197,7 +197,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                     Source = className,
                 }));
 
@@ -250,7 +250,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                     Source = className,
                 }));
         return popupInstance;
@@ -289,7 +289,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                     Source = className,
                 }));
     }
@@ -1146,7 +1146,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                         Source = className,
                     }));
         });

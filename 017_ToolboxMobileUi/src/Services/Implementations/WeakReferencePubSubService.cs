@@ -18,7 +18,7 @@ namespace Toolbox.Mobile.Ui.Services.Implementations
         {
             // The event name is the messenger channel token. When data is null, an args object
             // carrying eventName is sent instead.
-            _weakReferenceMessenger.Send<PubSubEventArgs, string>(data ?? new PubSubEventArgs(eventName), eventName);
+            _weakReferenceMessenger.Send<PubSubEventArgs, string>(data ?? new PubSubEventArgs(eventName, null), eventName);
         }
 
         public void Subscribe<S>(S subscriber, string eventName, EventHandler<PubSubEventArgs> delegated) where S : class
