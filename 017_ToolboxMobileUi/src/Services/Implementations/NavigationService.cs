@@ -7,7 +7,6 @@ using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.EnumTypes;
 using Toolbox.Mobile.Services.Models.PubSub;
 using Toolbox.Mobile.Ui.Analytics.Models;
-using Toolbox.Mobile.Ui.Constants;
 using Toolbox.Mobile.Ui.Services.Interfaces;
 using Toolbox.Mobile.Ui.ViewModels;
 using Toolbox.Mobile.Ui.Views;
@@ -132,7 +131,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                         Source = className,
                     }));
         });
@@ -198,7 +197,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                     Source = className,
                 }));
 
@@ -251,7 +250,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                     Source = className,
                 }));
         return popupInstance;
@@ -290,7 +289,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                     Source = className,
                 }));
     }
@@ -1147,7 +1146,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
                         Source = className,
                     }));
         });
