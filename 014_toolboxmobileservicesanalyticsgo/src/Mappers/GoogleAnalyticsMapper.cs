@@ -94,8 +94,8 @@ namespace toolbox.mobile.services.analytics.google.Mappers
 
                 case ActionEvent actionEvent:
                     // A missing source or outcome is sent as the text "unknown" instead of null.
-                    var from = actionEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.ActionSource)?.Value ?? "unknown";
-                    var outcome = actionEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.ActionOutcome)?.Value ?? "unknown";
+                    var from = actionEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.Source)?.Value ?? "unknown";
+                    var outcome = actionEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.Outcome)?.Value ?? "unknown";
                     
                     return new GoogleAnalyticsEvent()
                     {
@@ -114,9 +114,9 @@ namespace toolbox.mobile.services.analytics.google.Mappers
 
                 case APITimingEvent timingEvent:
                     // The first property of each type wins, and a missing one is sent as null.
-                    var endpoint = timingEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.APIEndpoint)?.Value;
-                    var elapsed = timingEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.APIElapsed)?.Value;
-                    var statusCode = timingEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.APIStatusCode)?.Value;
+                    var endpoint = timingEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.Metadata)?.Value;
+                    var elapsed = timingEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.Elapsed)?.Value;
+                    var statusCode = timingEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.StatusCode)?.Value;
 
                     return new GoogleAnalyticsEvent()
                     {
@@ -135,9 +135,9 @@ namespace toolbox.mobile.services.analytics.google.Mappers
 
                 case LoginEvent loginEvent:
                     // This value comes from the role-mismatch property despite its local name.
-                    var roleAuthorised = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.LoginRoleMismatch)?.Value;
-                    var failed = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.LoginFailedAttempts)?.Value;
-                    var loginResult = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.LoginResult)?.Value;
+                    var roleAuthorised = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.RoleMismatch)?.Value;
+                    var failed = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.FailedAttempts)?.Value;
+                    var loginResult = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.Login)?.Value;
                     var loginType = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.LoginType)?.Value;
 
 
