@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
 using Toolbox.Mobile.Core.Log.Loggers;
 using Toolbox.Mobile.Services.Exceptions;
-using Toolbox.Mobile.Services.Helpers;
 using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.Analytics.Config;
 using Toolbox.Mobile.Services.Models.Analytics.Event;
@@ -83,7 +82,7 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
                 // Initialisation.Configure is called here and again by the crash service; its
                 // IsInitialized check means the second call reconfigures instead of hooking the
                 // global exception handlers twice.
-                Initialisation.Configure(_encryptionService, config.RollbarConfig, _storageService.GetLibraryPath(), _hardwareService.AppVersion, _settingService.Environment, _settingService.LoginId);
+                Initialisation.Configure(_encryptionService, config.RollbarConfig, _storageService.GetLibraryPath(), _hardwareService.AppVersion, _settingService.Environment, _settingService.LoginId, _settingService.GetSetting<string>(Initialisation.EndPointSetting, false));
                 _crashlyticsService.Configure(config.RollbarConfig);
             }
             return Task.CompletedTask;
@@ -139,12 +138,12 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
 
             switch (ev.Type)
             {
-                case EventTypeServiceModel.PageView:
+                case EventTypeServiceModel.Screen:
                     // Throws KeyNotFoundException if the page view has no non-blank "source"
                     // property.
                     return new global::Rollbar.DTOs.NavigationTelemetry(null, $"{dict["source"]}");
 
-                case EventTypeServiceModel.Api:
+                case EventTypeServiceModel.Timing when ev.SubType == "API":
                     // Only the keys listed here are copied into the network telemetry's extra
                     // data; every other property is dropped.
                     string[] propsToFilter =

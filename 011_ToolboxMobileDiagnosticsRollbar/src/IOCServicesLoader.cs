@@ -13,6 +13,7 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
         {
             builder.AddSingleton<AnalyticsService>();
             builder.AddSingleton<RollbarUtils>();
+            builder.AddSingleton<ICrashlyticsService, RollbarCrashService>();
         }
     }
 }

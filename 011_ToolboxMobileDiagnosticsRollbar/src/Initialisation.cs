@@ -6,6 +6,7 @@ using Microsoft.Maui.Devices;
 using Rollbar;
 using Rollbar.Common;
 using Rollbar.DTOs;
+using Exception = System.Exception;
 using Toolbox.Mobile.Core.Log.Loggers;
 
 namespace Toolbox.Mobile.Diagnostics.Rollbar
@@ -25,7 +26,12 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
         /// </summary>
         private static readonly int TelemetryQueueDepth = 100;
 
-        public static void Configure(Toolbox.Mobile.Ui.Services.Interfaces.IEncryptionService encryptionService, Services.Models.Analytics.Config.RollbarConfig config, string offlineStorePath, string appVersion, string environment, string loginId)
+        /// <summary>
+        /// The setting that points Rollbar at another endpoint than the SDK's own.
+        /// </summary>
+        public const string EndPointSetting = "RollbarEndPoint";
+
+        public static void Configure(Toolbox.Mobile.Ui.Services.Interfaces.IEncryptionService encryptionService, Services.Models.Analytics.Config.RollbarConfig config, string offlineStorePath, string appVersion, string environment, string loginId, string endPoint = null)
         {
             try
             {
@@ -33,7 +39,7 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
                 // the reconfigure branch so each handler is registered once.
                 if (RollbarInfrastructure.Instance?.IsInitialized != true)
                 {
-                    _config = GetConfig(encryptionService, config, offlineStorePath, appVersion, environment, loginId);
+                    _config = GetConfig(encryptionService, config, offlineStorePath, appVersion, environment, loginId, endPoint);
                     //hook into Rollbar
                     RollbarInfrastructure.Instance.Init(_config);
 
@@ -81,7 +87,7 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
                 }
                 else //most devices going from testing into production will need to RollbarInfrastructure re-Initialised
                 {
-                    var newConfig = GetConfig(encryptionService, config, offlineStorePath, appVersion, environment, loginId);
+                    var newConfig = GetConfig(encryptionService, config, offlineStorePath, appVersion, environment, loginId, endPoint);
 
                     // Reconfigures the stored config in place so the running infrastructure picks
                     // up new key, environment and user data.
@@ -112,7 +118,7 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
         /// Builds the Rollbar config for the current platform; any platform other than Android or
         /// iOS uses the Windows key.
         /// </summary>
-        private static IRollbarInfrastructureConfig GetConfig(Toolbox.Mobile.Ui.Services.Interfaces.IEncryptionService encryptionService, Services.Models.Analytics.Config.RollbarConfig config, string offlineStorePath, string appVersion, string environment, string loginId)
+        private static IRollbarInfrastructureConfig GetConfig(Toolbox.Mobile.Ui.Services.Interfaces.IEncryptionService encryptionService, Services.Models.Analytics.Config.RollbarConfig config, string offlineStorePath, string appVersion, string environment, string loginId, string endPoint)
         {
             var env = environment.ToUpper();
 
@@ -124,6 +130,8 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
 
             // The environment is sent as "<appVersion> - <ENV>", for example "2.1.0 - PROD".
             IRollbarInfrastructureConfig rollbarConfig = new RollbarInfrastructureConfig(decryptKey, appVersion + " - " + env);
+            if (!string.IsNullOrWhiteSpace(endPoint))
+                rollbarConfig.RollbarLoggerConfig.RollbarDestinationOptions.Reconfigure(new RollbarDestinationOptions(decryptKey, appVersion + " - " + env, endPoint));
 
 
             // Values equal to the current access token or username are scrubbed from payloads

@@ -33,7 +33,7 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
 
         public void Configure(RollbarConfig config)
         {
-            Initialisation.Configure(_encryptionService, config, StorageService.GetLibraryPath(), _appVersion, _settingService.Environment, _settingService.LoginId);
+            Initialisation.Configure(_encryptionService, config, StorageService.GetLibraryPath(), _appVersion, _settingService.Environment, _settingService.LoginId, _settingService.GetSetting<string>(Initialisation.EndPointSetting, false));
             RegisterAndSendPendingCrashReport();
         }
 
