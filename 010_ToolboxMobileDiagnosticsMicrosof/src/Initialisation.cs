@@ -27,7 +27,11 @@ namespace Toolbox.Mobile.Diagnostics.MicrosoftApplicationInsights
                 _loginId = loginId;
 
                 var connectionString = encryptionService.DecryptString(config.ConnectionString, "<decryption-key>");
+#if WINDOWS
                 _provider = new ApplicationInsightsProvider(Microsoft.Maui.MauiWinUIApplication.Current, connectionString, crashHandler, nativeCrashReporter);
+#else
+                _provider = new ApplicationInsightsProvider(Microsoft.Maui.Controls.Application.Current, connectionString, crashHandler, nativeCrashReporter);
+#endif
 
                 //Prepare channel
                 var pushDataToTelemetryChannel = environment == "PROD";
