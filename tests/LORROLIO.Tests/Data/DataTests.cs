@@ -43,6 +43,23 @@ public class DataTests : TempDatabaseTest
     }
 
     [Fact]
+    public async Task AKeyedDatabaseIsEncryptedOnDisk()
+    {
+        var options = Options.SetEncrypted(true, "secret");
+        var db = new Database(options);
+        await new NotesDataRepository(db).CreateAsync(new NotesDataModel("private"));
+        await db.DatabaseConnection.CloseAsync();
+        SQLiteAsyncConnection.ResetPool();
+
+        var bytes = File.ReadAllBytes(Path.Combine(Folder, "test.db3"));
+        Assert.NotEqual("SQLite format 3", System.Text.Encoding.ASCII.GetString(bytes, 0, 15));
+        Assert.Equal("private", (await new NotesDataRepository(new Database(options)).GetAsync()).Text);
+        SQLiteAsyncConnection.ResetPool();
+        var wrongKey = new Database(Options.SetEncrypted(true, "other"));
+        await Assert.ThrowsAsync<SQLiteException>(wrongKey.Initialise);
+    }
+
+    [Fact]
     public async Task DeleteLocalDBRemovesTheFileAndTheNextInitialiseRebuildsIt()
     {
         var db = new Database(Options);
