@@ -113,7 +113,7 @@ public class AuthenticationManager
         {
             // Only the hash is stored. If ComputeHash throws, the stored PIN stays as it was and
             // false is returned.
-            _setting.Pin = _setting.ComputeHash(newPin);
+            _setting.Pin = _setting.ComputeHash(newPin, null);
             // Resetting the count means a new PIN also lifts the IsAppAuthLocked state.
             _setting.LocalPinFailedAttempts = 0;
         }
@@ -136,7 +136,7 @@ public class AuthenticationManager
         {
             // Compares hashes, so ComputeHash must give the same output for the same PIN on every
             // call. Any exception counts as no match.
-            return _setting.Pin == _setting.ComputeHash(existingPin);
+            return _setting.Pin == _setting.ComputeHash(existingPin, null);
         }
         catch
         {
@@ -156,7 +156,7 @@ public class AuthenticationManager
     {
         try
         {
-            _setting.RemoveSetting(AppConstant.PinKey);
+            _setting.RemoveSetting(AppConstant.PinKey, true);
         }
         catch
         {
@@ -257,7 +257,7 @@ public class AuthenticationManager
     public async Task<bool> Login(string username, string password, AppName app, AnalyticsConfig config)
     {
         _analyticsConfig = config;
-        var loginEvent = _analyticsService.LogEvent(AnalyticsTypeServiceModel.Login) as LoginEvent;
+        var loginEvent = _analyticsService.LogEvent(AnalyticsTypeServiceModel.LocalPasswordLogin) as LoginEvent;
         try
         {
             // The returned name is the one sent and stored, and it can differ from the input when
@@ -319,7 +319,7 @@ public class AuthenticationManager
                 ErrorMessage = error;
             }
 
-            loginEvent.Update(IsAuthenticated, _setting.LocalPinFailedAttempts);
+            loginEvent.Update(IsAuthenticated, _setting.LocalPinFailedAttempts, false);
             return IsAuthenticated;
         }
         catch (ArgumentException ae)

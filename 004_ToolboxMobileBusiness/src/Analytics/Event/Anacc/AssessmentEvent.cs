@@ -26,13 +26,13 @@ public class AssessmentEvent : BaseEvent
 
     public void Start(int startPercentage, string careType)
     {
-        Update(PropertyTypeServiceModel.AssessmentStartPercentage, startPercentage);
-        Update(PropertyTypeServiceModel.AssessmentCareType, careType);
+        Update(PropertyTypeServiceModel.StartPercentage, startPercentage);
+        Update(PropertyTypeServiceModel.CareType, careType);
     }
 
     public void Stop(int endPercentage, bool uploaded)
     {
-        Update(PropertyTypeServiceModel.AssessmentEndPercentage, endPercentage);
+        Update(PropertyTypeServiceModel.EndPercentage, endPercentage);
         // Only exactly 100 counts as completed; 99 or a value above 100 records false.
         Update(PropertyTypeServiceModel.AssessmentCompleted, endPercentage == 100);
         Update(PropertyTypeServiceModel.AssessmentUploaded, uploaded);
@@ -45,7 +45,7 @@ public class AssessmentEvent : BaseEvent
     {
         // Adds rather than updates, so each call appends another backup property; the value is
         // milliseconds since epoch as text.
-        Properties.Add(new BaseProperty(PropertyTypeServiceModel.SecondLastBackupDateTime,
+        ((System.Collections.Concurrent.ConcurrentBag<IProperty>)Properties).Add(new BaseProperty(PropertyTypeServiceModel.BackupTime,
             $"{Toolbox.Mobile.Core.Common.DatetimeHelper.MillisecondsSinceEpoch(dateTime)}"));
     }
 }

@@ -21,11 +21,11 @@ public class SectionEvent : BaseEvent
     public SectionEvent(string source, string? metadata, IEventCompletionCallback callback)
         : base(metadata)
     {
-        _timingEvent = new TimingEvent(source, TimingTypeServiceModel.Unknown, metadata, null);
+        _timingEvent = new TimingEvent(source, TimingTypeServiceModel.Section, metadata, null);
         _completedCallback = callback;
         // The timing event travels as a sub-event, so the elapsed time is carried inside this
         // event's report.
-        SubEvents.Add(_timingEvent);
+        ((ConcurrentBag<IEvent>)SubEvents).Add(_timingEvent);
         Update(PropertyTypeServiceModel.Source, source);
     }
 

@@ -26,12 +26,12 @@ public class SummaryEvent : BaseEvent
     /// </summary>
     public void Start(int notStarted, int inProgress, int completed)
     {
-        Update(PropertyTypeServiceModel.AssessmentSectionNotStartedCount, notStarted);
-        Update(PropertyTypeServiceModel.AssessmentSectionInProgressCount, inProgress);
-        Update(PropertyTypeServiceModel.AssessmentSectionCompletedCount, completed);
+        Update(PropertyTypeServiceModel.NotStartedAssessments, notStarted);
+        Update(PropertyTypeServiceModel.InProgressAssessments, inProgress);
+        Update(PropertyTypeServiceModel.CompletedAssessments, completed);
         // Ready to sync only when no section is not started or in progress, e.g. counts 0, 0, 5
         // give true and 0, 1, 4 give false; the completed count is not checked.
-        Update(PropertyTypeServiceModel.AssessmentReadyToSync, notStarted == 0 && inProgress == 0);
+        Update(PropertyTypeServiceModel.AssessmentCompleted, notStarted == 0 && inProgress == 0);
         _completedCallback?.OnComplete(this);
     }
 }
