@@ -40,6 +40,7 @@ public static class IOCServicesLoader
 		builder.AddSingleton<IInteractionService, InteractionService>();
 		builder.AddSingleton<IInterviewService, InterviewService>();
 		builder.AddSingleton<IServiceFinderService, ServiceFinderService>();
+		builder.AddSingleton<IUploadOfflineErrorsService, UploadOfflineErrorsService>();
 		
 	}
 }

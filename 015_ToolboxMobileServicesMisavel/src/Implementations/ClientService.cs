@@ -365,5 +365,10 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
 
             return model;
         }
+        // Not in Supports: the dispatcher never sends these calls to this provider.
+        public Task<IEnumerable<AgedCareClientServiceModel>> FindDuplicatesAsync(string firstName, string lastName, DateTimeOffset? birthDate = null) => throw new NotImplementedException();
+        public Task<IEnumerable<AgedCareClientServiceModel>> SearchClientsAsync(string querystring) => throw new NotImplementedException();
+        public Task<RegisterClientResultServiceModel?> RegisterClientAsync(AgedCareClientServiceModel client) => throw new NotImplementedException();
+        public Task<AgedCareClientServiceModel?> SearchClientDetailAsync(string id) => throw new NotImplementedException();
     }
 }

@@ -55,7 +55,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                     UpdateSupportPlanReviewInput = new SupportPlanReviewType
                     {
                         SupportPlanReviewID = supportPlanReviewId,
-                        ReviewStatus = ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.InProgress)
+                        ReviewStatus = ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewInProgress)
                     }
                 }
             };
@@ -148,7 +148,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                         {
                             ReviewStatus = new List<string>
                             {
-                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.InProgress),
+                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewInProgress),
                                 ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.Assigned)
                             }
                         }
@@ -202,7 +202,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                         {
                             ReviewStatus = new List<string>
                             {
-                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.Complete)
+                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewComplete)
                             }
                         }
                     }
@@ -242,7 +242,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                         {
                             ReviewStatus = new List<string>
                             {
-                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.InProgress)
+                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewInProgress)
                             }
                         }
                     }

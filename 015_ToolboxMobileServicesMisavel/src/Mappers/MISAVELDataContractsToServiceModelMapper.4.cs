@@ -2,7 +2,6 @@ using Riok.Mapperly.Abstractions;
 
 namespace Toolbox.Mobile.Services.Misavel.Mappers
 {
-    [Mapper]
     public static partial class MISAVELDataContractsToServiceModelMapper
     {
         /// <summary>
@@ -66,7 +65,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// ToRecommendedServiceSubTypeServiceModel overload that matches their source type.
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.Service)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.ServiceRecommendation)]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ActionResponsiblity), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibility))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ResponsibilityToActionList.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.AssessmentID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssessmentId))]
@@ -308,7 +307,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.LivingArrangements.Id), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.LivingArrangements.RecLivingArrangementType), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationLivingArrangementType))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.LivingArrangements.Comments), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Comments))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.LivingArrangements)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.LivingArrangement)]
         public static partial Services.Models.SupportPlan.Recommendations.RecommendationServiceModel? ToRecommendationServiceModel(
             this DataContracts.BusinessObjects.SupportPlan.LivingArrangements? model);
 
@@ -326,7 +325,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments.Consent), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Consent))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments.Status), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Status))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments.IssuedReferralExist), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.IssuedReferralExist))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.Assessment)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.RecommendedAssessment)]
         public static partial Services.Models.SupportPlan.Recommendations.RecommendationServiceModel? ToRecommendationServiceModel(
             this DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments? model);
 
@@ -336,7 +335,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// RecommendationGoalList.RecommendationGoal, so a null list gives no associated goals.
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.RecommendationId), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.General)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.GeneralRecommendation)]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.ActionResponsibility), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibility))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.ActionResponsibilities), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.ActionResponsibilityComments), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilityComments))]
@@ -397,7 +396,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// ExceptionalCircumstances.Circumstance.
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ServiceId), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.Care)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.CareRecommendation)]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.AssessmentId), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssessmentId))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.CreateDate), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreateDate))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.CreatedBy), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreatedBy))]

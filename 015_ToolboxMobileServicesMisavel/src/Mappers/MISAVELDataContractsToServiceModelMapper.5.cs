@@ -11,10 +11,6 @@ using Toolbox.Mobile.Services.Models.SupportPlan.Review;
 
 namespace Toolbox.Mobile.Services.Misavel.Mappers;
 
-[Mapper(
-  IgnoreObsoleteMembersStrategy = IgnoreObsoleteMembersStrategy.Both,
-  RequiredMappingStrategy = RequiredMappingStrategy.Target,
-  UseDeepCloning = true)]
 public static partial class MISAVELDataContractsToServiceModelMapper
 {
   #region From Questionaire
@@ -111,7 +107,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// dropped below, so it cannot override the fixed value.
   /// </summary>
   [MapProperty(nameof(ServiceRecommendation.ID), nameof(RecommendationServiceModel.Id))]
-  [MapValue(nameof(RecommendationServiceModel.RecommendationType), RecommendationTypeServiceModel.Service)]
+  [MapValue(nameof(RecommendationServiceModel.RecommendationType), RecommendationTypeServiceModel.ServiceRecommendation)]
   [MapProperty(nameof(ServiceRecommendation.ActionResponsibilities),
     nameof(RecommendationServiceModel.ActionResponsibilities))]
   [MapProperty(nameof(ServiceRecommendation.IsReadOnly),
@@ -167,7 +163,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// are not carried over.
   /// </summary>
   [UserMapping(Default = true)]
-  [MapValue(nameof(RecommendationServiceModel.RecommendationType), RecommendationTypeServiceModel.NoCare)]
+  [MapValue(nameof(RecommendationServiceModel.RecommendationType), RecommendationTypeServiceModel.NoCareType)]
   [MapProperty(nameof(NoCareType.AssessmentId), nameof(RecommendationServiceModel.AssessmentId))]
   [MapProperty(nameof(NoCareType.ReasonForNoCare), nameof(RecommendationServiceModel.ReasonForNoCare))]
   [MapProperty(nameof(NoCareType.ReasonForNoCareComment), nameof(RecommendationServiceModel.ReasonForNoCareComment))]
@@ -386,16 +382,4 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     this Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds? model);
   #endregion
 
-  #region From RecommendedClassification
-  /// <summary>
-  /// The source property is spelled ChspCateogry and maps to CHSPCategory. Renaming the source
-  /// property would break this attribute at build time.
-  /// </summary>
-  [MapProperty(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.RecommendedClassification.ChspCateogry),
-          nameof(RecommendedClassificationServiceModel.CHSPCategory))]
-
-  [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.RecommendedClassification.ReviewCycleId))]
-  public static partial RecommendedClassificationServiceModel? ToRecommendedClassificationServiceModel(
-    this Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.RecommendedClassification? model);
-  #endregion
 }

@@ -8,7 +8,6 @@ using Toolbox.Mobile.Services.Models.WalletCheck;
 
 namespace Toolbox.Mobile.Services.Misavel.Mappers;
 
-[Mapper]
 public static partial class MISAVELDataContractsToServiceModelMapper
 {
     /// <summary>

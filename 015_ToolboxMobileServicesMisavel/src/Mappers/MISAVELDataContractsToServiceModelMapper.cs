@@ -10,7 +10,6 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers;
 /// <summary>
 /// Static mapper class that provides conversion methods from MISAVEL DataContracts models to service models.
 /// </summary>
-[Mapper]
 public static partial class MISAVELDataContractsToServiceModelMapper
 {
     #region Person Mappers
@@ -56,7 +55,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The StructuredAddress DataContract to convert.</param>
     /// <returns>A StructuredAddressServiceModel instance, or null if the input is null.</returns>
-    [SimpleMapper(hasExtensions: false)]
     [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.Region))]
     [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.StreetAddress))]
     [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.PostalAddress))]
