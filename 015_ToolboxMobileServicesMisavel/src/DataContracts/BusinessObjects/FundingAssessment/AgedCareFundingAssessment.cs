@@ -93,7 +93,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.FundingA
         public Address.LocalityDetails LocalityDetails { get; set; }
 
         [DataMember]
-        public Address.SearchAddressCriteria SearchAddressCriteria { get; set; }
+        public Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set; }
 
         [DataMember]
         public Address.UnstructuredAddressRequiresPostCode UnstructuredAddressRequiresPostCode { get; set; }

@@ -112,7 +112,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person
 		[DataMember]
 		public Address.LocalityDetails LocalityDetails { get; set; }
 		[DataMember]
-		public Address.SearchAddressCriteria SearchAddressCriteria { get; set; }
+		public Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set; }
 		[DataMember]
 		public Address.UnstructuredAddressRequiresPostCode UnstructuredAddressRequiresPostCode { get; set; }
 		[DataMember]

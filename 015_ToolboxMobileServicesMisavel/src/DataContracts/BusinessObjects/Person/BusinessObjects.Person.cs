@@ -306,7 +306,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person
 		[System.Runtime.Serialization.DataMember()]
 		public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.LocalityDetails LocalityDetails { get; set; }
 		[System.Runtime.Serialization.DataMember()]
-		public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddressCriteria SearchAddressCriteria { get; set; }
+		public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set; }
 		[System.Runtime.Serialization.DataMember()]
 		public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.UnstructuredAddressRequiresPostCode UnstructuredAddressRequiresPostCode { get; set; }
 		[System.Runtime.Serialization.DataMember()]

@@ -70,7 +70,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Referral
                         [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.LocalityDetailsList LocalityDetailsList { get; set;}
                         [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.GeoLocationSearch GeoLocationSearch { get; set;}
                         [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.LocalityDetails LocalityDetails { get; set;}
-                        [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddressCriteria SearchAddressCriteria { get; set;}
+                        [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set;}
                         [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.UnstructuredAddressRequiresPostCode UnstructuredAddressRequiresPostCode { get; set;}
                         [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Service.ServiceSubTypeIDList ServiceSubTypeIDList { get; set;}
                         [DataMember]  public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Service.ServiceDelegateInfo ServiceDelegateInfo { get; set;}

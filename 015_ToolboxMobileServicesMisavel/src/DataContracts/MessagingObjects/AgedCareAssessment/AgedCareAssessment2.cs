@@ -162,7 +162,7 @@ public class AgedCareAssessment2
     public BusinessObjects.Address.LocalityDetails LocalityDetails { set; get; }
 
     [DataMember]
-    public BusinessObjects.Address.SearchAddressCriteria SearchAddressCriteria { set; get; }
+    public BusinessObjects.Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { set; get; }
 
     [DataMember]
     public BusinessObjects.Address.UnstructuredAddressRequiresPostCode UnstructuredAddressRequiresPostCode { set; get; }

@@ -210,7 +210,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
 		public BusinessObjects.Address.LocalityDetails LocalityDetails { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Address.SearchAddressCriteria SearchAddressCriteria { get; set; }
+		public BusinessObjects.Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set; }
  
 		[DataMember]
 		public BusinessObjects.Address.UnstructuredAddressRequiresPostCode UnstructuredAddressRequiresPostCode { get; set; }

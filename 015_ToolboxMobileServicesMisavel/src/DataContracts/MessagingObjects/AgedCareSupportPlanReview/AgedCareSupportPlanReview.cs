@@ -183,7 +183,7 @@ public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.Loc
 
 
 [System.Runtime.Serialization.DataMember]
-public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddressCriteria SearchAddressCriteria { get; set; }
+public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set; }
 
 
 [System.Runtime.Serialization.DataMember]
