@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Toolbox.Mobile.Core.Common;
 using Toolbox.Mobile.Core.Log;
-using Toolbox.Mobile.Core.Network;
 using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
 using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
 using Toolbox.Mobile.Services.Misavel.Mappers;

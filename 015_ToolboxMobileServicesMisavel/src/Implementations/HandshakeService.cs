@@ -8,7 +8,6 @@ using Toolbox.Mobile.Core.Log.Loggers;
 using Toolbox.Mobile.Services.Exceptions;
 using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment;
 using Toolbox.Mobile.Services.Misavel.Mappers;
-using Toolbox.Mobile.Services.Misavel.Models;
 using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.Handshake;
 using Toolbox.Mobile.Services.Models.PubSub;

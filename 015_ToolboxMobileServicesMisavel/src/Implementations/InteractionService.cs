@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Toolbox.Mobile.Core.Log.Loggers;
 using Toolbox.Mobile.Services.Exceptions;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration;
-using Toolbox.Mobile.Services.Misavel.Models;
 using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.Clients;
 

@@ -12,7 +12,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty(nameof(model.Active), nameof(Toolbox.Mobile.Services.Models.Versions.AssessmentVersionServiceModel.IsCurrent))]
     [MapProperty(nameof(model.VersionNumber), nameof(Toolbox.Mobile.Services.Models.Versions.AssessmentVersionServiceModel.VersionId))]
     [MapProperty(nameof(model.Description), nameof(Toolbox.Mobile.Services.Models.Versions.AssessmentVersionServiceModel.Name))]
-    [MapProperty(nameof(model.SupportedListVersionList.SupportedListVersion), nameof(Toolbox.Mobile.Services.Models.Versions.AssessmentVersionServiceModel.SupportedListVersionList), Use = nameof(MapToListOfSupportedLovVersion))]
+    [MapProperty(nameof(@model.SupportedListVersionList.SupportedListVersion), nameof(Toolbox.Mobile.Services.Models.Versions.AssessmentVersionServiceModel.SupportedListVersionList), Use = nameof(MapToListOfSupportedLovVersion))]
     public static partial Models.Versions.AssessmentVersionServiceModel? ToAssessmentVersionServiceModelBasic(this Misavel.DataContracts.MessagingObjects.AgedCareAssessment.AssessmentVersionType? model);
 
     /// <summary>
@@ -163,18 +163,17 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty(nameof(model.OPASessionID), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.OPASessionId))]
     [MapProperty(nameof(model.IsRemoteAssessment), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.IsRemoteAssessment))]
     [MapProperty(nameof(model.Status), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.Status))]
-    [MapProperty(nameof(model.InterviewAnswers.InterviewAnswer), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.Answers), Use = nameof(MapToListOfAnswerServiceModel))]
-    [MapProperty(nameof(model.ListOfIATAttributes.IATAttribute), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.IATAttributes), Use = nameof(MapToListOfIATAttribute))]
-    [MapProperty(nameof(model.AssessmentBasic.AssessmentTypeChangedReason), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedReason))]
-    [MapProperty(nameof(model.AssessmentBasic.AssessmentChangeComments), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentChangeComments))]
-    [MapProperty(nameof(model.AssessmentBasic.AssessmentTypeChangedDate), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedDate))]
-    [MapProperty(nameof(model.AssessmentBasic.ChangedByAssessorID), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedByAssessorID))]
-    [MapProperty(nameof(model.AssessmentBasic.AssessmentTypeChangedByFirstName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedByFirstName))]
-    [MapProperty(nameof(model.AssessmentBasic.AssessmentTypeChangedByLastName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedByLastName))]
-    [MapProperty(nameof(model.AssessmentBasic.SupervisingAssessorID), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.SupervisingAssessorID))]
-    [MapProperty(nameof(model.AssessmentBasic.SupervisingAssessorFirstName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.SupervisingAssessorFirstName))]
-    [MapProperty(nameof(model.AssessmentBasic.SupervisingAssessorLastName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.SupervisingAssessorLastName))]
-    [MapProperty(nameof(model.AssessmentBasic.SupervisingAssessorLastName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.SupervisingAssessorLastName))]
+    [MapProperty(nameof(@model.InterviewAnswers.InterviewAnswer), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.Answers), Use = nameof(MapToListOfAnswerServiceModel))]
+    [MapProperty(nameof(@model.ListOfIATAttributes.IATAttribute), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.IATAttributes), Use = nameof(MapToListOfIATAttribute))]
+    [MapProperty(nameof(@model.AssessmentBasic.AssessmentTypeChangedReason), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedReason))]
+    [MapProperty(nameof(@model.AssessmentBasic.AssessmentChangeComments), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentChangeComments))]
+    [MapProperty(nameof(@model.AssessmentBasic.AssessmentTypeChangedDate), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedDate))]
+    [MapProperty(nameof(@model.AssessmentBasic.ChangedByAssessorID), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedByAssessorID))]
+    [MapProperty(nameof(@model.AssessmentBasic.AssessmentTypeChangedByFirstName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedByFirstName))]
+    [MapProperty(nameof(@model.AssessmentBasic.AssessmentTypeChangedByLastName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.AssessmentTypeChangedByLastName))]
+    [MapProperty(nameof(@model.AssessmentBasic.SupervisingAssessorID), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.SupervisingAssessorID))]
+    [MapProperty(nameof(@model.AssessmentBasic.SupervisingAssessorFirstName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.SupervisingAssessorFirstName))]
+    [MapProperty(nameof(@model.AssessmentBasic.SupervisingAssessorLastName), nameof(Toolbox.Mobile.Services.Models.Assessments.AssessmentServiceModel.SupervisingAssessorLastName))]
     [UserMapping(Default = true)]
     public static partial Models.Assessments.AssessmentServiceModel? ToAssessmentServiceModel(this Misavel.DataContracts.MessagingObjects.AgedCareInterview.StartAssessmentOutput? model);
 
@@ -319,8 +318,8 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty(nameof(model.BirthCountry), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.BirthCountry))]
     [MapProperty(nameof(model.PreferredLanguage), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.PreferredLanguage))]
     [MapProperty(nameof(model.IndigenousOrigin), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.IndigenousOrigin))]
-    [MapProperty(nameof(model.StructuredAddressList.StructuredAddress), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.StructuredAddresses), Use = nameof(MapToStructuredAddressServiceModelArray))]
-    [MapProperty(nameof(model.UnstructuredAddressList.UnstructuredAddress), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.UnstructuredAddresses), Use = nameof(MapToUnstructuredAddressServiceModelArray))]
+    [MapProperty(nameof(@model.StructuredAddressList.StructuredAddress), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.StructuredAddresses), Use = nameof(MapToStructuredAddressServiceModelArray))]
+    [MapProperty(nameof(@model.UnstructuredAddressList.UnstructuredAddress), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.UnstructuredAddresses), Use = nameof(MapToUnstructuredAddressServiceModelArray))]
     [MapProperty(nameof(model.SensitivePerson), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.SensitivePerson))]
     [MapProperty(nameof(model.CommunicationNeeds), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.CommunicationNeeds), Use = nameof(ToCommunicationNeedsServiceModel))]
     [MapProperty(nameof(model.OnlyOneNameFlag), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.OnlyOneName))]
@@ -379,6 +378,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty(nameof(model.Description), nameof(Toolbox.Mobile.Services.Models.SupportPlan.GoalServiceModel.Description))]
     [MapProperty(nameof(model.Status), nameof(Toolbox.Mobile.Services.Models.SupportPlan.GoalServiceModel.Status))]
     [MapProperty(nameof(model.MotivationLevel), nameof(Toolbox.Mobile.Services.Models.SupportPlan.GoalServiceModel.MotivationLevel))]
-    [MapProperty(nameof(model.BenefitPlanGoalList.BenefitPlanGoal), nameof(Toolbox.Mobile.Services.Models.SupportPlan.GoalServiceModel.BenefitPlanGoals), Use = nameof(MapToBenefitPlanGoalServiceModelArray))]
+    [MapProperty(nameof(@model.BenefitPlanGoalList.BenefitPlanGoal), nameof(Toolbox.Mobile.Services.Models.SupportPlan.GoalServiceModel.BenefitPlanGoals), Use = nameof(MapToBenefitPlanGoalServiceModelArray))]
     public static partial Models.SupportPlan.GoalServiceModel? ToGoalServiceModel(this Misavel.DataContracts.BusinessObjects.SupportPlan.GoalBasic? model);
 }

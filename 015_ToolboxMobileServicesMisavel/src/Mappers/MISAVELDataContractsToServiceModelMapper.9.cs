@@ -1,15 +1,6 @@
 using System.CodeDom.Compiler;
 using Riok.Mapperly.Abstractions;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address;
-using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Inspections;
-using Toolbox.Mobile.Services.Misavel.DataContracts.MISAVELTransferBusinessObjects;
-using Toolbox.Mobile.Services.Misavel.Model.BusinessObjects.Address;
-using Toolbox.Mobile.Services.Misavel.Model.BusinessObjects.Inspections;
-using Toolbox.Mobile.Services.Misavel.Model.BusinessObjects.Inspections.v21;
-using Toolbox.Mobile.Services.Misavel.Model.BusinessObjects.PropertyActivities;
-using Toolbox.Mobile.Services.Misavel.Model.MISAVELTransferBusinessObjects.Annotations;
-using Toolbox.Mobile.Services.Misavel.Model.MISAVELTransferBusinessObjects.Photos;
-using Toolbox.Mobile.Services.Misavel.Model.Login;
 
 namespace Toolbox.Mobile.Services.Misavel.Mappers
 {

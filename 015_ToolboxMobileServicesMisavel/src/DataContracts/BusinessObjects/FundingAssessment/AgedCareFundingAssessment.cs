@@ -51,7 +51,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.FundingA
         public Assessment.Accreditation Accreditation { get; set; }
 
         [DataMember]
-        public Person.Client2 Client { get; set; }
+        public MessagingObjects.AgedCareFundingAssessment.Client2 Client { get; set; }
 
         [DataMember]
         public Person.Person Person { get; set; }

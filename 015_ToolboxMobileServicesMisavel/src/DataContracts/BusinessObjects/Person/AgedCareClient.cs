@@ -28,7 +28,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person
 		[DataMember]
 		public GovernmentBenefitList GovernmentBenefitList { get; set; }
 		[DataMember]
-		public ContactDetails ContactDetails { get; set; }
+		public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Referral.ContactDetails ContactDetails { get; set; }
 		[DataMember]
 		public EmployeeByPositionBasic EmployeeByPositionBasic { get; set; }
 		[DataMember]

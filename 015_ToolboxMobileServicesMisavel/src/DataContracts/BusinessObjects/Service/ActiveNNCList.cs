@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using Toolbox.Mobile.Core.JsonConverters;
 using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
-using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.Cases;
 
 namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Service
 {

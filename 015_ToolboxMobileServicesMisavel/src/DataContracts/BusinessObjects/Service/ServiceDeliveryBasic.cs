@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using Toolbox.Mobile.Core.JsonConverters;
-using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Outlet;
 using DateTimeOffset = System.DateTimeOffset;
 
 namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Service;

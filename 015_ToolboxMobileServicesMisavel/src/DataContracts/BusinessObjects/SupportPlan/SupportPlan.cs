@@ -671,7 +671,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportP
         public string ActionResponsiblity { get; set; }
 
         [DataMember]
-        public Assessment.ListResponsibilityToAction ListResponsibilityToAction { get; set; }
+        public BusinessObjects.Assessment.ListResponsibilityToAction ListResponsibilityToAction { get; set; }
 
         [DataMember]
         [JsonConverter(typeof(Core.JsonConverters.StringToBoolConverter))]
@@ -697,7 +697,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportP
         public DateTimeOffset CreatedDateTime { get; set; }
 
         [DataMember]
-        public Assessment.AssociatedGoalList AssociatedGoalList { get; set; }
+        public BusinessObjects.Assessment.AssociatedGoalList AssociatedGoalList { get; set; }
 
         [DataMember]
         public string TypeOfSupport { get; set; }
@@ -748,7 +748,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportP
         public DateTimeOffset? CreatedDateTime { get; set; }
 
         [DataMember]
-        public Assessment.AssociatedGoalList AssociatedGoalList { get; set; }
+        public BusinessObjects.Assessment.AssociatedGoalList AssociatedGoalList { get; set; }
 
         [DataMember]
         public string TypeOfSupport { get; set; }

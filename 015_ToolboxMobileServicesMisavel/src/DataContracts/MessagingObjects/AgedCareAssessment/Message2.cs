@@ -1,6 +1,8 @@
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 
+using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
+
 namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareAssessment
 {
     /// <summary>

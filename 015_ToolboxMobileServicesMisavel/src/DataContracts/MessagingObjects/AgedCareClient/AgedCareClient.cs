@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using Toolbox.Mobile.Core.JsonConverters;
 using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
-using Toolbox.Mobile.Services.Rest;
 
 namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient
 {
@@ -23,46 +22,46 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
 		/// name differs from its type name, the property name is the one that travels.
 		/// </summary>
 		[DataMember]
-		public BusinessObjects.Person.SearchClientResponse SearchClientResponse { get; set; }
+		public SearchClientResponse SearchClientResponse { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.GetClientResponseRoot GetClientResponseRoot { get; set; }
+		public GetClientResponseRoot GetClientResponseRoot { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.UpdateClientsRequest UpdateClientsRequest { get; set; }
+		public UpdateClientsRequest UpdateClientsRequest { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.GetClientJourneySummaryResponseType GetClientJourneySummaryResponse { get; set; }
+		public GetClientJourneySummaryResponseType GetClientJourneySummaryResponse { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.GetClientJourneyTrackerRequestType GetClientJourneyTrackerRequest { get; set; }
+		public GetClientJourneyTrackerRequestType GetClientJourneyTrackerRequest { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Person.PerformWalletCheckRequest PerformWalletCheckRequest { get; set; }
+		public PerformWalletCheckRequest PerformWalletCheckRequest { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Person.PerformWalletCheckResponse PerformWalletCheckResponse { get; set; }
+		public PerformWalletCheckResponse PerformWalletCheckResponse { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.GetClientJourneySummaryRequestType GetClientJourneySummaryRequest { get; set; }
+		public GetClientJourneySummaryRequestType GetClientJourneySummaryRequest { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Person.SearchClientRequest SearchClientRequest { get; set; }
+		public SearchClientRequest SearchClientRequest { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.GetClientRequestRoot GetClientRequestRoot { get; set; }
+		public GetClientRequestRoot GetClientRequestRoot { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Person.ValidateMACIDResponse ValidateMACIDResponse { get; set; }
+		public ValidateMACIDResponse ValidateMACIDResponse { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.GetClientJourneyTrackerResponseType GetClientJourneyTrackerResponse { get; set; }
+		public GetClientJourneyTrackerResponseType GetClientJourneyTrackerResponse { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Person.ValidateMACIDRequest ValidateMACIDRequest { get; set; }
+		public ValidateMACIDRequest ValidateMACIDRequest { get; set; }
  
 		[DataMember]
-		public BusinessObjects.Referral.UpdateClientsResponse UpdateClientsResponse { get; set; }
+		public UpdateClientsResponse UpdateClientsResponse { get; set; }
  
 		[DataMember]
 		public UpdateNote UpdateNote { get; set; }

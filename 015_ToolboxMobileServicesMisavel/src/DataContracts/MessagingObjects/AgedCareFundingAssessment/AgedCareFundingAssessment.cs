@@ -67,7 +67,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
     	[DataMember]
     	public Employee Employee { get; set; }
     	[DataMember]
-    	public ContactDetails ContactDetails { get; set; }
+    	public global::Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Referral.ContactDetails ContactDetails { get; set; }
     	[DataMember]
     	public EmployeeByPositionBasic EmployeeByPositionBasic { get; set; }
     	[DataMember]

@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Toolbox.Mobile.Core.JsonConverters;
-using Toolbox.Mobile.Core.DataContracts;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Service;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan;
-using Toolbox.Mobile.Core.DataContracts.AgedCare;
 
 namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan
 {

@@ -3,7 +3,6 @@ using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
-using Toolbox.Mobile.Services.Misavel.Core.ServiceObjects;
 using Toolbox.Mobile.Services.Misavel.DataContracts;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person;
 

@@ -4,7 +4,6 @@ using Toolbox.Mobile.Core.JsonConverters;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Toolbox.Mobile.Services.Misavel.DataContracts.Common;
-using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Program;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Assessment;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Referral;
 using System.Text.Json.Serialization;
