@@ -124,7 +124,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     [return: NotNullIfNotNull(nameof(model))]
     [MapProperty(nameof(model.FacilityID), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FacilityServiceModel.FacilityId))]
-    [MapProperty(nameof(model.FacilityAddress), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FacilityServiceModel.FacilityAddress), Use = nameof(ToFacilityAddressServiceModel))]
+    [MapProperty(nameof(model.FacilityAddress), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FacilityServiceModel.FacilityAddress))]
     public static partial Models.FundingAssessments.FacilityServiceModel? ToFacilityServiceModel(this Misavel.DataContracts.BusinessObjects.Organisation.FacilityType? model);
 
     /// <summary>
@@ -132,7 +132,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     [return: NotNullIfNotNull(nameof(model))]
     [MapProperty(nameof(model.FacilityID), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FacilityServiceModel.FacilityId))]
-    [MapProperty(nameof(model.FacilityAddress), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FacilityServiceModel.FacilityAddress), Use = nameof(ToFacilityAddressServiceModel))]
+    [MapProperty(nameof(model.FacilityAddress), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FacilityServiceModel.FacilityAddress))]
     public static partial Models.FundingAssessments.FacilityServiceModel? ToFacilityServiceModel(this Misavel.DataContracts.BusinessObjects.Facilities.Facility? model);
 
     /// <summary>
@@ -276,8 +276,8 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty(nameof(model.ReferralStatus), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.ReferralStatus))]
     [MapProperty(nameof(model.StatusReason), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.StatusReason))]
     [MapProperty(nameof(model.StatusDescription), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.StatusDescription))]
-    [MapProperty(nameof(model.Facility), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.Facility), Use = nameof(ToFacilityServiceModel))]
-    [MapProperty(nameof(model.Client), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.Client), Use = nameof(ToAgedCareClientServiceModel))]
+    [MapProperty(nameof(model.Facility), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.Facility))]
+    [MapProperty(nameof(model.Client), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.Client))]
     [MapProperty(nameof(model.SelfReferralReason), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.SelfReferralReason))]
     [MapProperty(nameof(model.SelfReferralFlag), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.IsSelfReferral))]
     [MapProperty(nameof(model.IssuedDate), nameof(Toolbox.Mobile.Services.Models.FundingAssessments.FundingAssessmentReferralServiceModel.IssuedDate))]
@@ -311,7 +311,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty(nameof(model.Gender), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.Gender))]
     [MapProperty(nameof(model.ExpectedDepartureDate), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.ExpectedDepartureDate))]
     [MapProperty(nameof(model.BirthDate), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.BirthDate))]
-    [MapProperty(nameof(model.ContactDetails), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.ContactDetails), Use = nameof(ToContactDetailsServiceModel))]
+    [MapProperty(nameof(model.ContactDetails), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.ContactDetails))]
     [MapProperty(nameof(model.MaritalStatus), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.MaritalStatus))]
     [MapProperty(nameof(model.GovernmentIDs), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.GovernmentIDs), Use = nameof(ToGovernmentIDsServiceModel))]
     [MapProperty(nameof(model.AccommodationType), nameof(Toolbox.Mobile.Services.Models.Clients.AgedCareClientServiceModel.AccommodationType))]

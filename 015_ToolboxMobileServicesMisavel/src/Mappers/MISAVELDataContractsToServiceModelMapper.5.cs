@@ -19,15 +19,12 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// The two comment fields are dropped, so the service model never carries them. Removing these
   /// ignores would make the mapper expect matching target members.
   /// </summary>
-  [MapperIgnoreSource(nameof(HcpHighPriorityReasonQuestionaire.HighRisksComment))]
-  [MapperIgnoreSource(nameof(HcpHighPriorityReasonQuestionaire.EscalationComments))]
   public static partial QuestionnaireServiceModel? ToQuestionnaireServiceModel(this HcpHighPriorityReasonQuestionaire? model);
 
   /// <summary>
   /// QuestionId is not copied, so questions in the service model carry no identifier from the
   /// source.
   /// </summary>
-  [MapperIgnoreSource(nameof(HCPHighPriorityQuestion.QuestionId))]
   public static partial QuestionServiceModel? ToQuestionServiceModel(this HCPHighPriorityQuestion? model);
 
   #endregion
@@ -54,8 +51,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(OtherRecommendation.RecommendationId), nameof(RecommendationServiceModel.Id))]
   [MapProperty(nameof(OtherRecommendation.ReadOnly), nameof(RecommendationServiceModel.IsReadOnly))]
   [MapProperty(nameof(OtherRecommendation.ReasonComments), nameof(RecommendationServiceModel.Comments))]
-  [MapperIgnoreSource(nameof(OtherRecommendation.EntryDate))]
-  [MapperIgnoreSource(nameof(OtherRecommendation.EntryUser))]
   public static partial RecommendationServiceModel? ToRecommendationServiceModelBasic(this OtherRecommendation? model);
 
   /// <summary>
@@ -70,8 +65,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(OtherRecommendation.RecommendationId), nameof(RecommendationServiceModel.Id))]
   [MapProperty(nameof(OtherRecommendation.ReadOnly), nameof(RecommendationServiceModel.IsReadOnly))]
   [MapProperty(nameof(OtherRecommendation.ReasonComments), nameof(RecommendationServiceModel.Comments))]
-  [MapperIgnoreSource(nameof(OtherRecommendation.EntryDate))]
-  [MapperIgnoreSource(nameof(OtherRecommendation.EntryUser))]
   public static RecommendationServiceModel? ToRecommendationServiceModel(this OtherRecommendation? model)
   {
     if (model == null)
@@ -115,20 +108,9 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty("Goals.RecommendationGoal", nameof(RecommendationServiceModel.AssociatedGoals))]
   [MapProperty("ServiceSubTypes.ServiceRecommendationSubType", nameof(RecommendationServiceModel.ServiceSubTypes))]
   //ignored as same information is in 'Recommendation' and/or 'TypeOfSupport'
-  [MapperIgnoreSource(nameof(ServiceRecommendation.RecommendationType))]
   [MapProperty(nameof(ServiceRecommendation.ChspCategory), nameof(RecommendationServiceModel.CHSPCategory))]
   [MapProperty(nameof(ServiceRecommendation.ClassificationId), nameof(RecommendationServiceModel.RecommendedClassificationId))]
   [MapProperty(nameof(ServiceRecommendation.CreateDate), nameof(RecommendationServiceModel.CreatedDateTime))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.EntryUser))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.EntryDate))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.IsEnriched))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.IsFromReport))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.ReviewCycleId))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.ProviderAppointedDate))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.ProviderAppointedTime))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.IsClassificationHCPReassessment))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.AlternateClassification))]
-  [MapperIgnoreSource(nameof(ServiceRecommendation.IsTransitionalCare))]
   public static partial RecommendationServiceModel? ToRecommendationServiceModelBasic(this ServiceRecommendation? model);
 
   /// <summary>
@@ -168,8 +150,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(NoCareType.ReasonForNoCare), nameof(RecommendationServiceModel.ReasonForNoCare))]
   [MapProperty(nameof(NoCareType.ReasonForNoCareComment), nameof(RecommendationServiceModel.ReasonForNoCareComment))]
   [MapProperty(nameof(NoCareType.HasAppliedForCare), nameof(RecommendationServiceModel.HasAppliedForCare))]
-  [MapperIgnoreSource(nameof(NoCareType.IsReadOnly))]
-  [MapperIgnoreSource(nameof(NoCareType.NextReview))]
   public static partial RecommendationServiceModel? ToRecommendationServiceModel(this NoCareType? model);
 
   #endregion
@@ -199,17 +179,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(GoalsAndRecommendations.RecommendedAssessment),
     nameof(GoalsAndRecommendationsServiceModel.RecommendedAssessment))]
   //ignored as mapper doesn't suppor conversion from/to Model,
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.SelectedServiceTypeErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.GoalErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.RecommendationErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.NoCareTypeErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.LivingArrangementsErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.RecommendedAssessmentErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.ClientMotivationsErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.CareConsiderationsErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.NoCareRecommendationErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.NoCareTypeServiceErrors))]
-  [MapperIgnoreSource(nameof(GoalsAndRecommendations.UserSeekingServicesErrors))]
   public static partial GoalsAndRecommendationsServiceModel? ToGoalsAndRecommendationsServiceModel(
     this GoalsAndRecommendations? model);
 
@@ -224,8 +193,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     nameof(UserSeekingServicesServiceModel.HomeCarePriorityChangeReason))]
   [MapProperty(nameof(UserSeekingServices.HomeCarePriorityChangeReasonOther),
     nameof(UserSeekingServicesServiceModel.HomeCarePriorityChangeReasonOther))]
-  [MapperIgnoreSource(nameof(UserSeekingServices.IsHomeCarePriority))]
-  [MapperIgnoreSource(nameof(UserSeekingServices.HcpcriCheckBox))]
   public static partial UserSeekingServicesServiceModel? ToUserSeekingServicesServiceModel(this UserSeekingServices? model);
 
   #endregion
@@ -247,7 +214,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// </summary>
   [UserMapping(Default = true)]
   [MapProperty("MotivationOptions.MotivationOption", nameof(MotivationServiceModel.MotivationOptions))]
-  [MapperIgnoreSource(nameof(Motivation.Option))]
   public static partial MotivationServiceModel? ToMotivationServiceModel(this Motivation? model);
 
   /// <summary>
@@ -255,7 +221,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// source.
   /// </summary>
   [UserMapping(Default = true)]
-  [MapperIgnoreSource(nameof(MotivationOption.IsChecked))]
   public static partial MotivationOptionServiceModel? ToMotivationOptionServiceModel(
     this MotivationOption? model);
 
@@ -273,12 +238,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// The assessment, date range, entry and review-cycle fields stay on the source side.
   /// </summary>
   [UserMapping(Default = true)]
-  [MapperIgnoreSource(nameof(CareConsideration.AssessmentId))]
-  [MapperIgnoreSource(nameof(CareConsideration.DateFrom))]
-  [MapperIgnoreSource(nameof(CareConsideration.DateTo))]
-  [MapperIgnoreSource(nameof(CareConsideration.EntryDate))]
-  [MapperIgnoreSource(nameof(CareConsideration.EntryUser))]
-  [MapperIgnoreSource(nameof(CareConsideration.ReviewCycleId))]
   public static partial CareConsiderationServiceModel? ToCareConsiderationServiceModel(
     this CareConsideration? model);
 
@@ -292,7 +251,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [UserMapping(Default = true)]
   [MapProperty("ValidationMessages.String", nameof(AssociatedPeopleServiceModel.ValidationMessages))]
   [MapProperty("OtherPeople.OtherPerson", nameof(AssociatedPeopleServiceModel.OtherPeople))]
-  [MapperIgnoreSource(nameof(AssociatedPeople.SupportPlanParticipantsEligibility))]
   public static partial AssociatedPeopleServiceModel? ToAssociatedPeopleServiceModel(
     this AssociatedPeople? model);
 
@@ -301,9 +259,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// dropped, along with Validations.
   /// </summary>
   [UserMapping(Default = true)]
-  [MapperIgnoreSource(nameof(OtherPerson.OtherPhoneNumber))]
-  [MapperIgnoreSource(nameof(OtherPerson.WorkPhoneNumber))]
-  [MapperIgnoreSource(nameof(OtherPerson.Validations))]
   public static partial OtherPersonServiceModel? ToOtherPersonServiceModel(this OtherPerson? model);
 
   #endregion
@@ -313,8 +268,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// The in-progress summary text and its flag are not copied.
   /// </summary>
   [UserMapping(Default = true)]
-  [MapperIgnoreSource(nameof(AssessmentSummary.SummaryTextInProgress))]
-  [MapperIgnoreSource(nameof(AssessmentSummary.NoAssessmentInProgress))]
   [MapProperty("ValidationMessages.String", nameof(AssessmentSummaryServiceModel.ValidationMessages))]
   public static partial AssessmentSummaryServiceModel? ToAssessmentSummaryServiceModel(
     this AssessmentSummary? model);
@@ -329,8 +282,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [UserMapping(Default = false)]
   [MapProperty(nameof(Assessment.AssessmentId), nameof(EpisodeAssessmentServiceModel.Id))]
   [MapProperty(nameof(Assessment.IATOutcome), nameof(EpisodeAssessmentServiceModel.IATOutcome))]
-  [MapperIgnoreSource(nameof(Assessment.CancelReason))]
-  [MapperIgnoreSource(nameof(Assessment.OtherReason))]
   public static partial EpisodeAssessmentServiceModel? ToEpisodeAssessmentServiceModel(
     this Assessment? model);
   #endregion
@@ -346,9 +297,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(MergeSupportPlanOutput.AssessmentSummary), nameof(SupportPlanServiceModel.AssessmentsSummary))]
   [MapProperty("RecommendedClassifications.RecommendedClassification",
     nameof(SupportPlanServiceModel.RecommendedClassifications))]
-  [MapperIgnoreSource(nameof(MergeSupportPlanOutput.SupportPlanMisavelId))]
-  [MapperIgnoreSource(nameof(MergeSupportPlanOutput.CareWorkerMISAVELId))]
-  [MapperIgnoreSource(nameof(MergeSupportPlanOutput.CareRelationshipMisavelId))]
   public static partial SupportPlanServiceModel? ToSupportPlanServiceModel(
     this MergeSupportPlanOutput? model);
   #endregion
@@ -372,11 +320,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.CanReopenAsessment), nameof(IdentifiedNeedsServiceModel.CanReopenAsessment))]
   [MapProperty("OtherConsiderations.String", nameof(IdentifiedNeedsServiceModel.OtherConsiderations))]
   [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.ValidationMessages))]
-  [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.ReviewCycleId))]
-  [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.ErrorMessage))]
-  [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.DateFrom))]
-  [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.DateTo))]
-  [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.AssessmentId))]
   [UserMapping(Default = true)]
   public static partial IdentifiedNeedsServiceModel? ToIdentifiedNeedsServiceModelBasic(
     this Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds? model);

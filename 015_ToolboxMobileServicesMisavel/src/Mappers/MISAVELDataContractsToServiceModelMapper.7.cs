@@ -31,7 +31,6 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
     /// at its default.
     /// </summary>
     [MapProperty(nameof(@ServiceType.ServiceSubTypes.ServiceSubType), nameof(ServiceTypeServiceModel.ServiceSubTypes))]
-    [MapperIgnoreTarget(nameof(ServiceTypeServiceModel.Etag))]
     public static partial ServiceTypeServiceModel? ToServiceTypeServiceModel(
      this ServiceType? model);
 
@@ -47,9 +46,6 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
     [MapperIgnoreTarget(nameof(AttachmentTypeAccessServiceModel.Category))]
     [MapperIgnoreTarget(nameof(AttachmentTypeAccessServiceModel.IsAssessmentAttachment))]
     [MapperIgnoreTarget(nameof(AttachmentTypeAccessServiceModel.CACanCreate))]
-    [MapperIgnoreTarget(nameof(AttachmentTypeAccessServiceModel.LastModified))]
-    [MapperIgnoreSource(nameof(LovAttachmentType.AttachmentType))]
-    [MapperIgnoreSource(nameof(LovAttachmentType.ClientDisplay))]
     public static partial AttachmentTypeAccessServiceModel? ToAttachmentTypeAccessServiceModelBasic(
       this LovAttachmentType? model);
 

@@ -19,7 +19,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The ConsentTypes DataContract to convert.</param>
     /// <returns>A ConsentTypesServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(ConsentTypesServiceModel.ERC))]
     public static partial ConsentTypesServiceModel? ToConsentTypesServiceModel(this Misavel.DataContracts.BusinessObjects.Person.ConsentTypesType? model);
 
     /// <summary>
@@ -27,7 +26,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The ClientConsent DataContract to convert.</param>
     /// <returns>An MHRClientConsentServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(MHRClientConsentServiceModel.EntityName))]
     public static partial MHRClientConsentServiceModel? ToMHRClientConsentServiceModel(this Misavel.DataContracts.BusinessObjects.Person.ClientConsent? model);
 
     /// <summary>
@@ -41,9 +39,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty(nameof(Misavel.DataContracts.BusinessObjects.Person.ApprovedClassification.AssessmentID), nameof(ApprovedClassificationServiceModel.AssessmentId))]
     [MapProperty(nameof(Misavel.DataContracts.BusinessObjects.Person.ApprovedClassification.RecommendedClassificationID), nameof(ApprovedClassificationServiceModel.RecommendedClassificationId))]
     [MapProperty(nameof(Misavel.DataContracts.BusinessObjects.Person.ApprovedClassification.RecommendedClassificationOutcomeDesc), nameof(ApprovedClassificationServiceModel.RecommendedClassificationOutcomeDescription))]
-    [MapperIgnoreTarget(nameof(ApprovedClassificationServiceModel.ClassificationDescription))]
-    [MapperIgnoreTarget(nameof(ApprovedClassificationServiceModel.RecommendedClassificationOutcomeCode))]
-    [MapperIgnoreTarget(nameof(ApprovedClassificationServiceModel.RecommendedClassificationOutcomeSeverity))]
     public static partial ApprovedClassificationServiceModel? ToApprovedClassificationServiceModel(this Misavel.DataContracts.BusinessObjects.Person.ApprovedClassification? model);
 
     #endregion
@@ -55,14 +50,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The StructuredAddress DataContract to convert.</param>
     /// <returns>A StructuredAddressServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.Region))]
     [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.StreetAddress))]
-    [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.PostalAddress))]
-    [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.IsCCT))]
-    [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.IsPrimary))]
-    [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.StreetNumberTo))]
-    [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.CCTStatus))]
-    [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.HasCCTDataToAudit))]
     [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.RegionDetails))]
     [MapperIgnoreTarget(nameof(StructuredAddressServiceModel.Purpose))]
     public static partial StructuredAddressServiceModel? ToStructuredAddressServiceModelBasic(this Misavel.DataContracts.BusinessObjects.Address.StructuredAddress? model);
@@ -163,7 +151,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// <param name="model">The Region DataContract to convert.</param>
     /// <returns>A RegionServiceModel instance, or null if the input is null.</returns>
     [MapProperty(nameof(Misavel.DataContracts.BusinessObjects.Address.RegionExtended.ID), nameof(RegionServiceModel.Id))]
-    [MapperIgnoreTarget(nameof(RegionServiceModel.DescriptiveName))]
     public static partial RegionServiceModel? ToRegionServiceModel(this Misavel.DataContracts.BusinessObjects.Address.RegionExtended? model);
 
     /// <summary>
@@ -171,9 +158,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The UnstructuredAddress DataContract to convert.</param>
     /// <returns>A UnstructuredAddressServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(UnstructuredAddressServiceModel.AddressLine2))]
-    [MapperIgnoreTarget(nameof(UnstructuredAddressServiceModel.AddressLine3))]
-    [MapperIgnoreTarget(nameof(UnstructuredAddressServiceModel.AddressLine4))]
     public static partial UnstructuredAddressServiceModel? ToUnstructuredAddressServiceModel(this Misavel.DataContracts.BusinessObjects.Address.UnstructuredAddress? model);
 
     #endregion
@@ -185,7 +169,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The ConsentType DataContract to convert.</param>
     /// <returns>A ClientCreateConsentServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(ClientCreateConsentServiceModel.Message))]
     public static partial ClientCreateConsentServiceModel? ToClientCreateConsentServiceModel(this Misavel.DataContracts.Common.ConsentType? model);
 
     /// <summary>
@@ -193,7 +176,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The ConsentType DataContract to convert.</param>
     /// <returns>A ConsentToGetInformationServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(ConsentToGetInformationServiceModel.Message))]
     public static partial ConsentToGetInformationServiceModel? ToConsentToGetInformationServiceModel(this Misavel.DataContracts.Common.ConsentType? model);
 
     /// <summary>
@@ -208,11 +190,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The GovernmentBenefit DataContract to convert.</param>
     /// <returns>A GovernmentBenefitServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(GovernmentBenefitServiceModel.LinkedEntityType))]
-    [MapperIgnoreTarget(nameof(GovernmentBenefitServiceModel.LinkedEntityId))]
-    [MapperIgnoreTarget(nameof(GovernmentBenefitServiceModel.TuiClient))]
-    [MapperIgnoreTarget(nameof(GovernmentBenefitServiceModel.OrganisationInfo))]
-    [MapperIgnoreTarget(nameof(GovernmentBenefitServiceModel.ModifiedTimestampUTC))]
     public static partial GovernmentBenefitServiceModel? ToGovernmentBenefitServiceModel(this Misavel.DataContracts.BusinessObjects.Person.GovernmentBenefit? model);
 
     /// <summary>
@@ -222,11 +199,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// <returns>A RelationshipServiceModel instance, or null if the input is null.</returns>
     [MapProperty(nameof(Misavel.DataContracts.BusinessObjects.Person.ModifyRelationship.ID), nameof(RelationshipServiceModel.Id))]
     [MapProperty(new[] { nameof(Misavel.DataContracts.BusinessObjects.Person.ModifyRelationship.RelatedClient), nameof(Misavel.DataContracts.BusinessObjects.Person.ModifyRelationship.RelatedClient.AgedCareID) }, nameof(RelationshipServiceModel.AgedCareId))]
-    [MapperIgnoreTarget(nameof(RelationshipServiceModel.IsChanged))]
-    [MapperIgnoreTarget(nameof(RelationshipServiceModel.OrganisationInfo))]
-    [MapperIgnoreTarget(nameof(RelationshipServiceModel.CreatedTimestampUTC))]
-    [MapperIgnoreTarget(nameof(RelationshipServiceModel.ModifiedTimestampUTC))]
-    [MapperIgnoreTarget(nameof(RelationshipServiceModel.IsWelcomingEmailSent))]
     public static partial RelationshipServiceModel? ToRelationshipServiceModel(this Misavel.DataContracts.BusinessObjects.Person.ModifyRelationship? model);
 
     /// <summary>
@@ -302,8 +274,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The Employee DataContract to convert.</param>
     /// <returns>A AssessorServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(Models.Account.AssessorServiceModel.ISCVoiceConferenceBridge))]
-    [MapperIgnoreTarget(nameof(Models.Account.AssessorServiceModel.DefaultOrganisationID))]
     public static partial Models.Account.AssessorServiceModel? ToAssessorServiceModelBasic(this Misavel.DataContracts.BusinessObjects.Person.Employee? model);
 
     /// <summary>
@@ -348,10 +318,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The Accreditation DataContract to convert.</param>
     /// <returns>A AccreditationServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(Models.Account.AccreditationServiceModel.ApprovalTrainingCompleted))]
-    [MapperIgnoreTarget(nameof(Models.Account.AccreditationServiceModel.CompetencyAssessmentCompleted))]
-    [MapperIgnoreTarget(nameof(Models.Account.AccreditationServiceModel.CreatedTimestampUTC))]
-    [MapperIgnoreTarget(nameof(Models.Account.AccreditationServiceModel.ModifiedTimestampUTC))]
     public static partial Models.Account.AccreditationServiceModel? ToAccreditationServiceModel(this Misavel.DataContracts.BusinessObjects.Assessment.Accreditation? model);
 
     /// <summary>
@@ -360,9 +326,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// <param name="model">The OutletBaseBasic DataContract to convert.</param>
     /// <returns>A OrganisationInfoServiceModel instance, or null if the input is null.</returns>
     [MapProperty(nameof(Misavel.DataContracts.BusinessObjects.Assessment.OutletBaseBasic.IndigenousStatusFlag), nameof(Models.Account.OrganisationInfoServiceModel.IsIndigenousOutlet))]
-    [MapperIgnoreTarget(nameof(Models.Account.OrganisationInfoServiceModel.OutletAgedCareID))]
-    [MapperIgnoreTarget(nameof(Models.Account.OrganisationInfoServiceModel.ParentOrganisationAgedCareID))]
-    [MapperIgnoreTarget(nameof(Models.Account.OrganisationInfoServiceModel.ContactInformation))]
     public static partial Models.Account.OrganisationInfoServiceModel? ToOrganisationInfoServiceModel(this Misavel.DataContracts.BusinessObjects.Assessment.OutletBaseBasic? model);
 
     #endregion
@@ -374,9 +337,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The ContactDetails DataContract to convert.</param>
     /// <returns>A ContactDetailsServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(ContactDetailsServiceModel.EmailNotificationFlag))]
-    [MapperIgnoreTarget(nameof(ContactDetailsServiceModel.SMSNotificationFlag))]
-    [MapperIgnoreTarget(nameof(ContactDetailsServiceModel.MobileNumberVerificationStatus))]
     public static partial ContactDetailsServiceModel? ToContactDetailsServiceModel(this Misavel.DataContracts.BusinessObjects.Referral.ContactDetails? model);
 
     #endregion
@@ -388,7 +348,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The Note DataContract to convert.</param>
     /// <returns>A NoteServiceModel instance, or null if the input is null.</returns>
-    [MapperIgnoreTarget(nameof(NoteServiceModel.IsSelected))]
     public static NoteServiceModel? ToNoteServiceModel(this Misavel.DataContracts.Common.Note? model)
     {
         // Null input returns null, which matches the other mappers in this class.

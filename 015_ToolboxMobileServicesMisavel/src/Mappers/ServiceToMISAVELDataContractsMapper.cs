@@ -30,6 +30,8 @@ using HcpHighPriorityReasonQuestionaire = Toolbox.Mobile.Services.Misavel.DataCo
 using HCPHighPriorityQuestion = Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.HCPHighPriorityQuestion;
 using Review = Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.Review;
 using ServiceRecommendationSubType = Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.ServiceRecommendationSubType;
+using Assessment = Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.Assessment;
+using ClientPreference = Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person.ClientPreference;
 
 namespace Toolbox.Mobile.Services.Misavel.Mappers;
 
@@ -74,8 +76,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert CreateFundingAssessmentReferralRequestService to CreateFundingAssessmentReferralInput
     /// </summary>
-    [MapperIgnoreTarget(nameof(CreateFundingAssessmentReferralInput.NoFixedAddressIndicator))]
-    [MapperIgnoreTarget(nameof(CreateFundingAssessmentReferralInput.RowVersion))]
     public static partial CreateFundingAssessmentReferralInput? ToCreateFundingAssessmentReferralInput(this CreateReferralRequestServiceModel? model);
 
     /// <summary>
@@ -110,15 +110,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(AssessmentServiceModel.Answers), "InterviewAnswers.InterviewAnswer")]
     [MapProperty(nameof(AssessmentServiceModel.StatusComments), nameof(UploadInterviewInput.Comments))]
     [MapProperty(nameof(AssessmentServiceModel.Consents), "AssessmentConsents.AssessmentConsent")]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.CareDetermination))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.RowVersions))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.InterviewAnswersPerDomain))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.OverrideCarePlanningAdvice))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.GoalCreationControl))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.GoalInput))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.SupportPlanRequired))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.SupportPlanRequiredOverrideReason))]
-    [MapperIgnoreTarget(nameof(UploadInterviewInput.IsUploadComplete))]
     public static partial UploadInterviewInput? ToUploadInterviewInputWithoutAnswersAndConsents(this AssessmentServiceModel? model);
 
     public static UploadInterviewInput? ToUploadInterviewInput(this AssessmentServiceModel? model)
@@ -166,14 +157,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert AnswerServiceModel to InterviewAnswer
     /// </summary>
-    [MapperIgnoreTarget(nameof(InterviewAnswer.CalcFieldXml))]
-    [MapperIgnoreTarget(nameof(InterviewAnswer.Count))]
-    [MapperIgnoreTarget(nameof(InterviewAnswer.IsReadOnly))]
-    [MapperIgnoreTarget(nameof(InterviewAnswer.Item))]
-    [MapperIgnoreTarget(nameof(InterviewAnswer.ItemType))]
-    [MapperIgnoreTarget(nameof(InterviewAnswer.ItemTypeSpecified))]
-    [MapperIgnoreTarget(nameof(InterviewAnswer.ItemValue))]
-    [MapperIgnoreTarget(nameof(InterviewAnswer.ItemValues))]
     public static partial InterviewAnswer? ToInterviewAnswer(this AnswerServiceModel? model);
 
     /// <summary>
@@ -181,46 +164,23 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(ClientWalletCheckServiceModel.Status), nameof(PerformWalletCheckInput.WalletCheckStatus))]
     [MapProperty(nameof(ClientWalletCheckServiceModel.WalletChecks), "WalletCheckList.WalletCheck")]
-    [MapperIgnoreTarget(nameof(PerformWalletCheckInput.RowVersion))]
     public static partial PerformWalletCheckInput? ToPerformWalletCheckInput(this ClientWalletCheckServiceModel? model);
 
     /// <summary>
     /// Convert WalletCheckService to WalletCheck
     /// </summary>
     [MapperIgnoreTarget(nameof(WalletCheck.RowVersion))]
-    [MapperIgnoreTarget(nameof(WalletCheck.VerificationStatus))]
     public static partial WalletCheck? ToWalletCheck(this WalletCheckServiceModel? model);
 
     /// <summary>
     /// Convert NotificationService to ClientNotificationDetail
     /// </summary>
     [MapProperty(nameof(NotificationServiceModel.RecipientId), nameof(ClientNotificationDetail.RecepientID))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.Outcome))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.OutcomeId))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.ReminderType))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.ReminderStatus))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.ReminderDateTime))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.RecepientEmail))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.RecepientMobileNo))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.NotificationId))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.ClientId))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.EventDate))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.EventType))]
-    [MapperIgnoreSource(nameof(NotificationServiceModel.Title))]
     public static partial ClientNotificationDetail? ToClientNotificationDetail(this NotificationServiceModel? model);
 
     /// <summary>
     /// Convert MHRClientConsentService to ClientConsent
     /// </summary>
-    [MapperIgnoreTarget(nameof(ClientConsent.ScopeOfConsent))]
-    [MapperIgnoreTarget(nameof(ClientConsent.ConsentValidFrom))]
-    [MapperIgnoreTarget(nameof(ClientConsent.ConsentValidTo))]
-    [MapperIgnoreTarget(nameof(ClientConsent.VerifiedBy))]
-    [MapperIgnoreTarget(nameof(ClientConsent.VerifiedByFirstName))]
-    [MapperIgnoreTarget(nameof(ClientConsent.VerifiedByLastName))]
-    [MapperIgnoreTarget(nameof(ClientConsent.VerifiedDate))]
-    [MapperIgnoreTarget(nameof(ClientConsent.CancelledDateTime))]
-    [MapperIgnoreTarget(nameof(ClientConsent.DualHatFlag))]
     public static partial ClientConsent? ToClientConsent(this MHRClientConsentServiceModel? model);
 
     /// <summary>
@@ -229,8 +189,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(SeekingServicePreferenceServiceModel.IsCurrent), nameof(SeekingService.CurrentFlag))]
     [MapProperty(nameof(SeekingServicePreferenceServiceModel.IsSeekingService), nameof(SeekingService.IsSeekingServicesIndicator))]
     [MapProperty(nameof(SeekingServicePreferenceServiceModel.CreatedDate), nameof(SeekingService.CreatedDateTime))]
-    [MapperIgnoreSource(nameof(SeekingServicePreferenceServiceModel.CareType))]
-    [MapperIgnoreTarget(nameof(SeekingService.RowVersion))]
     public static partial SeekingService? ToSeekingServicePreference(this SeekingServicePreferenceServiceModel? model);
 
     /// <summary>
@@ -260,30 +218,11 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapperIgnoreSource(nameof(AgedCareClientServiceModel.ClientCreateConsent))]
     [MapperIgnoreSource(nameof(AgedCareClientServiceModel.ConsentToGetInformation))]
     [MapperIgnoreSource(nameof(AgedCareClientServiceModel.ConsentSMSandEmail))]
-    [MapperIgnoreSource(nameof(AgedCareClientServiceModel.RepAssignmentPriorityFlag))]
-    [MapperIgnoreSource(nameof(AgedCareClientServiceModel.RecipientID))]
-    [MapperIgnoreSource(nameof(AgedCareClientServiceModel.UpdatedBy))]
-    [MapperIgnoreSource(nameof(AgedCareClientServiceModel.UpdatedByFirstName))]
-    [MapperIgnoreSource(nameof(AgedCareClientServiceModel.UpdatedByLastName))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.PersonName))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.Photo))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.OtherIDs))]
     [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ClientConsentList))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.IdentityValidation))]
     [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ConsentToGetInformation))]
     [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ConsentToNotifications))]
     [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ClientCreateConsent))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.CheckerLinkCheckStatus))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.EnhancedClientRegistrationFlag))]
     [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ListClientNotificationDetail))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ContactID))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ContactStatus))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.IdentityValidationStatus))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.MessageSID))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.ConsentType))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.OutletContact))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.RegionTrialSiteClientRegistration))]
-    [MapperIgnoreTarget(nameof(ModifyAgedCareClient.RegionTrialSiteClientRegistrationFlag))]
     public static partial ModifyAgedCareClient? ToModifyAgedCareClientBasic(this AgedCareClientServiceModel? model);
 
     public static ModifyAgedCareClient? ToModifyAgedCareClient(this AgedCareClientServiceModel? model)
@@ -366,7 +305,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert ClientCreateConsentServiceModel to ConsentType
     /// </summary>
-    [MapperIgnoreTarget(nameof(ConsentType.ConsentedTo))]
     [MapperIgnoreTarget(nameof(ConsentType.ConsentDateTime))]
     public static partial ConsentType? ToConsentType(this ClientCreateConsentServiceModel? model);
 
@@ -394,17 +332,12 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert GovernmentIDsServiceModel to GovernmentIDs
     /// </summary>
-    [MapperIgnoreSource(nameof(GovernmentIDsServiceModel.MedicareExpiryDate))]
-    [MapperIgnoreSource(nameof(GovernmentIDsServiceModel.DvaExpiryDate))]
-    [MapperIgnoreTarget(nameof(GovernmentIDs.RowVersion))]
     public static partial GovernmentIDs? ToGovernmentIDs(this GovernmentIDsServiceModel? model);
 
     /// <summary>
     /// Convert StructuredAddressService to StructuredAddressBasic
     /// </summary>
     [MapperIgnoreSource(nameof(StructuredAddressServiceModel.RegionDetails))]
-    [MapperIgnoreTarget(nameof(StructuredAddress.Latitude))]
-    [MapperIgnoreTarget(nameof(StructuredAddress.Longitude))]
     public static partial StructuredAddress? ToStructuredAddressBasic(this StructuredAddressServiceModel? model);
 
     public static StructuredAddress? ToStructuredAddress(this StructuredAddressServiceModel? model)
@@ -433,7 +366,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert GeoLocationDetailsService to GeoLocationDetailsExtended
     /// </summary>
-    [MapperIgnoreTarget(nameof(GeoLocationDetailsExtended.RowVersion))]
     public static partial GeoLocationDetailsExtended? ToGeoLocationDetailsExtended(this GeoLocationDetailsServiceModel? model);
 
     /// <summary>
@@ -444,7 +376,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert RegionService to RegionExtended
     /// </summary>
-    [MapperIgnoreSource(nameof(RegionServiceModel.Names))]
     public static partial RegionExtended? ToRegionExtended(this RegionServiceModel? model);
 
     /// <summary>
@@ -456,15 +387,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert ContactDetailsServiceModel to ContactDetails
     /// </summary>
-    [MapperIgnoreSource(nameof(ContactDetailsServiceModel.BusinessPhoneNumberVerification))]
-    [MapperIgnoreSource(nameof(ContactDetailsServiceModel.FaxNumberVerification))]
-    [MapperIgnoreSource(nameof(ContactDetailsServiceModel.HomePhoneNumberVerification))]
-    [MapperIgnoreSource(nameof(ContactDetailsServiceModel.OtherPhoneNumberVerification))]
-    [MapperIgnoreTarget(nameof(ContactDetails.AvailabilityComments))]
-    [MapperIgnoreTarget(nameof(ContactDetails.AvailabilityFlag))]
-    [MapperIgnoreTarget(nameof(ContactDetails.DecisionMakerDetails))]
-    [MapperIgnoreTarget(nameof(ContactDetails.PreferredLoginName))]
-    [MapperIgnoreTarget(nameof(ContactDetails.WebSite))]
     public static partial ContactDetails? ToContactDetails(this ContactDetailsServiceModel? model);
 
     /// <summary>
@@ -472,21 +394,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(SupportPlanServiceModel.Assessments), "Assessments.Assessment")]
     [MapProperty(nameof(SupportPlanServiceModel.RecommendedClassifications), "RecommendedClassifications.RecommendedClassification")]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.AssessmentApprovalStatus))]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.ClientId))]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.ExpectedNumberOfSOCPoints))]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.Id))]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.LivingArrangement))]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.Status))]
-    [MapperIgnoreSource(nameof(SupportPlanServiceModel.VersionOrder))]
-    [MapperIgnoreTarget(nameof(MergeSupportPlanInput.ApprovalComments))]
-    [MapperIgnoreTarget(nameof(MergeSupportPlanInput.ClientComments))]
-    [MapperIgnoreTarget(nameof(MergeSupportPlanInput.ClientSignature))]
-    [MapperIgnoreTarget(nameof(MergeSupportPlanInput.SaveAction))]
-    [MapperIgnoreTarget(nameof(MergeSupportPlanInput.StaffSignature))]
-    [MapperIgnoreTarget(nameof(MergeSupportPlanInput.XmlPayLoad))]
-    [MapperIgnoreTarget(nameof(MergeSupportPlanInput.ServiceFilter))]
     public static partial MergeSupportPlanInput? ToMergeSupportPlanInput(this SupportPlanServiceModel? model);
 
     /// <summary>
@@ -500,7 +407,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(AssociatedPeopleServiceModel.ValidationMessages), "ValidationMessages.String")]
     [MapProperty(nameof(AssociatedPeopleServiceModel.OtherPeople), "OtherPeople.OtherPerson")]
-    [MapperIgnoreSource(nameof(AssociatedPeopleServiceModel.Section))]
     public static partial AssociatedPeople? ToAssociatedPeople(this AssociatedPeopleServiceModel? model);
 
     /// <summary>
@@ -508,23 +414,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapperIgnoreSource(nameof(OtherPersonServiceModel.CareType))]
     [MapperIgnoreSource(nameof(OtherPersonServiceModel.DisplayOrder))]
-    [MapperIgnoreTarget(nameof(OtherPerson.PostalType))]
-    [MapperIgnoreTarget(nameof(OtherPerson.Title))]
-    [MapperIgnoreTarget(nameof(OtherPerson.AlternateContact))]
-    [MapperIgnoreTarget(nameof(OtherPerson.MobileNumber))]
-    [MapperIgnoreTarget(nameof(OtherPerson.FaxNumber))]
-    [MapperIgnoreTarget(nameof(OtherPerson.BuildingName))]
-    [MapperIgnoreTarget(nameof(OtherPerson.LotNumber))]
-    [MapperIgnoreTarget(nameof(OtherPerson.UnitNumber))]
-    [MapperIgnoreTarget(nameof(OtherPerson.UnitType))]
-    [MapperIgnoreTarget(nameof(OtherPerson.FloorNumber))]
-    [MapperIgnoreTarget(nameof(OtherPerson.FloorType))]
-    [MapperIgnoreTarget(nameof(OtherPerson.FromStreetNumber))]
-    [MapperIgnoreTarget(nameof(OtherPerson.ToStreetNumber))]
-    [MapperIgnoreTarget(nameof(OtherPerson.StreetNumberType))]
-    [MapperIgnoreTarget(nameof(OtherPerson.StreetName))]
-    [MapperIgnoreTarget(nameof(OtherPerson.StreetType))]
-    [MapperIgnoreTarget(nameof(OtherPerson.StreetTypeSuffix))]
     public static partial OtherPerson? ToOtherPerson(this OtherPersonServiceModel? model);
 
     /// <summary>
@@ -532,13 +421,11 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(CareConsiderationsServiceModel.ValidationMessages), "ValidationMessages.String")]
     [MapProperty(nameof(CareConsiderationsServiceModel.Considerations), "Considerations.CareConsideration")]
-    [MapperIgnoreSource(nameof(CareConsiderationsServiceModel.Section))]
     public static partial CareConsiderations? ToCareConsiderations(this CareConsiderationsServiceModel? model);
 
     /// <summary>
     /// Convert CareConsiderationService to CareConsideration
     /// </summary>
-    [MapperIgnoreTarget(nameof(CareConsideration.AssessorComment))]
     public static partial CareConsideration? ToCareConsideration(this CareConsiderationServiceModel? model);
 
     /// <summary>
@@ -546,19 +433,12 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(ClientMotivationsServiceModel.ValidationMessages), "ValidationMessages.String")]
     [MapProperty(nameof(ClientMotivationsServiceModel.Motivations), "MotivationList.Motivation")]
-    [MapperIgnoreSource(nameof(ClientMotivationsServiceModel.Section))]
     public static partial ClientMotivations? ToClientMotivations(this ClientMotivationsServiceModel? model);
 
     /// <summary>
     /// Convert MotivationService to Motivation
     /// </summary>
     [MapProperty(nameof(MotivationServiceModel.MotivationOptions), "MotivationOptions.MotivationOption")]
-    [MapperIgnoreTarget(nameof(Motivation.MotivationCount))]
-    [MapperIgnoreTarget(nameof(Motivation.MotivationType))]
-    [MapperIgnoreTarget(nameof(Motivation.ResponseSpecified))]
-    [MapperIgnoreTarget(nameof(Motivation.Selected))]
-    [MapperIgnoreTarget(nameof(Motivation.ValidationMessages))]
-    [MapperIgnoreTarget(nameof(Motivation.IsSerializeValidationMessages))]
     public static partial Motivation? ToMotivation(this MotivationServiceModel? model);
 
     /// <summary>
@@ -575,7 +455,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(GoalsAndRecommendationsServiceModel.CareRecommendations), "CareRecommendations.CareRecommendation")]
     [MapProperty(nameof(GoalsAndRecommendationsServiceModel.OtherRecommendations), "OtherRecommendations.OtherRecommendation")]
     [MapProperty(nameof(GoalsAndRecommendationsServiceModel.AreaOfConcerns), "AreaOfConcerns.AreaOfConcern")]
-    [MapperIgnoreSource(nameof(GoalsAndRecommendationsServiceModel.Section))]
     public static partial GoalsAndRecommendations? ToGoalsAndRecommendations(this GoalsAndRecommendationsServiceModel? model);
 
     /// <summary>
@@ -583,9 +462,7 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(IdentifiedNeedsServiceModel.Needs), "SummaryOfNeeds.String")]
     [MapProperty(nameof(IdentifiedNeedsServiceModel.OtherConsiderations), "OtherConsiderations.String")]
-    [MapperIgnoreSource(nameof(IdentifiedNeedsServiceModel.Section))]
     [MapperIgnoreSource(nameof(IdentifiedNeedsServiceModel.ComplexityIndicators))]
-    [MapperIgnoreSource(nameof(IdentifiedNeedsServiceModel.IsAssessmentClosable))]
     public static partial IdentifiedNeeds? ToIdentifiedNeedsBasic(this IdentifiedNeedsServiceModel? model);
 
     public static IdentifiedNeeds? ToIdentifiedNeeds(this IdentifiedNeedsServiceModel? model)
@@ -629,26 +506,9 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(RecommendationServiceModel.ServiceSubTypes), "ServiceSubTypes.ServiceRecommendationSubType")]
     [MapProperty(nameof(RecommendationServiceModel.HcpHighPriorityReasonQuestionnaire), nameof(CareRecommendation.HcpHighPriorityReasonQuestionaire))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.AssociatedGoals))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationMessages))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationLevel))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Description))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.EligibilityIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.EpisodeId))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.Goals))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Id))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsTypeChanged))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.SeekingServicesIndicator))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.AreaOfConcern))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.CHSPLevel))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.ClassificationMessages))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.ClassificationValue))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.ClassificationValueID))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.DelegateConfirmation))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.Goal))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.ID))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.IsServiceType))]
-    [MapperIgnoreTarget(nameof(CareRecommendation.IsTypeChanged))]
     public static partial CareRecommendation? ToCareRecommendationBasic(this RecommendationServiceModel? model);
 
     public static CareRecommendation? ToCareRecommendation(this RecommendationServiceModel? model)
@@ -682,10 +542,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     /// Convert QuestionnaireServiceModel to HcpHighPriorityReasonQuestionaire 
     /// </summary>
-    [MapperIgnoreSource(nameof(QuestionnaireServiceModel.EpisodeAssessmentId))]
-    [MapperIgnoreSource(nameof(QuestionnaireServiceModel.ReasonForHighPriority))]
-    [MapperIgnoreTarget(nameof(HcpHighPriorityReasonQuestionaire.ReasonForHighPriority))]
-    [MapperIgnoreTarget(nameof(HcpHighPriorityReasonQuestionaire.AssessmentId))]
     public static partial HcpHighPriorityReasonQuestionaire? ToHcpHighPriorityReasonQuestionaire(this QuestionnaireServiceModel? model);
 
     /// <summary>
@@ -697,25 +553,9 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(RecommendationServiceModel.ServiceSubTypes), "ServiceSubTypes.ServiceRecommendationSubType")]
     [MapProperty(nameof(RecommendationServiceModel.PriorApproval), nameof(ServiceRecommendation.IsPriorApproval))]
     [MapProperty(nameof(RecommendationServiceModel.RecommendedClassificationId), nameof(ServiceRecommendation.ClassificationId))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationMessages))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationLevel))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedByUserType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.EligibilityIndicator))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.Goals))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Id))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsTypeChanged))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.ActionResponsibilityCodes))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.ActionSortValue))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.CeaseServiceId))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.ClassificationMessages))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.ClassificationValue))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.ClassificationValueID))]
     [MapperIgnoreTarget(nameof(ServiceRecommendation.DelegateConfirmation))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.Goal))]
     [MapperIgnoreTarget(nameof(ServiceRecommendation.ID))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.IsServiceType))]
-    [MapperIgnoreTarget(nameof(ServiceRecommendation.IsTypeChanged))]
     public static partial ServiceRecommendation? ToServiceRecommendationBasic(this RecommendationServiceModel? model);
 
     public static ServiceRecommendation? ToServiceRecommendation(this RecommendationServiceModel? model)
@@ -753,22 +593,15 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(RecommendationServiceModel.EndDate), nameof(OtherRecommendation.RecommendedEndDate))]
     [MapProperty(nameof(RecommendationServiceModel.IsReadOnly), nameof(OtherRecommendation.ReadOnly))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.AssociatedGoals))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationLevel))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationMessages))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.CreateDate))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedByUserType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.EligibilityIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.EmergencyCareStartDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HasDelegateDecision))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HCPPriority))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.IsEmergencyCare))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsTypeChanged))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.MinimumPackageLevel))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Priority))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RecommendedBy))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RequiresDelegateApproval))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.SeekingServicesIndicator))]
     public static partial OtherRecommendation? ToOtherRecommendationBasic(this RecommendationServiceModel? model);
 
     public static OtherRecommendation? ToOtherRecommendation(this RecommendationServiceModel? model)
@@ -798,77 +631,53 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(AreaOfConcernServiceModel.Goals), "Goals.Goal")]
     [MapProperty(nameof(AreaOfConcernServiceModel.Order), nameof(AreaOfConcern.AreaOfConcernOrder))]
     [MapProperty(nameof(AreaOfConcernServiceModel.Order), nameof(AreaOfConcern.AocOrder))]
-    [MapperIgnoreSource(nameof(AreaOfConcernServiceModel.EpisodeAssessmentId))]
-    [MapperIgnoreSource(nameof(AreaOfConcernServiceModel.IsEmptyMentalHealthAOC))]
-    [MapperIgnoreTarget(nameof(AreaOfConcern.AreaOfConcernOrderSpecified))]
-    [MapperIgnoreTarget(nameof(AreaOfConcern.CreatedDate))]
     public static partial AreaOfConcern? ToAreaOfConcern(this AreaOfConcernServiceModel? model);
 
     /// <summary>
     /// Convert LivingArrangementsService to LivingArrangements
     /// </summary>
     [MapProperty(nameof(RecommendationServiceModel.RecommendationLivingArrangementType), nameof(LivingArrangements.RecLivingArrangementType))]
-    [MapperIgnoreTarget(nameof(LivingArrangements.VersionDate))]
-    [MapperIgnoreTarget(nameof(LivingArrangements.VersionNumber))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.AssociatedGoals))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationLevel))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationMessages))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.CreateDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedBy))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedByUserType))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Description))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.EligibilityIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.EmergencyCareStartDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.EndDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HasDelegateDecision))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HCPPriority))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Intensity))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.IsEmergencyCare))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsFromNotAssessedOr))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsTypeChanged))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.MinimumPackageLevel))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Priority))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RecommendedBy))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.ReasonForPeriodOfSupport))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RequiresDelegateApproval))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.SeekingServicesIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.StartDate))]
     public static partial LivingArrangements? ToLivingArrangements(this RecommendationServiceModel? model);
 
     /// <summary>
     /// Convert RecommendedAssessmentsService to RecommendedAssessments.
     /// </summary>
-    [MapperIgnoreTarget(nameof(RecommendedAssessments.VersionDate))]
-    [MapperIgnoreTarget(nameof(RecommendedAssessments.VersionNumber))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.AssociatedGoals))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationMessages))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationLevel))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.CreateDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedBy))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedByUserType))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Description))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.EligibilityIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.EmergencyCareStartDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.EndDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HasDelegateDecision))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HCPPriority))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Intensity))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.IsEmergencyCare))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsTypeChanged))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.MinimumPackageLevel))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RecommendedBy))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.ReasonForPeriodOfSupport))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RequiresDelegateApproval))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.SeekingServicesIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.StartDate))]
     public static partial RecommendedAssessments? ToRecommendedAssessments(this RecommendationServiceModel? model);
 
     /// <summary>
     /// Convert RecommendedServiceSubTypeService to ServiceRecommendationSubType
     /// </summary>
-    [MapperIgnoreSource(nameof(RecommendedServiceSubTypeServiceModel.RecommendedCount))]
     public static partial ServiceRecommendationSubType? ToServiceRecommendationSubType(
       this RecommendedServiceSubTypeServiceModel? model);
 
@@ -886,18 +695,9 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapProperty(nameof(RecommendationServiceModel.EndDate), nameof(GeneralRecommendation.RecommendedEndDate))]
     [MapProperty(nameof(RecommendationServiceModel.IsReadOnly), nameof(GeneralRecommendation.ReadOnly))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.AssociatedGoals))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationLevel))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationMessages))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedByUserType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.EligibilityIndicator))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.GoalDescriptionProvidedFromOptions))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.HasCreateIssuedReferralRole))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HasDelegateDecision))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.IsDelegateConfirmed))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsOnlyForCurrentUserPositionID))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Id))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsTypeChanged))]
     public static partial GeneralRecommendation? ToGeneralRecommendationBasic(this RecommendationServiceModel model);
 
     /// <summary>
@@ -927,22 +727,15 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// Convert RecommendationService to NoCareType
     /// </summary>
     [MapperIgnoreSource(nameof(RecommendationServiceModel.AssociatedGoals))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CareType))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationMessages))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.ClassificationLevel))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Comments))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedByUserType))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.CreateDate))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.CreatedBy))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Description))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.EligibilityIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.HasDelegateDecision))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.Id))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.IsDelegateConfirmed))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.IsTypeChanged))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RecommendedBy))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.RequiresDelegateApproval))]
-    [MapperIgnoreSource(nameof(RecommendationServiceModel.SeekingServicesIndicator))]
     [MapperIgnoreSource(nameof(RecommendationServiceModel.ReasonForPeriodOfSupport))]
     public static partial NoCareType? ToNoCareType(this RecommendationServiceModel model);
 
@@ -951,7 +744,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(GoalServiceModel.Id), nameof(RecommendationGoal.GoalId))]
     [MapperIgnoreSource(nameof(GoalServiceModel.Description))]
-    [MapperIgnoreTarget(nameof(RecommendationGoal.Goal))]
     public static partial RecommendationGoal? ToRecommendationGoal(this GoalServiceModel model);
 
     /// <summary>
@@ -959,18 +751,8 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// </summary>
     [MapProperty(nameof(GoalServiceModel.Order), nameof(Goal.GoalOrder))]
     [MapProperty(nameof(GoalServiceModel.Id), nameof(Goal.GoalId))]
-    [MapperIgnoreSource(nameof(GoalServiceModel.NonEditable))]
-    [MapperIgnoreSource(nameof(GoalServiceModel.ParentGoalId))]
     [MapperIgnoreSource(nameof(GoalServiceModel.RelevantDomains))]
-    [MapperIgnoreTarget(nameof(Goal.AreaOfConcern))]
-    [MapperIgnoreTarget(nameof(Goal.Attributes))]
-    [MapperIgnoreTarget(nameof(Goal.RelevantDomains))]
-    [MapperIgnoreTarget(nameof(Goal.Focus))]
     [MapperIgnoreTarget(nameof(Goal.FocusList))]
-    [MapperIgnoreTarget(nameof(Goal.GoalTemplateGuid))]
-    [MapperIgnoreTarget(nameof(Goal.IsNonEditable))]
-    [MapperIgnoreTarget(nameof(Goal.IsSelected))]
-    [MapperIgnoreTarget(nameof(Goal.ParentGoalId))]
     public static partial Goal? ToGoalBasic(this GoalServiceModel? model);
 
     public static Goal? ToGoal(this GoalServiceModel? model)
@@ -1009,18 +791,6 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// Convert RecommendedClassificationsService to RecommendedClassifications
     /// </summary>
     [MapProperty(nameof(RecommendedClassificationServiceModel.Id), nameof(RecommendedClassification.ClassificationId))]
-    [MapperIgnoreSource(nameof(RecommendedClassificationServiceModel.CanConfirmDelegateDecision))]
-    [MapperIgnoreSource(nameof(RecommendedClassificationServiceModel.CanModifyDelegateDecision))]
-    [MapperIgnoreSource(nameof(RecommendedClassificationServiceModel.Section))]
-    [MapperIgnoreSource(nameof(RecommendedClassificationServiceModel.ValidationMessages))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.DelegateConfirmationbyUserSpecified))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.DelegateConfirmationDateTimeSpecified))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.IATOutcome))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.IATScore))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.RecommendedBy))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.RecommendedByFirstName))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.RecommendedByLastName))]
-    [MapperIgnoreTarget(nameof(RecommendedClassification.FromSAHPContinuationRadiusSpecified))]
     public static partial RecommendedClassification? ToRecommendedClassification(
       this RecommendedClassificationServiceModel model);
 
