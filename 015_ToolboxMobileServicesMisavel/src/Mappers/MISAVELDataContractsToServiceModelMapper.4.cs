@@ -2,7 +2,6 @@ using Riok.Mapperly.Abstractions;
 
 namespace Toolbox.Mobile.Services.Misavel.Mappers
 {
-    [Mapper]
     public static partial class MISAVELDataContractsToServiceModelMapper
     {
         /// <summary>
@@ -66,9 +65,9 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// ToRecommendedServiceSubTypeServiceModel overload that matches their source type.
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.Service)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.ServiceRecommendation)]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ActionResponsiblity), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibility))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ResponsibilityToActionList.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.Assessment.ListResponsibilityToAction.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.AssessmentID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssessmentId))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.CreatedDateTime), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreateDate))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.CreatedDateTime), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreateDate))]
@@ -83,9 +82,9 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.IsPriorApproved), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.IsPriorApproved))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ConsentStatus), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ConsentStatus))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ConsentComment), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ConsentComment))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.AssociatedGoalList) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.AssociatedGoalListWithId.GoalID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceSubTypeList) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.RecommendedServiceSubTypeList.ServiceSubType), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceSubTypes))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceReferralInfoBasicList) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ServiceReferralBasicList.ServiceReferralBasic), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceReferralSummary))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.AssociatedGoalList) + "." + nameof(DataContracts.BusinessObjects.Assessment.AssociatedGoalList.GoalID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceSubTypeList) + "." + nameof(DataContracts.BusinessObjects.Service.ServiceSubTypeList.ServiceSubType), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceSubTypes))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceReferralInfoBasicList) + "." + nameof(DataContracts.BusinessObjects.Service.ServiceReferralBasicList.ServiceReferralBasic), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceReferralSummary))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceReferralProviderPreferenceBasicList) + "." + nameof(DataContracts.BusinessObjects.Service.ServiceReferralProviderPreferenceBasicList.ServiceReferralProviderPreferenceBasic), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ProviderPreferenceSummary))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ConsentReferralCode), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ConsentReferralCode))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ReferralCode), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ReferralCode))]
@@ -96,7 +95,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.CreatedDateTime), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreatedDateTime))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceDelegateInfo), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceDelegateInfo), Use = nameof(ToServiceDelegateInfoServiceModel))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ServiceID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceId))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ExceptionalCircumstancesList) + "." + nameof(DataContracts.BusinessObjects.Share.ExceptionalCircumstancesList.ExceptionalCircumstances), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ExceptionalCircumstances))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ExceptionalCircumstancesList) + "." + nameof(DataContracts.BusinessObjects.Service.ExceptionalCircumstancesList.ExceptionalCircumstances), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ExceptionalCircumstances))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ApprovalId), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ApprovalId))]
         public static partial Services.Models.SupportPlan.Recommendations.RecommendationServiceModel? ToRecommendationServiceModel(
             this DataContracts.BusinessObjects.Service.RecommendedServiceBasic? model);
@@ -181,7 +180,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.RecommendationID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.ActionResponsiblity), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibility))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ResponsibilityToActionList.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.Assessment.ListResponsibilityToAction.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.AssessmentID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssessmentId))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.CreatedDateTime), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreateDate))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.Description), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Description))]
@@ -189,7 +188,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.StartDate), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.StartDate))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.TypeOfSupport), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.TypeOfSupport))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.EndDate), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.EndDate))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.AssociatedGoalList) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.AssociatedGoalListWithId.GoalID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.AssociatedGoalList) + "." + nameof(DataContracts.BusinessObjects.Assessment.AssociatedGoalList.GoalID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.CreatedDateTime), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreatedDateTime))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.ConfirmRecommendation), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ConfirmRecommendation))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.OtherRecommendationBasic.RecommendationRejectionReason), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationRejectionReason))]
@@ -257,7 +256,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.ComprehensiveAssessmentBasic.ConsentComment), nameof(Services.Models.SupportPlan.Summary.ComprehensiveAssessmentServiceModel.ConsentComment))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.ComprehensiveAssessmentBasic.RecommendationRejectionReason), nameof(Services.Models.SupportPlan.Summary.ComprehensiveAssessmentServiceModel.RecommendationRejectionReason))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.ComprehensiveAssessmentBasic.ActionResponsiblity), nameof(Services.Models.SupportPlan.Summary.ComprehensiveAssessmentServiceModel.ActionResponsibility))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.ComprehensiveAssessmentBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ResponsibilityToActionList.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Summary.ComprehensiveAssessmentServiceModel.ActionResponsibilities))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.ComprehensiveAssessmentBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.Assessment.ListResponsibilityToAction.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Summary.ComprehensiveAssessmentServiceModel.ActionResponsibilities))]
         public static partial Services.Models.SupportPlan.Summary.ComprehensiveAssessmentServiceModel? ToComprehensiveAssessmentServiceModel(
             this DataContracts.BusinessObjects.SupportPlan.ComprehensiveAssessmentBasic? model);
 
@@ -308,7 +307,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.LivingArrangements.Id), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.LivingArrangements.RecLivingArrangementType), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationLivingArrangementType))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.LivingArrangements.Comments), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Comments))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.LivingArrangements)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.LivingArrangement)]
         public static partial Services.Models.SupportPlan.Recommendations.RecommendationServiceModel? ToRecommendationServiceModel(
             this DataContracts.BusinessObjects.SupportPlan.LivingArrangements? model);
 
@@ -326,7 +325,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments.Consent), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Consent))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments.Status), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Status))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments.IssuedReferralExist), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.IssuedReferralExist))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.Assessment)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.RecommendedAssessment)]
         public static partial Services.Models.SupportPlan.Recommendations.RecommendationServiceModel? ToRecommendationServiceModel(
             this DataContracts.BusinessObjects.SupportPlan.RecommendedAssessments? model);
 
@@ -336,7 +335,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// RecommendationGoalList.RecommendationGoal, so a null list gives no associated goals.
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.RecommendationId), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.General)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.GeneralRecommendation)]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.ActionResponsibility), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibility))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.ActionResponsibilities), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.ActionResponsibilityComments), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilityComments))]
@@ -346,7 +345,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.StartDate), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.StartDate))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.TypeOfSupport), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.TypeOfSupport))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.EndDate), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.EndDate))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.AssociatedGoalList) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.RecommendationGoalList.RecommendationGoal), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.AssociatedGoalList) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ArrayOfRecommendationGoal.RecommendationGoal), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.Comments), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Comments))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.GeneralRecommendation.ConfirmRecommendation), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ConfirmRecommendation))]
         public static partial Services.Models.SupportPlan.Recommendations.RecommendationServiceModel? ToRecommendationServiceModel(
@@ -359,7 +358,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.AreaOfConcern.AreaOfConcernId), nameof(Services.Models.SupportPlan.AreaOfConcernServiceModel.Id))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.AreaOfConcern.Description), nameof(Services.Models.SupportPlan.AreaOfConcernServiceModel.Description))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.AreaOfConcern.Goals) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.GoalList.Goal), nameof(Services.Models.SupportPlan.AreaOfConcernServiceModel.Goals))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.AreaOfConcern.Goals) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ArrayOfGoal.Goal), nameof(Services.Models.SupportPlan.AreaOfConcernServiceModel.Goals))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.AreaOfConcern.HasActiveGoals), nameof(Services.Models.SupportPlan.AreaOfConcernServiceModel.HasActiveGoals))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.AreaOfConcern.IsReadOnly), nameof(Services.Models.SupportPlan.AreaOfConcernServiceModel.IsReadOnly))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.AreaOfConcern.AocOrder), nameof(Services.Models.SupportPlan.AreaOfConcernServiceModel.Order))]
@@ -397,7 +396,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         /// ExceptionalCircumstances.Circumstance.
         /// </summary>
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ServiceId), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.Id))]
-        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.Care)]
+        [MapValue(nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.RecommendationType), Services.Models.EnumTypes.RecommendationTypeServiceModel.CareRecommendation)]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.AssessmentId), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssessmentId))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.CreateDate), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreateDate))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.CreatedBy), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreatedBy))]
@@ -414,8 +413,8 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ServiceType), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceType))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.HasDelegateDecision), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.HasDelegateDecision))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.EndDate), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.EndDate))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.Goals) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.RecommendationGoalList.RecommendationGoal), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ServiceSubTypes) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ListOfServiceSubType.ServiceRecommendationSubType), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceSubTypes))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.Goals) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ArrayOfRecommendationGoal.RecommendationGoal), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssociatedGoals))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ServiceSubTypes) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ArrayOfServiceRecommendationSubType.ServiceRecommendationSubType), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ServiceSubTypes))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.HcpPriority), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.HCPPriority))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ApprovedLevel), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ApprovedLevel))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.HcpHighPriorityReasonQuestionaire), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.HcpHighPriorityReasonQuestionnaire))]
@@ -426,7 +425,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ReasonForNoCareComment), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ReasonForNoCareComment))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.DemmiNotCompletedFlag), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.DemmiNotCompletedFlag))]
         [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.DemmiNotCompletedReason), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.DemmiNotCompletedReason))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ExceptionalCircumstances) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ExceptionalCircumstances.Circumstance), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ExceptionalCircumstances))]
+        [MapProperty(nameof(DataContracts.BusinessObjects.SupportPlan.CareRecommendation.ExceptionalCircumstances) + "." + nameof(DataContracts.BusinessObjects.SupportPlan.ListOfExceptionalCircumstance.Circumstance), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ExceptionalCircumstances))]
         public static partial Services.Models.SupportPlan.Recommendations.RecommendationServiceModel? ToRecommendationServiceModel(
             this DataContracts.BusinessObjects.SupportPlan.CareRecommendation? model);
     }
