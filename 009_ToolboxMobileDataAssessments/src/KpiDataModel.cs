@@ -1,6 +1,5 @@
 using SQLite;
 using SQLiteNetExtensions.Attributes;
-using Toolbox.Mobile.Data.Assessments.Referrals.IATReferrals;
 
 namespace Toolbox.Mobile.Data.Assessments;
 

@@ -1,5 +1,4 @@
 using SQLiteNetExtensions.Attributes;
-using Toolbox.Mobile.Data.Models.Assessments;
 
 namespace Toolbox.Mobile.Data.Assessments.Common
 {

@@ -1,5 +1,4 @@
 using SQLite;
-using Toolbox.Mobile.Data.Models.Assessments.DataModels;
 namespace Toolbox.Mobile.Data.Assessments.Common
 {
     /// <summary>

@@ -1,7 +1,5 @@
 using SQLiteNetExtensions.Attributes;
 using Toolbox.Mobile.Data.Assessments;
-using Toolbox.Mobile.Data.Assessments.HNAMS;
-using Toolbox.Mobile.Data.Models.Assessments.HNAMS;
 
 namespace Toolbox.Mobile.Data.Assessments.Common;
 

@@ -1,4 +1,5 @@
 using SQLite;
+using SQLiteNetExtensions.Extensions;
 using SQLiteNetExtensionsAsync.Extensions;
 using System.Linq.Expressions;
 using Toolbox.Mobile.Data.DataAccess;

@@ -8,7 +8,7 @@ namespace Toolbox.Mobile.Data.Assessments.SupportPlan.Classifications;
 public class RecommendedClassificationDataModel : BaseDataModel
 {
     [PrimaryKey]
-    public required string Id { get; set; }
+    public string Id { get; set; }
     public string? Category { get; set; }
     public string? ClassificationType { get; set; }
     public string? Classification { get; set; }

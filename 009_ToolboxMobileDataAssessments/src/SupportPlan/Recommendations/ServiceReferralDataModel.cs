@@ -8,7 +8,7 @@ namespace Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations;
 public class ServiceReferralDataModel : BaseDataModel
 {
     [PrimaryKey]
-    public required string Id { get; set; }
+    public string Id { get; set; }
     /// <summary>
     /// Holds the owning recommendation's key, filled in when the recommendation is saved with its
     /// children.

@@ -9,7 +9,7 @@ namespace Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations;
 public class UserSeekingServicesDataModel : BaseDataModel
 {
     [PrimaryKey]
-    public required string Id { get; set; }
+    public string Id { get; set; }
     /// <summary>
     /// Points at the owning goals-and-recommendations row; null while the row stands alone.
     /// </summary>

@@ -8,7 +8,7 @@ namespace Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations;
 public class WaitlistInfoDataModel : BaseDataModel
 {
     [PrimaryKey]
-    public required string Id { get; set; }
+    public string Id { get; set; }
     /// <summary>
     /// Key of the referral this row belongs to; SQLiteNetExtensions uses it to join the one-to-one
     /// relation back from the referral.
