@@ -14,7 +14,7 @@ public abstract class TempDatabaseTest : IAsyncLifetime
         .SetLocation(Folder).SetDatabaseName("test.db3").SetEncrypted(false, null).SetDebugging(true);
 
     protected static async Task<List<string>> TablesAsync(IDatabase db) =>
-        (await db.DatabaseConnection.QueryScalarsAsync<string>("select name from sqlite_master where type = 'table'")).ToList();
+        (await db.DatabaseConnection.QueryScalarsAsync<string>("select name from sqlite_master where type = 'table' and name not like 'sqlite_%'")).ToList();
 
     public Task InitializeAsync() => Task.CompletedTask;
 
@@ -26,6 +26,7 @@ public abstract class TempDatabaseTest : IAsyncLifetime
     }
 }
 
+[Collection("Database")] // ResetPool closes every pooled connection, so these tests run one at a time
 public class DataTests : TempDatabaseTest
 {
     [Fact]
