@@ -3,7 +3,6 @@ using Toolbox.Mobile.Data.Assessments;
 using Toolbox.Mobile.Data.Assessments.DataAccess;
 using Toolbox.Mobile.Data.Assessments.Repositories;
 using Toolbox.Mobile.Data.Assessments.SupportPlan;
-using Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations;
 
 namespace LORROLIO.Tests.Data;
 
@@ -31,7 +30,7 @@ public class AssessmentDataTests : TempDatabaseTest
         Assert.Subset(new HashSet<string>(tables), new HashSet<string>
         {
             "Users", "Referrals", "IATReferrals", "Assessments", "AnaccAssessments", "Facilities",
-            nameof(RecommendationAndServiceSubTypeDataModel), nameof(SupportedLovVersionDataModel)
+            "RecommendationAndServiceSubTypes", "SupportedLovVersions"
         });
         // Step 7 to 8 clears the organisation cache date so it is fetched in full again.
         Assert.Null(settings.Values["SupportOrganisationsLastUpdated"]);
