@@ -4,6 +4,7 @@ using Toolbox.Mobile.Services.Implementations;
 using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Core.Tasks;
 using Toolbox.Mobile.Data.DataAccess;
+using Toolbox.Mobile.Services;
 
 namespace Toolbox.Mobile.Initialisation
 {
@@ -31,7 +32,9 @@ namespace Toolbox.Mobile.Initialisation
             Toolbox.Mobile.Data.IOCServicesLoader.Load(builder);
             Toolbox.Mobile.Data.Assessments.IOCServicesLoader.Load(builder);
             builder.AddSingleton<IClientService, ClientService>()
-                .AddSingleton<InactivityTimerWorkflow>()
+                // Its constructor takes a token and two numbers: built here with a one-second check and the
+                // 15-minute lock-out (callers wanting other values pass them to Resolver.Resolve<T>(params)).
+                .AddSingleton(_ => new InactivityTimerWorkflow(CancellationToken.None, 1000, Constants.InactivityLockOutTimeInSeconds * 1000L))
                 .AddSingleton<ILogger>(LogManager.Logger);
 #pragma warning restore CS8622 // Nullability of reference types in type of parameter doesn't match the target delegate (possibly because of nullability attributes).
 

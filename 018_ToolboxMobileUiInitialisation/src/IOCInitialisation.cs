@@ -2,6 +2,7 @@
 namespace Toolbox.Mobile.Ui.Initialisation;
 
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection.Extensions;
 using Microsoft.Maui.Storage;
 using Toolbox.Mobile.Assessments.Ui;
 using Toolbox.Mobile.Core.Common;
@@ -31,6 +32,7 @@ public static class IOCInitialisation
         Toolbox.Mobile.Diagnostics.Rollbar.IOCServicesLoader.Load(builder);
         Toolbox.Mobile.Diagnostics.MicrosoftApplicationInsights.IOCServicesLoader.Load(builder);
 
-        builder.AddSingleton<Toolbox.Mobile.Core.Tasks.InactivityTimerWorkflow>();
+        // 012 registers it already (with its constructor's values); this keeps that one.
+        builder.TryAddSingleton<Toolbox.Mobile.Core.Tasks.InactivityTimerWorkflow>();
     }
 }

@@ -1,4 +1,6 @@
+#if WINDOWS
 using LORROLIO.Handlers;
+#endif
 
 using LORROLIO.Ui.Initialisation;
 using LORROLIO.Ui.Views.ClientManagement.ClientProfile;
@@ -49,7 +51,9 @@ public static class AppInitialisation
             Logger.Info("Initialising App");
 
             // Register app-specific handlers
+#if WINDOWS
             AllHandlers.RegisterHandlers(builder);
+#endif
 
             // Routes must be registered before any page navigation, and this happens before the
             // database await so they exist even if that await yields back to the caller.

@@ -1,0 +1,17 @@
+using Microsoft.Extensions.DependencyInjection;
+using Toolbox.Mobile.Diagnostics.MicrosoftApplicationInsights;
+using Toolbox.Mobile.Services.Interfaces;
+
+namespace LORROLIO.Platforms.Windows;
+
+/// <summary>
+/// The services the Windows platform supplies to the shared code.
+/// </summary>
+public static class IOCServicesLoader
+{
+    public static void Load(IServiceCollection builder)
+    {
+        builder.AddSingleton<IHardwareService, HardwareService>();
+        builder.AddSingleton<INativeCrashReporter, NativeCrashReporter>();
+    }
+}

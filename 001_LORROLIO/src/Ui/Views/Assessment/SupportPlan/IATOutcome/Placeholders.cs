@@ -1,0 +1,6 @@
+// Placeholders: the first commit registers these routes (AppInitialisation.InitialiseNavigation) but holds
+// none of their pages. Each shows its name until its real page is written.
+namespace LORROLIO.Ui.Views.Assessment.SupportPlan.IATOutcome;
+
+public class OverrideOutcomePage : PlaceholderPage { }
+public class IATOutcomeAcceptPage : PlaceholderPage { }

@@ -1,0 +1,7 @@
+// Placeholders: the first commit registers these routes (AppInitialisation.InitialiseNavigation) but holds
+// none of their pages. Each shows its name until its real page is written.
+namespace LORROLIO.Ui.Views.ClientManagement.OfflineClient;
+
+public class LinkExistingClientPage : PlaceholderPage { }
+public class ClientMergePage : PlaceholderPage { }
+public class OfflineRelationshipWarning : PlaceholderPage { }

@@ -1,0 +1,7 @@
+// Placeholders: the first commit registers these routes (AppInitialisation.InitialiseNavigation) but holds
+// none of their pages. Each shows its name until its real page is written.
+namespace LORROLIO.Ui.Views.Help;
+
+public class HelpPage : PlaceholderPage { }
+public class HelpAcknowledgementsPage : PlaceholderPage { }
+public class HelpPdfPage : PlaceholderPage { }
