@@ -175,7 +175,7 @@ public class ReferralDataRepository : DataRepository<ReferralDataModel>
             // Each AnaccAssessmentId is deleted on its own call, outside the referral delete.
             foreach (var id in assessmentIds)
             {
-                await (await GetDatabaseConnectionAsync().ConfigureAwait(false)).DeleteAsync<AssessmentDataModel>(id).ConfigureAwait(false);
+                await (await GetDatabaseConnectionAsync().ConfigureAwait(false)).DeleteAsync<AnaccAssessmentDataModel>(id).ConfigureAwait(false);
             }
         }
 
