@@ -8,7 +8,10 @@ namespace LORROLIO.Tests.Data;
 /// <summary>A fresh database file in its own temp folder for each test.</summary>
 public abstract class TempDatabaseTest : IAsyncLifetime
 {
-    protected readonly string Folder = Directory.CreateTempSubdirectory("lorrolio-data-").FullName;
+    // Under /dev/shm where there is one: the 009 migration runs some 150 table steps, each synced to disk.
+    protected readonly string Folder = Directory.Exists("/dev/shm")
+        ? Directory.CreateDirectory(Path.Combine("/dev/shm", "lorrolio-data-" + Guid.NewGuid().ToString("N"))).FullName
+        : Directory.CreateTempSubdirectory("lorrolio-data-").FullName;
 
     protected DatabaseOptions Options => new DatabaseOptions()
         .SetLocation(Folder).SetDatabaseName("test.db3").SetEncrypted(false, null).SetDebugging(true);
