@@ -14,10 +14,10 @@ namespace SQLiteNetExtensions.Extensions
         /// Fills every relationship of the element; with recursive, the related rows are filled in turn
         /// through relationships that cascade read.
         /// </summary>
-        public static void GetChildren<T>(this SQLiteConnection conn, T element, bool recursive = false) =>
+        internal static void GetChildren<T>(this SQLiteConnection conn, T element, bool recursive = false) =>
             Relationships.LoadAll(conn, element, recursive, new Dictionary<(Type, object), object>());
 
-        public static void GetChild<T>(this SQLiteConnection conn, T element, string relationshipProperty, bool recursive = false)
+        internal static void GetChild<T>(this SQLiteConnection conn, T element, string relationshipProperty, bool recursive = false)
         {
             var relationship = Relationships.Of(element.GetType()).Single(r => r.Property.Name == relationshipProperty);
             var loaded = new Dictionary<(Type, object), object> { [(element.GetType(), Relationships.PrimaryKey(conn, element))] = element };
@@ -34,14 +34,14 @@ namespace SQLiteNetExtensions.Extensions
         }
 
         /// <summary>The row with its children; throws when there is none.</summary>
-        public static T GetWithChildren<T>(this SQLiteConnection conn, object primaryKey, bool recursive = false) where T : new()
+        internal static T GetWithChildren<T>(this SQLiteConnection conn, object primaryKey, bool recursive = false) where T : new()
         {
             var element = conn.Get<T>(primaryKey);
             conn.GetChildren(element, recursive);
             return element;
         }
 
-        public static List<T> GetAllWithChildren<T>(this SQLiteConnection conn, Expression<Func<T, bool>> filter = null, bool recursive = false) where T : new()
+        internal static List<T> GetAllWithChildren<T>(this SQLiteConnection conn, Expression<Func<T, bool>> filter = null, bool recursive = false) where T : new()
         {
             var query = conn.Table<T>();
             var elements = (filter == null ? query : query.Where(filter)).ToList();

@@ -230,3 +230,22 @@ public class AssessmentDataTests : TempDatabaseTest
         Assert.Equal("c1", Assert.Single(await new AttachmentDataRepository(db).GetAsync()).ClientId);
     }
 }
+
+public class DataLoaderTests
+{
+    [Fact]
+    public void LoadersRegisterEveryRepositoryAsASingleton()
+    {
+        var services = new Microsoft.Extensions.DependencyInjection.ServiceCollection();
+        Toolbox.Mobile.Data.IOCServicesLoader.Load(services);
+        Toolbox.Mobile.Data.Assessments.IOCServicesLoader.Load(services);
+
+        Assert.All(services, d => Assert.Equal(Microsoft.Extensions.DependencyInjection.ServiceLifetime.Singleton, d.Lifetime));
+        Assert.Equal(new[]
+        {
+            "AnaccAssessmentDataRepository", "AssessmentDataRepository", "AttachmentDataRepository", "ClientDataRepository",
+            "FacilityDataRepository", "HandshakeConfigDataRepository", "HandshakeMessageDataRepository", "IATReferralDataRepository",
+            "NotesDataRepository", "OrganisationDataRepository", "ReferralDataRepository", "UserDataRepository", "VersionDataRepository"
+        }, services.Select(d => d.ServiceType.Name).OrderBy(x => x, StringComparer.Ordinal));
+    }
+}
