@@ -45,8 +45,12 @@ namespace SQLiteNetExtensions.Extensions
         {
             var query = conn.Table<T>();
             var elements = (filter == null ? query : query.Where(filter)).ToList();
+            // One set of loaded rows for the whole list, so rows the elements share are read once.
+            var loaded = new Dictionary<(Type, object), object>();
             foreach (var element in elements)
-                conn.GetChildren(element, recursive);
+                loaded[(element.GetType(), Relationships.PrimaryKey(conn, element))] = element;
+            foreach (var element in elements)
+                Relationships.LoadAll(conn, element, recursive, loaded);
             return elements;
         }
     }
