@@ -24,8 +24,9 @@ public class SettingServiceTests
         settings.UserLogin = "";
         Assert.Equal(string.Empty, settings.UserLogin);
 
+        // A missing number reads as -1.
         Assert.True(settings.RemoveSetting("UiTests.Count", false));
-        Assert.Equal(0, settings.GetSetting<int>("UiTests.Count", false));
+        Assert.Equal(-1, settings.GetSetting<int>("UiTests.Count", false));
     }
 
     [Fact]

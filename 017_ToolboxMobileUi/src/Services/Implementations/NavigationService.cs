@@ -212,7 +212,8 @@ public class NavigationService : INavigationService
     public BasePopup? GetPopup(string navigatePage, params object[] args)
     {
         var popupInstance = GetInstanceFromNavigatePopup(navigatePage, args);
-        var className = TypeDescriptor.GetClassName(popupInstance!);
+        // An unregistered name gives no popup, and null goes back to the caller.
+        var className = popupInstance != null ? TypeDescriptor.GetClassName(popupInstance) : navigatePage;
         Logger.Info("NavigationService.GetPopup: Popup with Page " + className);
         return popupInstance;
     }
