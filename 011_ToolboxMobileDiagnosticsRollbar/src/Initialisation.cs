@@ -42,6 +42,9 @@ namespace Toolbox.Mobile.Diagnostics.Rollbar
                     _config = GetConfig(encryptionService, config, offlineStorePath, appVersion, environment, loginId, endPoint);
                     //hook into Rollbar
                     RollbarInfrastructure.Instance.Init(_config);
+                    // The connectivity monitor only probes the SDK's own server, so it is off for another endpoint.
+                    if (!string.IsNullOrWhiteSpace(endPoint))
+                        RollbarInfrastructure.Instance.ConnectivityMonitor?.Disable();
 
                     //configure the handling of unhandled .Net/Mono exceptions
                     AppDomain.CurrentDomain.UnhandledException += (_, args) =>
