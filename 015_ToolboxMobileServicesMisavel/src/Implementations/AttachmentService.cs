@@ -202,7 +202,7 @@ public class AttachmentService : IAttachmentService
     /// Failed status, including a missing status. It is (false, true) when a Failed message reports
     /// an existing name, and (false, false) otherwise or when there is no response.
     /// </summary>
-    public async Task<(bool Success, bool Duplicate)> UploadAttachmentRestOnceAsync(string parentID, string parentType, string fileName, string fileType,
+    public async Task<(bool ok, bool optimised)> UploadAttachmentRestOnceAsync(string parentID, string parentType, string fileName, string fileType,
         byte[] content, string attachmentType, string comments, bool visibleOnPortal)
     {
         // This is the size of the raw bytes, not of the base64 text sent. For example, 3 bytes are
@@ -265,7 +265,7 @@ public class AttachmentService : IAttachmentService
     /// exception is logged and swallowed, giving (false, false). Exceptions from the retry are not
     /// caught and reach the caller.
     /// </summary>
-    public async Task<(bool Success, bool Duplicate)> UploadAttachmentAsync(string parentID, string parentType, string fileName, string fileType,
+    public async Task<(bool ok, bool optimised)> UploadAttachmentAsync(string parentID, string parentType, string fileName, string fileType,
         byte[] content, string attachmentType, string comments, bool visibleOnPortal)
     {
         // Kept if the first attempt throws. If sign-in then fails, the caller gets (false, false).
@@ -299,7 +299,7 @@ public class AttachmentService : IAttachmentService
             Logger.Warn("Trying to reauthenticate");
             
             // Only the first element of the result is used to decide on the retry.
-            var (reauthenticated, _) = await restWebService.Reauthenticate();
+            var (reauthenticated, _, _) = await restWebService.Reauthenticate();
 
             if (reauthenticated)
             {

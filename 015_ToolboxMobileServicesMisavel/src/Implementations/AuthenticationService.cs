@@ -53,7 +53,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
             if (response != null && response.IsSuccessful)
             {
                 SaveTokens(response, appName, clientId, clientSecret, scope, grantType);
-                return new AuthenticateResponseServiceModel(true);
+                return new AuthenticateResponseServiceModel(true, null);
             }
 
             // Returns the first message description from the activate response, or null when the

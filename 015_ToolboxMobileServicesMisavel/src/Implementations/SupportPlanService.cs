@@ -20,6 +20,7 @@ using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.EnumTypes;
 using Toolbox.Mobile.Services.Models.SupportPlan;
 using Toolbox.Mobile.Services.Models.SupportPlan.Review;
+using SupportPlanReviewType = Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview.SupportPlanReviewType;
 
 namespace Toolbox.Mobile.Services.Misavel.Implementations
 {

@@ -45,12 +45,12 @@ public class UploadOfflineErrorsService : IUploadOfflineErrorsService
             // Null entries are skipped, so the uploaded list can be shorter than the input.
             if (error is null) continue;
 
-            string assessmentId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.AssessmentID);
+            string assessmentId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.AssessmentId);
             // Errors recorded without an assessor parameter are attributed to the current user.
-            string assessorId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.AssessorID) ?? currentUserId;
+            string assessorId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.AssessorId) ?? currentUserId;
             string attachmentId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.AttachmentId);
-            string batchId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.BatchID);
-            string clientId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.ClientID);
+            string batchId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.BatchId);
+            string clientId = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.ClientId);
             // Placeholders keep Exception and Message non-null, so Compress below always gets a
             // string.
             string exception = GetStringByParamType(error.MessageParams, ParamTypeServiceModel.Exception) ?? "<no exception>";

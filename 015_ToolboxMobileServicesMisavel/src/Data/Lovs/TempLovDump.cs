@@ -33,7 +33,7 @@ public static partial class TempLovDump
         }
         catch (Exception ex)
         {
-            ex.Exception("GetLovs");
+            Logger.Exception(ex, "GetLovs");
             return null;
         }
     }

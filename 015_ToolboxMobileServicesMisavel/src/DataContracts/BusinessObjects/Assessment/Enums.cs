@@ -28,6 +28,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Assessme
     /// Warning
     /// Error
     /// Failed</summary>
+#if NJSONSCHEMA_REPEAT // repeat of Common.TransactionStatusCode, which stands; left out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum TransactionStatusCode
     {
@@ -40,6 +41,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Assessme
         [System.Runtime.Serialization.EnumMember(Value = @"Error")]
         Error,
     }
+#endif
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum MandatoryStructuredAddressTypeUnitType

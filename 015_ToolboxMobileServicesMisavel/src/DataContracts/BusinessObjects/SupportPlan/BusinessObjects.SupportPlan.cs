@@ -471,6 +471,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportP
         WA = 7
     }
 
+#if NJSONSCHEMA_REPEAT // repeat of Common.TransactionStatusCode, which stands; left out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum TransactionStatusCode
     {
@@ -487,4 +488,5 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportP
         [System.Runtime.Serialization.EnumMember(Value = @"Error")]
         Error = 3
     }
+#endif
 }

@@ -323,6 +323,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
     }
 
     /// <summary>Status code value</summary>
+#if NJSONSCHEMA_REPEAT // repeat of Common.TransactionStatusCode, which stands; left out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum TransactionStatusCode
     {
@@ -335,4 +336,5 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         [System.Runtime.Serialization.EnumMember(Value = @"Error")]
         Error = 3,
     }
+#endif
 }

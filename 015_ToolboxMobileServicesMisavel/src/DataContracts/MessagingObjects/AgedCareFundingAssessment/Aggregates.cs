@@ -328,6 +328,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         WA = 7,
     }
     
+#if NJSONSCHEMA_REPEAT // repeat of Common.TransactionStatusCode, which stands; left out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum TransactionStatusCode
     {
@@ -340,4 +341,5 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         [System.Runtime.Serialization.EnumMember(Value = @"Error")]
         Error = 3,
     }
+#endif
 }

@@ -472,6 +472,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         WA = 7,
     }
 
+#if NJSONSCHEMA_REPEAT // repeat of Common.TransactionStatusCode, which stands; left out of the build
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.9.0.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum TransactionStatusCode
     {
@@ -487,6 +488,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         [System.Runtime.Serialization.EnumMember(Value = "Error")]
         Error = 3,
     }
+#endif
 }
 
 #pragma warning restore  // Enable all warnings
