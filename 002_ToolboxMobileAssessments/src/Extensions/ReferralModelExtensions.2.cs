@@ -1,16 +1,13 @@
-using Toolbox.Mobile.Assessments.Data;
 using Toolbox.Mobile.Assessments.Model.Assessments;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Questions;
 using Toolbox.Mobile.Assessments.Model.Referrals;
-using Toolbox.Mobile.Assessments.Model.Triage;
 using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
 using Toolbox.Mobile.Core.Common;
 using Toolbox.Mobile.Core.Log;
 using Toolbox.Mobile.Core.Log.Loggers;
-using Toolbox.Mobile.Services.Requests;
 
 namespace Toolbox.Mobile.Assessments.Extensions
 {

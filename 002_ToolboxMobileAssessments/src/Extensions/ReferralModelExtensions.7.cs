@@ -8,7 +8,6 @@ using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
-using Toolbox.Mobile.Assessments.Services;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
 

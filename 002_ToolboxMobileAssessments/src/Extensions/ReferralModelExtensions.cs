@@ -5,7 +5,6 @@ using Toolbox.Mobile.Assessments.Model.Questions;
 using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Repositories;
 using Toolbox.Mobile.Business.Definitions.Extensions;
-using Toolbox.Mobile.Business.Extensions;
 using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;

@@ -36,7 +36,6 @@ namespace Toolbox.Mobile.Assessments.Mappers
         /// <param name="handler">Provide reference handler.</param>
         /// <returns>Return mapped ServiceReferralDataModel.</returns>
         [MapProperty(nameof(ServiceReferralModel.WaitlistInfo), nameof(ServiceReferralDataModel.WaitlistInfo), Use = nameof(ToWaitlistInfoDataModel))]
-        [MapperIgnoreTarget(nameof(ServiceReferralDataModel.RecommendedService))]
         public static partial ServiceReferralDataModel? ToServiceReferralDataModel(
             this ServiceReferralModel? model,
             [ReferenceHandler] IReferenceHandler handler);

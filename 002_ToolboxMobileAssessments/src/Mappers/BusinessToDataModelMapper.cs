@@ -23,17 +23,12 @@ public static partial class BusinessToDataModelMapper
     /// UniqueKey and LatitudeLongitude are not filled from the address model and keep their
     /// defaults.
     /// </summary>
-    [MapperIgnoreTarget(nameof(OrganisationAddressDataModel.UniqueKey))]
-    [MapperIgnoreTarget(nameof(OrganisationAddressDataModel.LatitudeLongitude))]
     public static partial OrganisationAddressDataModel ToOrganisationAddressDataModel(this AddressModel model, [ReferenceHandler] IReferenceHandler handler);
 
-    [MapperIgnoreTarget(nameof(AssessmentUIVersionDataModel.LastActive))]
     public static partial AssessmentUIVersionDataModel ToAssessmentUIVersionDataModel(this AssessmentUIVersionModel model, [ReferenceHandler] IReferenceHandler handler);
 
     [MapProperty(nameof(AssessmentVersionModel.Id), nameof(AssessmentVersionDataModel.VersionId))]
     [MapperIgnoreTarget(nameof(AssessmentVersionDataModel.Id))]
-    [MapperIgnoreTarget(nameof(AssessmentVersionDataModel.VersionName))]
-    [MapperIgnoreTarget(nameof(AssessmentVersionDataModel.LastActive))]
     public static partial AssessmentVersionDataModel ToAssessmentVersionDataModelBasic(this AssessmentVersionModel model, [ReferenceHandler] IReferenceHandler handler);
 
     public static AssessmentVersionDataModel ToAssessmentVersionDataModel(this AssessmentVersionModel model, [ReferenceHandler] IReferenceHandler handler)
@@ -86,7 +81,6 @@ public static partial class BusinessToDataModelMapper
     public static partial FacilityDataModel ToFacilityDataModel(this FacilityModel model, [ReferenceHandler] IReferenceHandler handler);
 
 
-    [MapperIgnoreTarget(nameof(ReferralDataModel.ClientReferralAssessmentsVersion))]
     public static partial ReferralDataModel ToReferralDataModel(this ReferralModel model, [ReferenceHandler] IReferenceHandler handler);
 
 
@@ -94,18 +88,6 @@ public static partial class BusinessToDataModelMapper
     /// These fields are left unset when mapping and keep the record's defaults, so a caller that
     /// needs them must set them afterwards.
     /// </summary>
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.ClientReferralAssessmentsVersion))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.AssessorName))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.AssessorType))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.AssessorOutlet))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.AssessmentSettingLevel))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.RemoteAssessmentReport))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.ReferralRejectionReason))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.CancellationReason))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.DuplicateOriginalReferralNumber))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.UpdatedTime))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.ClientServiceHistory))]
-    [MapperIgnoreTarget(nameof(IATReferralDataModel.SubAssessments))]
     public static partial IATReferralDataModel ToIATReferralDataModelBasic(this IATReferralModel model, [ReferenceHandler] IReferenceHandler handler);
 
     public static IATReferralDataModel ToIATReferralDataModel(this IATReferralModel model, IReferenceHandler? handler = null)

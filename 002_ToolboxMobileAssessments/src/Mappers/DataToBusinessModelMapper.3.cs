@@ -75,8 +75,6 @@ public static partial class DataToBusinessModelMapper
     /// <summary>
     /// IsUserSeeking is excluded on both sides and is never copied by this mapping.
     /// </summary>
-    [MapperIgnoreSource(nameof(RecommendedServiceSubTypeDataModel.IsUserSeeking))]
-    [MapperIgnoreTarget(nameof(RecommendedServiceSubTypeModel.IsUserSeeking))]
     [MapValue(nameof(BaseModel.IsLoading), false)]
     public static partial RecommendedServiceSubTypeModel? ToRecommendedServiceSubTypeModel(this RecommendedServiceSubTypeDataModel? model, [ReferenceHandler] IReferenceHandler myRefHandler);
 
@@ -89,8 +87,6 @@ public static partial class DataToBusinessModelMapper
     /// <summary>
     /// RecommendedService is excluded on both sides and is left unset by this mapping.
     /// </summary>
-    [MapperIgnoreSource(nameof(ProviderPreferenceDataModel.RecommendedService))]
-    [MapperIgnoreTarget(nameof(ProviderPreferenceModel.RecommendedService))]
     [MapValue(nameof(BaseModel.IsLoading), false)]
     public static partial ProviderPreferenceModel? ToProviderPreferenceModel(this Data.Assessments.SupportPlan.Recommendations.ProviderPreferenceDataModel? model, [ReferenceHandler] IReferenceHandler myRefHandler);
 }

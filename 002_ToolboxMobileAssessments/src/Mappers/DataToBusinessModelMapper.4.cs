@@ -19,8 +19,8 @@ namespace Toolbox.Mobile.Assessments.Mappers
         /// Screening.
         /// </summary>
         [MapEnumValue("Screening", ReviewTypeModel.Screening)]
-        [MapEnumValue("Comprehensive Assessment", ReviewTypeModel.ComprehensiveAssessment)]
-        [MapEnumValue("Home Support Assessment", ReviewTypeModel.HomeSupportAssessment)]
+        [MapEnumValue("Comprehensive Assessment", ReviewTypeModel.Comprehensive)]
+        [MapEnumValue("Home Support Assessment", ReviewTypeModel.HomeSupport)]
         [MapEnumValue("Support Plan Review", ReviewTypeModel.SupportPlanReview)]
         private static partial ReviewTypeModel MapToReviewTypeModel(string source);
 
@@ -60,17 +60,17 @@ namespace Toolbox.Mobile.Assessments.Mappers
         //ClassificationCategoryType
         public static ClassificationCategoryTypeModel ToEnumClassificationCategoryTypeModel(string source) => MapToClassificationCategoryTypeModel(source);
         /// <summary>
-        /// Category texts include abbreviations and spaces; "SaH RCP" maps to SaHRcp only through
+        /// Category texts include abbreviations and spaces; "SaH RCP" maps to SaHRCP only through
         /// this entry, and the comparison ignores case.
         /// </summary>
         [MapEnumValue("SaH Class", ClassificationCategoryTypeModel.SaHClass)]
         [MapEnumValue("Specified needs", ClassificationCategoryTypeModel.SpecifiedNeeds)]
-        [MapEnumValue("SaH RCP", ClassificationCategoryTypeModel.SaHRcp)]
-        [MapEnumValue("SaH EOL", ClassificationCategoryTypeModel.SaHEol)]
+        [MapEnumValue("SaH RCP", ClassificationCategoryTypeModel.SaHRCP)]
+        [MapEnumValue("SaH EOL", ClassificationCategoryTypeModel.SaHEOL)]
         [MapEnumValue("AT", ClassificationCategoryTypeModel.AT)]
         [MapEnumValue("HM", ClassificationCategoryTypeModel.HM)]
-        [MapEnumValue("Transitioned HCP Class", ClassificationCategoryTypeModel.TransitionedHcpClass)]
-        [MapEnumValue("CHSP", ClassificationCategoryTypeModel.Chsp)]
+        [MapEnumValue("Transitioned HCP Class", ClassificationCategoryTypeModel.TransitionedHCPClass)]
+        [MapEnumValue("CHSP", ClassificationCategoryTypeModel.CHSP)]
         private static partial ClassificationCategoryTypeModel MapToClassificationCategoryTypeModel(string source);
 
         //ClassificationClassType
@@ -157,14 +157,14 @@ namespace Toolbox.Mobile.Assessments.Mappers
         /// </summary>
         [MapEnumValue("General Recommendation", RecommendationTypeModel.GeneralRecommendation)]
         [MapEnumValue("Service Recommendation", RecommendationTypeModel.ServiceRecommendation)]
-        [MapEnumValue("Care Type under the Act", RecommendationTypeModel.CareTypeUnderTheAct)]
-        [MapEnumValue("No Care Type under the Act", RecommendationTypeModel.NoCareTypeUnderTheAct)]
-        [MapEnumValue("Periods of Reablement", RecommendationTypeModel.PeriodsOfReablement)]
-        [MapEnumValue("Periods of Linking Support", RecommendationTypeModel.PeriodsOfLinkingSupport)]
-        [MapEnumValue("Long Term Living Arrangement", RecommendationTypeModel.LongTermLivingArrangement)]
-        [MapEnumValue("Recommendation for a Comprehensive Assessment", RecommendationTypeModel.RecommendationForAComprehensiveAssessment)]
-        [MapEnumValue("No Care Approval", RecommendationTypeModel.NoCareApproval)]
-        [MapEnumValue("No Change to Existing Care Approvals", RecommendationTypeModel.NoChangeToExistingCareApprovals)]
+        [MapEnumValue("Care Type under the Act", RecommendationTypeModel.CareRecommendation)]
+        [MapEnumValue("No Care Type under the Act", RecommendationTypeModel.NoCareType)]
+        [MapEnumValue("Periods of Reablement", RecommendationTypeModel.Reablement)]
+        [MapEnumValue("Periods of Linking Support", RecommendationTypeModel.LinkingSupport)]
+        [MapEnumValue("Long Term Living Arrangement", RecommendationTypeModel.LivingArrangement)]
+        [MapEnumValue("Recommendation for a Comprehensive Assessment", RecommendationTypeModel.RecommendedAssessment)]
+        [MapEnumValue("No Care Approval", RecommendationTypeModel.NoCareApprovalRecommendation)]
+        [MapEnumValue("No Change to Existing Care Approvals", RecommendationTypeModel.NoChangeToExistingCareApprovalRecommendation)]
         private static partial RecommendationTypeModel MapToRecommendationTypeModel(string source);
 
 

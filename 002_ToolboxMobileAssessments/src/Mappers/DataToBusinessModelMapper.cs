@@ -4,7 +4,6 @@ using Toolbox.Mobile.Assessments.Model.Assessments;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
-using Toolbox.Mobile.Assessments.Model.SupportPlan.Prescription;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
@@ -12,7 +11,6 @@ using Toolbox.Mobile.Data.Assessments;
 using Toolbox.Mobile.Data.Assessments.Common;
 using Toolbox.Mobile.Data.Assessments.SupportPlan;
 using Toolbox.Mobile.Data.Assessments.SupportPlan.Classifications;
-using Toolbox.Mobile.Data.Assessments.SupportPlan.Prescription;
 using Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations;
 
 namespace Toolbox.Mobile.Assessments.Mappers

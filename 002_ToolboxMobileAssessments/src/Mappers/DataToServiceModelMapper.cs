@@ -1,17 +1,8 @@
 using Riok.Mapperly.Abstractions;
 using Toolbox.Mobile.Assessments.Model;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
-using Toolbox.Mobile.Assessments.Services.Models.Assessments;
-using Toolbox.Mobile.Business.Model.Assessments;
 using Toolbox.Mobile.Business.Model.EnumTypes;
-using Toolbox.Mobile.Core.Services;
-using Toolbox.Mobile.Core.Services.Client;
 using Toolbox.Mobile.Data.Assessments;
-using Toolbox.Mobile.Services.Models.Assessment.Classifications;
-using Toolbox.Mobile.Services.Models.Assessment.Elements;
-using Toolbox.Mobile.Services.Models.Assessment.Goals;
-using Toolbox.Mobile.Services.Models.Assessment.Recommendations;
-using Toolbox.Mobile.Services.Models.Assessment.Selections;
 using Toolbox.Mobile.Services.Models.Versions;
 using AC = Toolbox.Mobile.Assessments.Model;
 using B = Toolbox.Mobile.Business;

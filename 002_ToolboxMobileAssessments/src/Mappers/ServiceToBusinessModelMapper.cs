@@ -1,31 +1,20 @@
 using Toolbox.Mobile.Assessments.Model.Assessments;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
-using Toolbox.Mobile.Assessments.Model.SupportPlan.AppointmentScheduling;
-using Toolbox.Mobile.Assessments.Model.SupportPlan.Args;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
-using Toolbox.Mobile.Assessments.Model.SupportPlan.Network;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Summary;
-using Toolbox.Mobile.Assessments.Model.Validators.SupportPlan;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
-using Toolbox.Mobile.Business.Model.TriageModel;
-using Toolbox.Mobile.Business.Model.TriageModel.HSPIndependentAssessment;
-using Toolbox.Mobile.Business.Model.TriageModel.HSPRestorativeCare;
-using Toolbox.Mobile.Business.Model.TriageModel.RAFCDischargeSummary;
-using Toolbox.Mobile.Business.Model.TriageModel.RAFCOngoingCare;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Services.Models.SupportPlan;
-using Toolbox.Mobile.Services.Models.SupportPlan.AppointmentScheduling;
-using Toolbox.Mobile.Services.Models.SupportPlan.Args;
 using Toolbox.Mobile.Services.Models.SupportPlan.Classifications;
-using Toolbox.Mobile.Services.Models.SupportPlan.Network;
 using Toolbox.Mobile.Services.Models.SupportPlan.Recommendations;
 using Toolbox.Mobile.Services.Models.SupportPlan.Summary;
 using Riok.Mapperly.Abstractions;
 
 namespace Toolbox.Mobile.Assessments.Mappers {
+        [Mapper(AllowNullPropertyAssignment = true, PropertyNameMappingStrategy = PropertyNameMappingStrategy.CaseInsensitive, EnumMappingIgnoreCase = true)]
         public static partial class ServiceToBusinessModelMapper {
                 
                 
@@ -89,22 +78,18 @@ namespace Toolbox.Mobile.Assessments.Mappers {
         /// the model sets itself.
         /// </summary>
         [MapValue(nameof(MotivationModel.IsLoading), false)]
-		[MapperIgnoreTarget(nameof(MotivationModel.DefaultResponseCommand))]
 		public static partial MotivationModel ToMotivationModel(this MotivationServiceModel model);
 
 
         /// <summary>
         /// IdentificationStatus is not taken from the service record.
         /// </summary>
-        [MapperIgnoreTarget(nameof(CareConsiderationsModel.IdentificationStatus))]
 		[MapValue(nameof(CareConsiderationsModel.IsLoading), false)]
 		public static partial CareConsiderationsModel ToCareConsiderationsModel(this CareConsiderationsServiceModel model);
 
         /// <summary>
         /// LastUpdated and ClearSelection are left out of the mapping. Only the model sets them.
         /// </summary>
-        [MapperIgnoreTarget(nameof(CareConsiderationModel.LastUpdated))]
-		[MapperIgnoreTarget(nameof(CareConsiderationModel.ClearSelection))]
 		[MapValue(nameof(CareConsiderationModel.IsLoading), false)]
 		public static partial CareConsiderationModel ToCareConsiderationModel(this CareConsiderationServiceModel model);
 

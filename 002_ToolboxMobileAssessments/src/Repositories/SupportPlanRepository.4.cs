@@ -1,28 +1,11 @@
-using Toolbox.Mobile.Assessments.Abstractions;
-using Toolbox.Mobile.Assessments.Helpers;
 using Toolbox.Mobile.Assessments.Mappers;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Referrals;
-using Toolbox.Mobile.Business.Model.AmqpMessage;
-using Toolbox.Mobile.Business.Model.AmqpMessage.DocuSign;
-using Toolbox.Mobile.Business.Model.AmqpMessage.DocuSign.Enums;
 using Toolbox.Mobile.Business.Model.EnumTypes;
-using Toolbox.Mobile.Core.Constants;
-using Toolbox.Mobile.Core.Exceptions;
 using Toolbox.Mobile.Core.Extensions;
-using Toolbox.Mobile.Core.Log.Extensions;
 using Toolbox.Mobile.Core.Log.Loggers;
-using Toolbox.Mobile.Core.Runners;
-using Toolbox.Mobile.Core.Settings;
 using Toolbox.Mobile.Services.Models.SupportPlan;
 using Toolbox.Mobile.Services.Models.SupportPlan.Recommendations;
-using Toolbox.Mobile.Services.Models.SupportPlan.RiskLevel;
-using Toolbox.Mobile.Common.Definitions.Abstractions;
-using Toolbox.Mobile.Common.Definitions.Model.Abstractions;
-using Toolbox.Mobile.Common.Definitions.Model.Enums;
-using Toolbox.Mobile.Common.Definitions.Model.Implementations;
-using Toolbox.Mobile.Common.Definitions.Services.Abstractions;
-using CompletionStatus = Toolbox.Mobile.Common.Definitions.Model.Enums.CompletionStatus;
 using SupportPlanUploadStatus = Toolbox.Mobile.Assessments.Model.EnumTypes.SupportPlanUploadStatusTypeModel;
 using Toolbox.Mobile.Data.Assessments.Repositories;
 

@@ -5,15 +5,11 @@ using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
-using Toolbox.Mobile.Business.Definitions.Common.Processors;
 using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
-using Toolbox.Mobile.Business.Model.Permissions;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Core.Log;
-using Toolbox.Mobile.Data.Assessments.Abstractions;
-using Toolbox.Mobile.Data.Assessments.Abstractions.Repositories;
 
 namespace Toolbox.Mobile.Assessments.Repositories;
 

@@ -1,14 +1,9 @@
 using Microsoft.Extensions.DependencyInjection;
-using Toolbox.Mobile.Assessments.Enums;
 using Toolbox.Mobile.Assessments.Extensions;
-using Toolbox.Mobile.Assessments.Models;
 using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
-using Toolbox.Mobile.Assessments.Model.Services;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
-using Toolbox.Mobile.Assessments.Ui.SupportPlan.Models;
-using Toolbox.Mobile.Business.Engines;
 using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
@@ -17,11 +12,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Riok.Mapperly.Abstractions;
 using Toolbox.Mobile.Assessments.Model.Assessments;
-using Toolbox.Mobile.Assessments.Model.Reviews;
-using Toolbox.Mobile.Data.Assessments.Entities.Reviews;
 using Toolbox.Mobile.Services;
-using Toolbox.Mobile.Assessments.Services;
-using Toolbox.Mobile.Data.Assessments.Services;
 
 
 namespace Toolbox.Mobile.Assessments.Repositories

@@ -1,15 +1,9 @@
-using Toolbox.Mobile.Assessments.Data.DataModel;
-using Toolbox.Mobile.Assessments.Data.Provider;
 using Toolbox.Mobile.Assessments.Mappers;
 using Toolbox.Mobile.Assessments.Model;
 using Toolbox.Mobile.Assessments.Model.Referrals;
-using Toolbox.Mobile.Assessments.Model.Shared;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
-using Toolbox.Mobile.Assessments.Web.DataModel;
 using Toolbox.Mobile.Business.Definitions;
-using Toolbox.Mobile.Services.Paginations;
-using Toolbox.Mobile.Stores;
 
 
 namespace Toolbox.Mobile.Assessments.Repositories

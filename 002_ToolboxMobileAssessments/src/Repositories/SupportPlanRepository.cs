@@ -15,6 +15,8 @@ using Toolbox.Mobile.Core.Log.Loggers;
 using Toolbox.Mobile.Data.Assessments.Repositories;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Services.Interfaces;
+using Toolbox.Mobile.Services.Models.SupportPlan;
+using Toolbox.Mobile.Assessments.Model.Assessments;
 
 namespace Toolbox.Mobile.Assessments.Repositories;
 

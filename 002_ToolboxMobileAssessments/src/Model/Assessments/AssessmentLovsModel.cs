@@ -1,6 +1,5 @@
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Questions;
-using Toolbox.Mobile.Invariants.Model;
 
 namespace Toolbox.Mobile.Assessments.Model.Assessments;
 

@@ -3,9 +3,7 @@ using Toolbox.Mobile.Assessments.Extensions;
 using System.Text.Json.Serialization;
 using Toolbox.Mobile.Business.Definitions.Extensions;
 using Toolbox.Mobile.Business.Definitions.Model.Assessments;
-using Toolbox.Mobile.Business.Model.Additionals;
 using Toolbox.Mobile.Core;
-using Toolbox.Mobile.Data.Assessments.Entities.Assessments;
 
 namespace Toolbox.Mobile.Assessments.Model.Assessments;
 

@@ -7,13 +7,6 @@ using Toolbox.Mobile.Services.Models.SupportPlan.Review;
 
 namespace Toolbox.Mobile.Assessments.Model.Questions
 {
-   [JsonSourceGenerationOptions(WriteIndented = false)]
-   [JsonSerializable(typeof(SupportPlanSummaryServiceModel))]
-   [JsonSerializable(typeof(SupportPlanReviewServiceModel))]
-   [JsonSerializable(typeof(SupportPlanModel))]
-   [JsonSerializable(typeof(OtherPersonModel))]
-   [JsonSerializable(typeof(RecommendedClassificationModel))]
-   [JsonSerializable(typeof(AnswerModel))]
    public partial class AssessmentsSerializerContext : JsonSerializerContext
    {
       /// <summary>
@@ -29,16 +22,7 @@ namespace Toolbox.Mobile.Assessments.Model.Questions
          }
       );
 
-      static readonly JsonSerializerOptions s_defaultOptions = new()
-      {
-         WriteIndented = false,
-      };
-
-      /// <summary>
-      /// Hides the source-generated Default and copies s_defaultOptions, so this context's options
-      /// stay separate from the shared instance.
-      /// </summary>
-      public static AssessmentsSerializerContext Default { get; } = new AssessmentsSerializerContext(new JsonSerializerOptions(s_defaultOptions));
+      // The generated Default (WriteIndented = false, from the declaration in AssessmentsSerializerContext.cs) stands.
 
    }
 }

@@ -25,9 +25,9 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
 
         private const string AssessmentValidateTimerKey = "AssessmentValidateTimerKey";
 
-        public new EpisodeAssessmentModel? Assessment
+        public new Toolbox.Mobile.Assessments.Model.Assessments.EpisodeAssessmentModel? Assessment
         {
-            get => (EpisodeAssessmentModel?)base.Assessment;
+            get => (Toolbox.Mobile.Assessments.Model.Assessments.EpisodeAssessmentModel?)base.Assessment;
             set => base.Assessment = value;
         }
 

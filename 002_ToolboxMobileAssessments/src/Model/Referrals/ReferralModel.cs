@@ -1,5 +1,4 @@
 using Toolbox.Mobile.Business.Definitions.Model;
-using Toolbox.Mobile.Invariants.Model;
 
 namespace Toolbox.Mobile.Assessments.Model.Referrals;
 
