@@ -1,6 +1,7 @@
 using Toolbox.Mobile.Assessments.Model.Questions;
 using Toolbox.Mobile.Assessments.Pipelines;
 using Toolbox.Mobile.Core.Common;
+using Toolbox.Mobile.Assessments.Extensions;
 
 
 namespace Toolbox.Mobile.Assessments.Ui.Factories.Validators;
@@ -13,15 +14,15 @@ public class AssessmentValidator_ANACC_1_0_1_3 : IAssessmentValidator
     static Dictionary<string, Func<IEnumerable<AnswerModel>, string, object>> _linqMap = new()
     {
         { "x.Response.ValueBool == true", (answers, command ) => command switch{
-            "Any" =>  answers.Any(x => x.Response.ValueBool == true),
+            "Any" =>  answers.Any(x => x.AsBool() == true),
             _ => default
         } },
         { "x.QuestionId == AgeQuestionId && x.Response.ValueDateTime.HasValue", (answers, command ) => command switch{
-            "Where" =>    answers.Where(x => x.QuestionId == "Age" && x.Response.ValueDateTime.HasValue),
+            "Where" =>    answers.Where(x => x.ControlId == "Age" && x.AsDateTime().HasValue),
             _ => default
         } },
         { "answers.Any(x => x.QuestionId == \"Age\" && x.Response.ValueDateTime.HasValue)", (answers, command ) => command switch{
-            "Any" =>    answers.Any(x => x.QuestionId == "Age" && x.Response.ValueDateTime.HasValue),
+            "Any" =>    answers.Any(x => x.ControlId == "Age" && x.AsDateTime().HasValue),
             _ => default
         } },
         { "TRUE", (answers, command ) => command switch{
@@ -29,7 +30,7 @@ public class AssessmentValidator_ANACC_1_0_1_3 : IAssessmentValidator
             _ => default
         } },
         { "x.QuestionId == \"Age\"",(answers, command ) => command switch{
-            "Count" =>  answers.Count(x => x.QuestionId == "Age"),
+            "Count" =>  answers.Count(x => x.ControlId == "Age"),
             _ => default
         } },
         { "DateTime.Now", (answers, command ) => command switch{
@@ -41,7 +42,7 @@ public class AssessmentValidator_ANACC_1_0_1_3 : IAssessmentValidator
             _ => default
         } },
        { "x.QuestionId == \"Functionality\" && x.Response.ValueInt.HasValue == true",(answers, command ) => command switch{
-            "FirstOrDefault" =>    answers.FirstOrDefault(x => x.QuestionId == "Functionality" && x.Response.ValueInt.HasValue == true),
+            "FirstOrDefault" =>    answers.FirstOrDefault(x => x.ControlId == "Functionality" && x.AsInt().HasValue == true),
             _ => default
         } },
        { "falseAndZero",(answers, command ) => command switch{

@@ -15,20 +15,20 @@ public partial class AssessmentValidator_IAT_11_0_1_0 : IAssessmentValidator
 	{
 		{"answers.E2022_NumberOfImmunizationsAvailable.Where(x=>x.ValueMapping==E2022_NumberOfImmunizationsAvailable_Options.Unknown)", (answers, method)=>
 		{
-			var val = answers.FirstOrDefault(x=>x.AnswerId == Constants.IAT_11_0_1_0.Responses.NumberOfImmunizationsAvailable);
+			var val = answers.FirstOrDefault(x=>x.ControlId == Constants.IAT_11_0_1_0.Responses.NumberOfImmunizationsAvailable);
 			// With no immunization-count answer, an empty sequence is returned, so Count gives 0
 			// and Any gives false.
 			if(val == null) return Enumerable.Empty<Toolbox.Mobile.Assessments.Model.Questions.AnswerModel>();
 			
 				// Matching ignores case, comparing the stored response with each answer's
 				// ValueMapping.
-				var retVal = answers.Where(x=> string.Compare(val.Response as string, x.ValueMapping, true) == 0);
-				if(method == null) return retVal;
+				var retVal = answers.Where(x=> string.Compare(val.AnswerValue, x.AnswerValue, true) == 0);
+				if(method == null || method == nameof(Enumerable.Where)) return retVal;
 				var mi = typeof(System.Linq.Enumerable).GetMethods()
-								.Where(x=>x.Name == method && x.IsGenericMethod).First();
+								.Where(x=>x.Name == method && x.IsGenericMethod && x.GetParameters().Length == 1).FirstOrDefault();
 				if(mi != null)
 				{
-					var opp = mi.Invoke(null, [retVal]);
+					var opp = mi.MakeGenericMethod(typeof(Model.Questions.AnswerModel)).Invoke(null, [retVal]);
 					return opp;
 										
 				}

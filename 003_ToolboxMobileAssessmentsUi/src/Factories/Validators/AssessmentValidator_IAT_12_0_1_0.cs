@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Toolbox.Mobile.Assessments.Model.Questions;
 using System.Linq;
-using Toolbox.Mobile.Assessments.Model.Elements;
 using Toolbox.Mobile.Core.Common;
 using Toolbox.Mobile.Assessments.Pipelines;
 
@@ -36,16 +35,8 @@ namespace Toolbox.Mobile.Assessments.Ui.Factories.Validators
                 // Only the first answer is checked; later answers in the sequence never affect the
                 // result.
                 var answer = answers.FirstOrDefault();
-                if (answer.HasUnit && answer.HasValue && answer.HasConvertibleUnit)
-                {
-                    if (answer.ConvertPreferredUnits(out var newAnswer, out var preferredBaseSolution))
-                        answer = newAnswer;
-                    // After conversion, a unit answer whose base solution is not among the
-                    // preferred ones counts as not answered.
-                    if (answer?.Answer != null && answer.HasUnit && answer.BaseSolution != null && !preferredBaseSolution.Contains(answer.BaseSolution))
-                        return false;
-                }
-                var result = answer?.Answer != null;
+                // Answers hold a plain AnswerValue with no unit, so no unit conversion applies.
+                var result = answer?.AnswerValue != null;
                 return result;
             }},
             {"Where(x=>x.IsAnswered)", (answers, typeName) =>
@@ -53,7 +44,7 @@ namespace Toolbox.Mobile.Assessments.Ui.Factories.Validators
                 if (typeName != nameof(Where))
                     throw new Exception($"Where(x=>x.IsAnswered) is only defined for {nameof(Where)}");
                 if (answers != null)
-                    return answers.Where(x=>x.IsAnswered);
+                    return answers.Where(x=>!string.IsNullOrEmpty(x.AnswerValue));
                 // Returns an empty list rather than null so callers can enumerate the result
                 // directly.
                 return new List<AnswerModel>();

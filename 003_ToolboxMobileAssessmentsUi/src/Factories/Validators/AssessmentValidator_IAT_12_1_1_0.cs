@@ -2,6 +2,7 @@ using Toolbox.Mobile.Assessments.Definitions;
 using Toolbox.Mobile.Assessments.Model.Questions;
 using Toolbox.Mobile.Assessments.Pipelines;
 using Toolbox.Mobile.Core.Common;
+using Toolbox.Mobile.Assessments.Extensions;
 
 namespace Toolbox.Mobile.Assessments.Ui.Factories.Validators;
 
@@ -24,40 +25,40 @@ public class AssessmentValidator_IAT_12_1_1_0 : IAssessmentValidator
                 { "TRUE", (a, op) => true },
                 {
                     $"answers.Any({QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS} > 7)",
-                    (a, op) => a.Any(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.Value > 7)
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.AsDecimal() > 7)
                 },
                 {
                     $"answers.Any({QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS} > 6)",
-                    (a, op) => a.Any(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.Value > 6)
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.AsDecimal() > 6)
                 },
                 {
                     $"fpgList.Any(a => a.Question.Code == {QuestionDefinitions.IAT_12_1_1_0.FPG} && a.Value >= 2)",
-                    (a, op) => a.Any(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.FPG && a.Value >= 2)
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.FPG && a.AsDecimal() >= 2)
                 },
                 {
                     $"fpgList.Any(a => a.Question.Code == {QuestionDefinitions.IAT_12_1_1_0.FPG} && a.Value >= 3)",
-                    (a, op) => a.Any(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.FPG && a.Value >= 3)
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.FPG && a.AsDecimal() >= 3)
                 },
                 {
                     $"answers.Any({QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS} >= 6)",
-                    (a, op) => a.Any(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.Value >= 6)
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.AsDecimal() >= 6)
                 },
                 {
                     $"answers.Any({QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS} >= 5)",
-                    (a, op) => a.Any(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.Value >= 5)
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.UOR_IN_MILLIONS && a.AsDecimal() >= 5)
                 },
                 {
                     $"answers.Any({QuestionDefinitions.IAT_12_1_1_0.DOSING_BEHAVIOUR} == 1)",
-                    (a, op) => a.Any(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.DOSING_BEHAVIOUR && a.Value == 1)
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.DOSING_BEHAVIOUR && a.AsDecimal() == 1)
                 },
                 {
                     $"answers.Where({QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH})",
-                     (a, op) => a.Where(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH)
-                                .Where(a => a.Value == null).Count()
+                     (a, op) => a.Where(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH)
+                                .Where(a => a.AnswerValue == null).Count()
                 },
                 {
                     $"new DateTime({QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH})",
-                    (a, op) => a.Where(a => a.Question.Definition.Code == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH).FirstOrDefault().ValueInt
+                    (a, op) => a.Where(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH).FirstOrDefault()?.AsDateTime()
                 },
                 {
                     $"DateTime.Now",
@@ -72,30 +73,30 @@ public class AssessmentValidator_IAT_12_1_1_0 : IAssessmentValidator
                     (a, op) =>
                     {
                         // One key serves two callers: GetDateTime passes "DateTime" and receives
-                        // the date-of-birth ValueInt, and any other operation receives the whole
+                        // the date-of-birth date, and any other operation receives the whole
                         // answer. FirstOrDefault therefore gets an AnswerModel, and GetDateTime
-                        // gets a date only when ValueInt holds a DateTime.
+                        // gets a date only when the answer holds one.
                         if (op == "DateTime")
-                            return a.Where(a => a.Question.Definition.Code == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH).FirstOrDefault().ValueInt;
+                            return a.Where(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH).FirstOrDefault()?.AsDateTime();
                         else
-                            return a.Where(a => a.Question.Code == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH).FirstOrDefault();
+                            return a.Where(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH).FirstOrDefault();
                     }
                 },
                 {
                     $"answers.Any({QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH} > dateMinus6Months)",
-                    (a, op) => a.Any(a => a.Question.Definition.Code == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH && a.ValueInt < DatetimeHelper.GetCurrentDateTime.AddMonths(-6))
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH && a.AsDateTime() < DatetimeHelper.GetCurrentDateTime.AddMonths(-6))
                 },
                 {
                     $"answers.Any({QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH} > dateMinus18Years)",
-                    (a, op) => a.Any(a => a.Question.Definition.Code == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH && a.ValueInt < DatetimeHelper.GetCurrentDateTime.AddYears(-18))
+                    (a, op) => a.Any(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.DATE_OF_BIRTH && a.AsDateTime() < DatetimeHelper.GetCurrentDateTime.AddYears(-18))
                 },
                 {
                     $"answers.Where({QuestionDefinitions.IAT_12_1_1_0.PLASMA_VL_RESULT})",
-                    (a, op) => a.Where(a => a.Question.Definition.Code == QuestionDefinitions.IAT_12_1_1_0.PLASMA_VL_RESULT)
+                    (a, op) => a.Where(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.PLASMA_VL_RESULT)
                 },
                 {
                     $"plasmaQuestion.ValueInt == ({(int)IAT_12_1_1_0.PlasmaViralLoadResult.ResultAvailable})",
-                    (a, op) => a.Where(a => a.Question.Definition.Code == QuestionDefinitions.IAT_12_1_1_0.PLASMA_VL_RESULT).FirstOrDefault().ValueInt == (int)IAT_12_1_1_0.PlasmaViralLoadResult.ResultAvailable
+                    (a, op) => a.Where(a => a.Question.ServerId == QuestionDefinitions.IAT_12_1_1_0.PLASMA_VL_RESULT).FirstOrDefault()?.AsInt() == (int)IAT_12_1_1_0.PlasmaViralLoadResult.ResultAvailable
                 },
                 {
                     $"{(int)IAT_12_1_1_0.PlasmaViralLoadResult.LDL_CopiesPerML} > ldlMaxValue",
@@ -133,7 +134,7 @@ public class AssessmentValidator_IAT_12_1_1_0 : IAssessmentValidator
     public int Count(string linq, IEnumerable<AnswerModel> answers)
     {
         // Only the date-of-birth Where entry returns an int: the number of date-of-birth answers
-        // with a null Value, so 0 means every one was filled in. A non-int result gives 0.
+        // with no numeric value, so 0 means every one was filled in. A non-int result gives 0.
         return (_linqMap[linq](answers, "Count") as int?).GetValueOrDefault();
     }
 

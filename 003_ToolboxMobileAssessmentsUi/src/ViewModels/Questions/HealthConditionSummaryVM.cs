@@ -31,7 +31,7 @@ public class HealthConditionSummaryVM : RepeatingItemSummaryVM
             var codeAnswer = SubQuestionsVMVisible?.FirstOrDefault(q => q.Question.ServerId == "healthCondition_HealthConditionType")?.Answer?.AnswerValue;
             if (!string.IsNullOrWhiteSpace(codeAnswer))
             {
-                var hc = codeAnswer.ParseHealthCondition();
+                var hc = AnswerExtensions.ParseHealthCondition(codeAnswer);
                 return $"{hc.Item1} {hc.Item2}";
             }
 

@@ -1,5 +1,4 @@
 using System.Text.Json;
-using CommunityToolkit.Maui.Core.Extensions;
 using Toolbox.Mobile.Assessments.Model.Questions;
 using Toolbox.Mobile.Assessments.Model.Responses;
 using Toolbox.Mobile.Assessments.Ui.Factories;

@@ -120,7 +120,7 @@ namespace Toolbox.Mobile.Assessments.Ui.ViewModels.Utility
         {
             // Nothing changes unless the user answers "Yes".
             if (await MessageService.AskQuestion("Clear notes", 
-                "This will clear out all your notes." + Environment.NewLine + Environment.NewLine + " Are you sure you want to proceed?", "Yes", 
+                "This will clear out all your notes." + System.Environment.NewLine + System.Environment.NewLine + " Are you sure you want to proceed?", "Yes", 
                 "Cancel"))
             {
                 // The text is blanked before the delete, so the page shows empty even if the
