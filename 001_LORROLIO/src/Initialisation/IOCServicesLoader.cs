@@ -1,8 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
-using Toolbox.Mobile.Data.Repositories.LookUp;
 using Toolbox.Mobile.Diagnostics.Rollbar;
 using Toolbox.Mobile.Diagnostics.MicrosoftApplicationInsights;
-using Toolbox.Mobile.Ui.ViewModels.Navigation;
 
 namespace LORROLIO.Initialisation;
 

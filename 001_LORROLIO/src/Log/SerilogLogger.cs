@@ -13,7 +13,7 @@ public class SerilogLogger : BaseLogger
 {
     private readonly global::Serilog.Core.Logger _logger;
 
-    public SerilogLogger(LogConfig logConfig, params ILogger[] loggers) : base(logConfig, loggers)
+    public SerilogLogger(LogConfig logConfig, params Toolbox.Mobile.Core.Log.ILogger[] loggers) : base(logConfig, loggers)
     {
         _logger = new LoggerConfiguration()
             .MinimumLevel.Verbose()
