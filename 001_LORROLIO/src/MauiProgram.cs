@@ -8,10 +8,22 @@ namespace LORROLIO;
 public static class MauiProgram
 {
     /// <summary>
-    /// Builds the app: its settings, the container through the loaders, the resolver, then the start
-    /// sequence. The platform head calls it on the UI thread and creates the App's window next.
+    /// Builds the app, registers its container with the resolver, then sets the start sequence going.
+    /// The platform head calls it on the UI thread and creates the App's window next.
     /// </summary>
     public static MauiApp CreateMauiApp()
+    {
+        var builder = CreateBuilder();
+        var app = builder.Build();
+        Resolver.RegisterServiceProvider(app.Services);
+        AppInitialisation.InitialiseApp(builder);
+        return app;
+    }
+
+    /// <summary>
+    /// The app's builder: the App, its shipped settings, and the container through the loaders.
+    /// </summary>
+    public static MauiAppBuilder CreateBuilder()
     {
         var builder = MauiApp.CreateBuilder();
         builder.UseMauiApp<App>();
@@ -20,10 +32,6 @@ public static class MauiProgram
         builder.Configuration.AddJsonStream(settings);
 
         LORROLIO.Initialisation.IOCServicesLoader.Load(builder.Services);
-
-        var app = builder.Build();
-        Resolver.RegisterServiceProvider(app.Services);
-        AppInitialisation.InitialiseApp(builder);
-        return app;
+        return builder;
     }
 }

@@ -14,6 +14,7 @@ namespace Toolbox.Mobile.Ui
         public static void Load(IServiceCollection builder)
         {
             builder.AddSingleton<ISecureStorageService, SecureStorageService>();
+            builder.AddSingleton<IEncryptionService, EncryptionService>();
             builder.AddSingleton<ISettingService, SettingService>();
             builder.AddSingleton<IStorageService, StorageService>();
             builder.AddSingleton<IPersistenceService, PersistenceService>();

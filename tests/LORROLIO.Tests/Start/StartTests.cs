@@ -1,0 +1,88 @@
+using System.Reflection;
+using LORROLIO.Host;
+using Maui.Platform;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
+using Toolbox.Mobile.Assessments.Managers;
+using Toolbox.Mobile.Core.Log.Loggers;
+using Toolbox.Mobile.Data.DataAccess;
+using Toolbox.Mobile.Initialisation;
+using Toolbox.Mobile.Services.Interfaces;
+using Toolbox.Mobile.Services.Models.Analytics.Config;
+using Toolbox.Mobile.Ui.Services.Interfaces;
+
+namespace LORROLIO.Tests.Start;
+
+public class StartTests
+{
+    private static string TestFolder() => PlatformStandIn.Install(Path.Combine(Path.GetTempPath(), "lorrolio-start-" + Environment.ProcessId));
+
+    [Fact]
+    public async Task TheProgramsContainerResolvesEveryServiceAndItsDatabaseWorks()
+    {
+        TestFolder();
+        var builder = MauiProgram.CreateBuilder();
+        var ours = builder.Services
+            .Where(d => !d.ServiceType.ContainsGenericParameters)
+            .Select(d => d.ServiceType)
+            .Where(t => t.Assembly.GetName().Name!.StartsWith("toolbox", StringComparison.OrdinalIgnoreCase) || t.Assembly.GetName().Name!.StartsWith("LORROLIO"))
+            .Distinct().ToList();
+        using var app = builder.Build();
+
+        var failures = new List<string>();
+        foreach (var type in ours)
+        {
+            try { app.Services.GetRequiredService(type); }
+            catch (Exception ex) { failures.Add($"{type.Name}: {ex.Message}"); }
+        }
+        Assert.Empty(failures);
+        Assert.Contains(typeof(GCManager), ours);
+        Assert.Contains(typeof(IHardwareService), ours);
+        Assert.NotNull(app.Services.GetRequiredService<IConfiguration>().GetRequiredSection("AnalyticsConfig").Get<AnalyticsConfig>()!.RollbarConfig);
+
+        var database = app.Services.GetRequiredService<IDatabase>();
+        await database.Initialise();
+        Assert.Equal(Database.LastDatabaseVersion, await database.DatabaseConnection.ExecuteScalarAsync<int>("PRAGMA user_version"));
+    }
+
+    [Fact]
+    public async Task TheHostsStartRunsEveryStepAndShowsTheFirstPage()
+    {
+        TestFolder();
+        var previous = Application.Current;
+        var started = PlatformHead.Launch();
+        try
+        {
+            await started.Initialised.WaitAsync(TimeSpan.FromMinutes(1));
+
+            // routes: the page showing is found by its route name
+            var navigation = Resolver.Resolve<INavigationService>();
+            Assert.IsType<LORROLIO.Ui.Views.Registration.LoginPage>(PlatformHead.OnUiThread(() => navigation.GetPageInNavigationStack("LoginPage")));
+            Assert.Contains("LoginPage \"LoginPage\"", PlatformHead.Describe(started.Window));
+
+            var database = Resolver.Resolve<IDatabase>();
+            Assert.Equal(Database.LastDatabaseVersion, await database.DatabaseConnection.ExecuteScalarAsync<int>("PRAGMA user_version"));
+
+            var chained = (IEnumerable<IAnalyticsService>)typeof(Toolbox.Mobile.Ui.Services.Implementations.BaseAnalyticsService)
+                .GetField("_chainedServices", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(Resolver.Resolve<IAnalyticsService>())!;
+            Assert.Contains(Resolver.Resolve<Toolbox.Mobile.Diagnostics.Rollbar.AnalyticsService>(), chained);
+            Assert.Contains(Resolver.Resolve<Toolbox.Mobile.Diagnostics.MicrosoftApplicationInsights.AnalyticsService>(), chained);
+
+            Assert.True(Resolver.Resolve<GCManager>().IsRunning);
+
+            // logging: a warning (the level the start stores) reaches the configured file
+            var id = Guid.NewGuid().ToString();
+            Logger.Warn("start test " + id);
+            var log = Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "logs", $"LORROLIO_log_{DateTime.Now:yyyyMMdd}.txt");
+            using var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+            Assert.Contains("start test " + id, reader.ReadToEnd());
+            Assert.Equal("Warning", Resolver.Resolve<ISettingService>().LoggingLevel);
+        }
+        finally
+        {
+            if (previous != null)
+                Application.Current = previous;
+        }
+    }
+}
