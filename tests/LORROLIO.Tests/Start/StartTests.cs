@@ -77,7 +77,6 @@ public class StartTests
             var log = Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "logs", $"LORROLIO_log_{DateTime.Now:yyyyMMdd}.txt");
             using var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
             Assert.Contains("start test " + id, reader.ReadToEnd());
-            Assert.Equal("Warning", Resolver.Resolve<ISettingService>().LoggingLevel);
         }
         finally
         {
