@@ -7,6 +7,9 @@ using Toolbox.Mobile.Core.Log;
 using Toolbox.Mobile.Diagnostics.Rollbar;
 using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.Analytics.Config;
+using Toolbox.Mobile.Services.Models.Analytics.Event.Screen;
+using Toolbox.Mobile.Services.Models.Analytics.Event.Timing;
+using Toolbox.Mobile.Services.Models.EnumTypes;
 using Toolbox.Mobile.Ui.Services.Interfaces;
 
 namespace LORROLIO.Tests.Analytics;
@@ -63,5 +66,31 @@ public class RollbarTests
         Assert.Equal(("System.InvalidOperationException", "boom"), (exception.GetProperty("class").GetString(), exception.GetProperty("message").GetString()));
         var custom = data.GetProperty("custom");
         Assert.Equal(("2.1.0", "P8", true), (custom.GetProperty("AppVersion").GetString(), custom.GetProperty("DeviceModel").GetString(), custom.GetProperty("UseFingerprintEnabled").GetBoolean()));
+    }
+
+    [Fact]
+    public async Task Screen_and_api_timing_events_become_navigation_and_network_telemetry()
+    {
+        PlatformStandIn.Install(Path.Combine(Path.GetTempPath(), "lorrolio-analytics-tests"));
+        KeepRollbarLocal();
+        using var collector = new LocalCollector();
+        var (settings, _) = Fake<ISettingService>.Create((Initialisation.EndPointSetting, collector.BaseUrl), ("Environment", "uat"), ("LoginId", "jdoe"));
+        var (hardware, _) = Fake<IHardwareService>.Create(("AppVersion", "2.1.0"));
+        var (storage, _) = Fake<IStorageService>.Create();
+        var (encryption, _) = Fake<IEncryptionService>.Create();
+        var utils = new RollbarUtils(storage, hardware, settings, encryption);
+        var service = new AnalyticsService(new RollbarCrashService(storage, hardware, settings, utils, encryption), storage, hardware, settings, encryption, utils);
+        service.Setup(new AnalyticsConfig { RollbarConfig = new() { IsEnabled = true, ApiKeys = new() { Windows = Token }, AccessToken = "a", Username = "u" } });
+        Assert.True(await Wait.Until(() => RollbarInfrastructure.Instance.IsInitialized));
+
+        ((ScreenEvent)service.LogEvent(AnalyticsTypeServiceModel.Screen, "TelemetryPage", null)!).Stop();
+        var api = (APITimingEvent)service.LogEvent(AnalyticsTypeServiceModel.APITiming, "Sync", "http://127.0.0.1:3000/agedcare/mobile/telemetry")!;
+        api.Start();
+        api.Update(System.Net.HttpStatusCode.NotFound);
+        api.Stop();
+
+        string[] Captured() => RollbarInfrastructure.Instance.TelemetryCollector!.GetQueueContent().Select(t => Newtonsoft.Json.JsonConvert.SerializeObject(t.Body)).ToArray();
+        Assert.True(await Wait.Until(() => Captured().Any(b => b.Contains("\"to\":\"TelemetryPage\""))));
+        Assert.True(await Wait.Until(() => Captured().Any(b => b.Contains("/agedcare/mobile/telemetry") && b.Contains("\"status_code\":\"404\""))));
     }
 }
