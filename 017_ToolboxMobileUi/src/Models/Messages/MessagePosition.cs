@@ -18,10 +18,16 @@ namespace Toolbox.Mobile.Ui.Models.Messages
     }
 
     /// <summary>
-    /// State of a message; None shows no state icon.
+    /// State of a message, which picks its icon in MessagePopup; None shows no state icon and NA shows the message's own icon.
     /// </summary>
     public enum MessageState
     {
-        None
+        None,
+        Success,
+        Failure,
+        Error,
+        Information,
+        Warning,
+        NA
     }
 }
