@@ -440,7 +440,7 @@ public class MessageService : IMessageService
 			var response = await Application.Current.Windows[0].Page.DisplayAlertAsync(title, message, okButtonText, noButtonText);
 			// The analytics entry records the chosen button's text followed by the question text.
 			var analyticsMessage = $"{(response ? okButtonText : noButtonText)}: {message}";
-			_analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, analyticsMessage);
+			_analyticsService.LogEvent(AnalyticsTypeServiceModel.Error, analyticsMessage);
 			return response;
 		});
 	}
@@ -451,7 +451,7 @@ public class MessageService : IMessageService
 		{
 			var response = await Application.Current.Windows[0].Page.DisplayActionSheetAsync(message, closeText, destructiveText, buttons);
 			var analyticsMessage = $"{response}: {message}";
-			_analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, analyticsMessage);
+			_analyticsService.LogEvent(AnalyticsTypeServiceModel.Error, analyticsMessage);
 			return response;
 		});
 	}
@@ -466,7 +466,7 @@ public class MessageService : IMessageService
 			// indistinguishable from a cancel.
 			var dismissingAction = string.IsNullOrEmpty(response) ? noButtonText : okButtonText;
 			var analyticsMessage = $"{dismissingAction}: value: {response}: {message}";
-			_analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, analyticsMessage);
+			_analyticsService.LogEvent(AnalyticsTypeServiceModel.Error, analyticsMessage);
 			return response;
 		});
 	}

@@ -131,7 +131,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                         Source = className,
                     }));
         });
@@ -197,7 +197,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                     Source = className,
                 }));
 
@@ -251,7 +251,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                     Source = className,
                 }));
         return popupInstance;
@@ -290,7 +290,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                     Source = className,
                 }));
     }
@@ -1147,7 +1147,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                         Source = className,
                     }));
         });
