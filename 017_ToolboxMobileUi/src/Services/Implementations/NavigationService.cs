@@ -7,7 +7,6 @@ using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.EnumTypes;
 using Toolbox.Mobile.Services.Models.PubSub;
 using Toolbox.Mobile.Ui.Analytics.Models;
-using Toolbox.Mobile.Ui.Constants;
 using Toolbox.Mobile.Ui.Services.Interfaces;
 using Toolbox.Mobile.Ui.ViewModels;
 using Toolbox.Mobile.Ui.Views;
@@ -213,7 +212,8 @@ public class NavigationService : INavigationService
     public BasePopup? GetPopup(string navigatePage, params object[] args)
     {
         var popupInstance = GetInstanceFromNavigatePopup(navigatePage, args);
-        var className = TypeDescriptor.GetClassName(popupInstance!);
+        // An unregistered name gives no popup, and null goes back to the caller.
+        var className = popupInstance != null ? TypeDescriptor.GetClassName(popupInstance) : navigatePage;
         Logger.Info("NavigationService.GetPopup: Popup with Page " + className);
         return popupInstance;
     }
