@@ -194,7 +194,7 @@ public static partial class ServiceToMISAVELDataContractsMapper
     /// <summary>
     ///  Convert SeekingServicePreferenceServiceModel to ClientPreference
     /// </summary>
-    public static ClientPreference? ToClientPreference(this SeekingServicePreferenceServiceModel? model)
+    public static ClientPreference ToClientPreference(this SeekingServicePreferenceServiceModel model)
         => model is null
            ? null
            : new ClientPreference
