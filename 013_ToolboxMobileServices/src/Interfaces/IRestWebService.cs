@@ -10,7 +10,7 @@ namespace Toolbox.Mobile.Services.Interfaces
         /// serializer context supplies JSON metadata for T without reflection.
         /// </summary>
         Task<T> GetDataAsync<T>(JsonSerializerContext ctx, Uri uri, IEnumerable<KeyValuePair<string, string>> headers, HttpContent content, HttpMethod method = null) where T : class;
-        Task<T> GetDataAuthenticatedAsync<T>(JsonSerializerContext ctx, Uri uri, object req, HttpMethod method = null, IEnumerable<KeyValuePair<string, string>> headers = null) where T : class;
+        Task<T> GetDataAuthenticatedAsync<T>(JsonSerializerContext ctx, Uri uri, object req, HttpMethod method = null, IEnumerable<KeyValuePair<string, string>> headers = null, IEnumerable<KeyValuePair<string, string>> queryStringParameters = null) where T : class;
         /// <summary>
         /// The tuple pairs a success flag with a string, so the caller must check the flag before
         /// using the text.

@@ -10,6 +10,7 @@ namespace Toolbox.Mobile.Services.Models.EnumTypes
         PreviousUploadInIdle,
         FailedValidation,
         Exception,
-        NotFound
+        NotFound,
+        UPLOAD_ERROR
     }
 }

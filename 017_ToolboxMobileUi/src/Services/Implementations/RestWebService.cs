@@ -39,14 +39,11 @@ public class RestWebService : IRestWebService
         return await SendAsync<T>(ctx, request);
     }
 
-    public Task<T> GetDataAuthenticatedAsync<T>(JsonSerializerContext ctx, Uri uri, object req, HttpMethod method = null, IEnumerable<KeyValuePair<string, string>> headers = null) where T : class =>
-        GetDataAuthenticatedAsync<T>(ctx, uri, req, method, headers, null);
-
     /// <summary>
     /// The request object goes as the JSON body (through ctx), query-string parameters are appended to the uri. Without
     /// a method, a request object is POSTed and no request object is a GET.
     /// </summary>
-    public async Task<T> GetDataAuthenticatedAsync<T>(JsonSerializerContext ctx, Uri uri, object req, HttpMethod method, IEnumerable<KeyValuePair<string, string>> headers, IEnumerable<KeyValuePair<string, string>> queryStringParameters) where T : class
+    public async Task<T> GetDataAuthenticatedAsync<T>(JsonSerializerContext ctx, Uri uri, object req, HttpMethod method = null, IEnumerable<KeyValuePair<string, string>> headers = null, IEnumerable<KeyValuePair<string, string>> queryStringParameters = null) where T : class
     {
         if (_settingService.AccessTokenExpiry <= DateTime.Now)
         {
