@@ -1,11 +1,10 @@
-using Toolbox.Mobile.Services;
 
 namespace Toolbox.Mobile.Business;
 
 /// <summary>
 /// Constants the business managers send to and compare with the back end. The client ids are the
 /// ones named beside the sign-in code (mas-client | provider-client | rehab-client); the secrets
-/// are placeholders like the ones in <see cref="Constants"/>, to be set per deployment.
+/// are placeholders like the ones in <see cref="Toolbox.Mobile.Services.Constants"/>, to be set per deployment.
 /// </summary>
 public static class AppConstant
 {
@@ -23,6 +22,6 @@ public static class AppConstant
     public const string ClientSecretSP = "YOUR_PROVIDER_CLIENT_SECRET";
     public const string ClientSecretAT = "YOUR_REHAB_CLIENT_SECRET";
 
-    public const string ApiScope = Constants.Scope;
-    public const string ApiGrantType = Constants.GrantType;
+    public const string ApiScope = Toolbox.Mobile.Services.Constants.Scope;
+    public const string ApiGrantType = Toolbox.Mobile.Services.Constants.GrantType;
 }

@@ -12,5 +12,5 @@ public static partial class AppNameMapper
     public static partial string ToDescriptionString(this AppName model);
 
     [MapEnum(EnumMappingStrategy.ByName, FallbackValue = AppName.None)]
-    public static partial AppName FromDescriptionString(this string model);
+    public static partial AppName ToAppName(string model);
 }

@@ -18,7 +18,7 @@ public class UserModel : Definitions.Model.UserModel
         var appName = settings.AppName;
         if (!string.IsNullOrWhiteSpace(appName))
         {
-            App = appName.FromDescriptionString();
+            App = AppNameMapper.ToAppName(appName);
         }
     }
 }

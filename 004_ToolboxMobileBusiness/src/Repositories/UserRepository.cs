@@ -28,10 +28,24 @@ public class UserRepository(UserDataRepository userDataRepository, ISettingServi
 
     public async Task<UserModel> AddOrUpdateUserAsync(UserModel user)
     {
+        // Each child row points back at its user, by key and by reference (the generated map
+        // follows the reference and reuses the user it is already mapping).
+        // The generated map reads both lists without null checks.
+        user.UserPositions ??= [];
+        user.UserResponsibilities ??= [];
+        foreach (var position in user.UserPositions)
+        {
+            position.UserId = user.Id;
+            position.User = user;
+        }
+
+        foreach (var responsibility in user.UserResponsibilities)
+        {
+            responsibility.UserId = user.Id;
+            responsibility.User = user;
+        }
+
         var data = user.ToUserDataModel(new PreserveReferenceHandler());
-        // The data model keeps the foreign key on each child row.
-        data.UserPositions?.ForEach(p => p.UserId = data.Id);
-        data.UserResponsibilities?.ForEach(r => r.UserId = data.Id);
         return (await userDataRepository.UpsertAsync(data))?.ToUserModel();
     }
 
