@@ -20,5 +20,6 @@ public static class IOCServicesLoader
         builder.AddSingleton<UserRepository>();
         builder.AddSingleton<LovsRepository>();
         builder.AddSingleton<AttachmentRepository>();
+        builder.AddSingleton<NotesRepository>();
     }
 }

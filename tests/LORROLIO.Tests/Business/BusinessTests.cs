@@ -199,6 +199,20 @@ public class BusinessTests : IDisposable
     }
 
     [Fact]
+    public async Task NotesAreKeptAsOnePage()
+    {
+        var notes = new NotesRepository(new NotesDataRepository((IDatabase)Manager().Database));
+        var page = await notes.GetNotesAsync();
+        Assert.Null(page.Text);
+
+        page.Text = "call back Tuesday";
+        Assert.True(await notes.UpsertNotesAsync(page));
+        Assert.Equal("call back Tuesday", (await notes.GetNotesAsync()).Text);
+
+        Assert.True(await notes.DeleteNotesAsync(await notes.GetNotesAsync()));
+    }
+
+    [Fact]
     public void UserNameCanNameATestEnvironment()
     {
         var manager = Manager();
@@ -224,7 +238,7 @@ public class BusinessTests : IDisposable
         Assert.Subset(types, new HashSet<Type>
         {
             typeof(AuthenticationManager), typeof(CustomerCareUnlockManager), typeof(EncryptionManager), typeof(LovsManager),
-            typeof(UserRepository), typeof(LovsRepository), typeof(AttachmentRepository)
+            typeof(UserRepository), typeof(LovsRepository), typeof(AttachmentRepository), typeof(NotesRepository)
         });
     }
 }
