@@ -8,13 +8,16 @@ namespace LORROLIO.Tests.Data;
 /// <summary>A fresh database file in its own temp folder for each test.</summary>
 public abstract class TempDatabaseTest : IAsyncLifetime
 {
-    protected readonly string Folder = Directory.CreateTempSubdirectory("lorrolio-data-").FullName;
+    // Under /dev/shm where there is one: the 009 migration runs some 150 table steps, each synced to disk.
+    protected readonly string Folder = Directory.Exists("/dev/shm")
+        ? Directory.CreateDirectory(Path.Combine("/dev/shm", "lorrolio-data-" + Guid.NewGuid().ToString("N"))).FullName
+        : Directory.CreateTempSubdirectory("lorrolio-data-").FullName;
 
     protected DatabaseOptions Options => new DatabaseOptions()
         .SetLocation(Folder).SetDatabaseName("test.db3").SetEncrypted(false, null).SetDebugging(true);
 
     protected static async Task<List<string>> TablesAsync(IDatabase db) =>
-        (await db.DatabaseConnection.QueryScalarsAsync<string>("select name from sqlite_master where type = 'table'")).ToList();
+        (await db.DatabaseConnection.QueryScalarsAsync<string>("select name from sqlite_master where type = 'table' and name not like 'sqlite_%'")).ToList();
 
     public Task InitializeAsync() => Task.CompletedTask;
 
@@ -26,6 +29,7 @@ public abstract class TempDatabaseTest : IAsyncLifetime
     }
 }
 
+[Collection("Database")] // ResetPool closes every pooled connection, so these tests run one at a time
 public class DataTests : TempDatabaseTest
 {
     [Fact]
