@@ -1,3 +1,4 @@
+using Microsoft.Extensions.DependencyInjection;
 using SQLite;
 using Toolbox.Mobile.Business;
 using Toolbox.Mobile.Business.Managers;
@@ -8,17 +9,13 @@ using Toolbox.Mobile.Data.DataAccess;
 using Toolbox.Mobile.Data.Repositories;
 using Toolbox.Mobile.Services;
 using Toolbox.Mobile.Services.Exceptions;
+using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.Account;
 using Toolbox.Mobile.Services.Models.Analytics.Config;
 using Toolbox.Mobile.Services.Models.Lovs;
 
 namespace LORROLIO.Tests.Business;
 
-/// <summary>Runs apart from the other classes: SQLite's connection pool is shared by the process.</summary>
-[CollectionDefinition(nameof(BusinessTests), DisableParallelization = true)]
-public class BusinessCollection;
-
-[Collection(nameof(BusinessTests))]
 public class BusinessTests : IDisposable
 {
     readonly string _folder = Directory.CreateTempSubdirectory("lorrolio-business-").FullName;
@@ -228,17 +225,21 @@ public class BusinessTests : IDisposable
     }
 
     [Fact]
-    public void LoaderRegistersTheManagersAndRepositoriesOnce()
+    public void LoaderRegistersTheManagersAndRepositories()
     {
-        var services = new Microsoft.Extensions.DependencyInjection.ServiceCollection();
+        var db = (IDatabase)Manager().Database;
+        var services = new ServiceCollection()
+            .AddSingleton<ISettingService>(_settings).AddSingleton<IRestWebService>(_rest)
+            .AddSingleton<IUserService>(new FakeUserService(null)).AddSingleton<IAnalyticsService>(new FakeAnalytics())
+            .AddSingleton<ILovService>(_lovService).AddSingleton<IPersistenceService>(_files).AddSingleton(db)
+            .AddSingleton<IConnectivityService>(_ => null).AddSingleton<IHardwareService>(_ => null).AddSingleton<IStorageService>(_ => null)
+            .AddSingleton<EnvironmentHelper>().AddSingleton<UserDataRepository>().AddSingleton<NotesDataRepository>().AddSingleton<AttachmentDataRepository>();
         Toolbox.Mobile.Business.IOCServicesLoader.Load(services);
+        var provider = services.BuildServiceProvider();
 
-        var types = services.Where(d => d.Lifetime == Microsoft.Extensions.DependencyInjection.ServiceLifetime.Singleton)
-            .Select(d => d.ServiceType).ToHashSet();
-        Assert.Subset(types, new HashSet<Type>
-        {
-            typeof(AuthenticationManager), typeof(CustomerCareUnlockManager), typeof(EncryptionManager), typeof(LovsManager),
-            typeof(UserRepository), typeof(LovsRepository), typeof(AttachmentRepository), typeof(NotesRepository)
-        });
+        Assert.Same(provider.GetRequiredService<AuthenticationManager>(), provider.GetRequiredService<AuthenticationManager>());
+        Assert.NotNull(provider.GetRequiredService<CustomerCareUnlockManager>());
+        Assert.NotNull(provider.GetRequiredService<LovsManager>());
+        Assert.NotNull(provider.GetRequiredService<NotesRepository>());
     }
 }

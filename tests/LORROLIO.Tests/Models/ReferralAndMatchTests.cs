@@ -4,6 +4,7 @@ using Toolbox.Mobile.Business.Definitions.Model;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
 using ReferralBase = Toolbox.Mobile.Business.Definitions.Model.Referrals.IATReferralModel;
+using UserModel = Toolbox.Mobile.Business.Definitions.Model.UserModel;
 
 namespace LORROLIO.Tests.Models;
 

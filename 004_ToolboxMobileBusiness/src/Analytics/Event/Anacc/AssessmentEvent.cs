@@ -45,7 +45,7 @@ public class AssessmentEvent : BaseEvent
     {
         // Adds rather than updates, so each call appends another backup property; the value is
         // milliseconds since epoch as text.
-        ((System.Collections.Concurrent.ConcurrentBag<IProperty>)Properties).Add(new BaseProperty(PropertyTypeServiceModel.BackupTime,
+        ((System.Collections.Concurrent.ConcurrentBag<IProperty>)Properties).Add(new BaseProperty(PropertyTypeServiceModel.SecondLastBackupDateTime,
             $"{Toolbox.Mobile.Core.Common.DatetimeHelper.MillisecondsSinceEpoch(dateTime)}"));
     }
 }

@@ -31,7 +31,7 @@ public class SummaryEvent : BaseEvent
         Update(PropertyTypeServiceModel.CompletedAssessments, completed);
         // Ready to sync only when no section is not started or in progress, e.g. counts 0, 0, 5
         // give true and 0, 1, 4 give false; the completed count is not checked.
-        Update(PropertyTypeServiceModel.AssessmentCompleted, notStarted == 0 && inProgress == 0);
+        Update(PropertyTypeServiceModel.AssessmentReadyToSync, notStarted == 0 && inProgress == 0);
         _completedCallback?.OnComplete(this);
     }
 }
