@@ -11,6 +11,6 @@ public static partial class AppNameMapper
 {
     public static partial string ToDescriptionString(this AppName model);
 
-    [MapEnum(EnumMappingStrategy.ByName, FallbackValue = AppName.None)]
+    [MapEnum(EnumMappingStrategy.ByName, FallbackValue = AppName.None, NamingStrategy = EnumNamingStrategy.ComponentModelDescriptionAttribute)]
     public static partial AppName ToAppName(string model);
 }

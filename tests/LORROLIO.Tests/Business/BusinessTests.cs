@@ -101,6 +101,17 @@ public class BusinessTests : IDisposable
     }
 
     [Fact]
+    public async Task TheAppSignedInToDecidesTheRoleNeeded()
+    {
+        _rest.OnAuthenticate = () => (true, null);
+        _settings.AppName = AppName.ANACC_SHADOW.ToDescriptionString();
+
+        Assert.False(await Manager(Profile(acatPosition: true)).Login("user@example.com", "secret", AppName.LORROLIO, Config));
+        _settings.AppName = AppName.myAssessor.ToDescriptionString();
+        Assert.True(await Manager(Profile(acatPosition: true)).Login("user@example.com", "secret", AppName.LORROLIO, Config));
+    }
+
+    [Fact]
     public async Task ServerErrorsAndRefusalsGiveTheirMessages()
     {
         var manager = Manager();
