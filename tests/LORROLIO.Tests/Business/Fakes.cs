@@ -93,7 +93,7 @@ public class FakeRestWebService : IRestWebService
         string grantType, Toolbox.Mobile.Core.AppName appName, string deviceKey) => Task.FromResult(OnAuthenticate());
     public Task<(bool, string, bool)> Reauthenticate() => Task.FromResult(OnReauthenticate());
     public Task<T> GetDataAsync<T>(JsonSerializerContext ctx, Uri uri, IEnumerable<KeyValuePair<string, string>> headers, HttpContent content, HttpMethod method = null) where T : class => throw new NotSupportedException();
-    public Task<T> GetDataAuthenticatedAsync<T>(JsonSerializerContext ctx, Uri uri, object req, HttpMethod method = null, IEnumerable<KeyValuePair<string, string>> headers = null) where T : class => throw new NotSupportedException();
+    public Task<T> GetDataAuthenticatedAsync<T>(JsonSerializerContext ctx, Uri uri, object req, HttpMethod method = null, IEnumerable<KeyValuePair<string, string>> headers = null, IEnumerable<KeyValuePair<string, string>> queryStringParameters = null) where T : class => throw new NotSupportedException();
     public Task<bool> CanReachUriAsync(Uri uri, IEnumerable<KeyValuePair<string, string>> headers = null, HttpContent content = null) => Task.FromResult(false);
     public Task<bool> DownloadFile(Uri uri, MemoryStream stream) => Task.FromResult(false);
 }
