@@ -31,5 +31,12 @@ public class ResourceTests
         var pages = UiHost.Run(() => new Page[] { new PdfViewerPage(), new QRScannerPage(), new WebviewPage(null!) });
         Assert.All(views, Assert.NotNull);
         Assert.All(pages, Assert.NotNull);
+        var themes = UiHost.Run(() => new ResourceDictionary[]
+        {
+            new Toolbox.Mobile.Ui.ThemeResources.BaseTheme(), new Toolbox.Mobile.Ui.ThemeResources.LightTheme(), new Toolbox.Mobile.Ui.ThemeResources.DarkTheme(),
+            new Toolbox.Mobile.Ui.ThemeResources.BaseThemeSOLLENOR(), new Toolbox.Mobile.Ui.ThemeResources.DarkThemeSOLLENOR(),
+            new Toolbox.Mobile.Ui.ThemeResources.ComponentsSOLLENOR(), new Toolbox.Mobile.Ui.ThemeResources.SOLDAZOTheme()
+        });
+        Assert.All(themes, Assert.NotNull);
     }
 }
