@@ -1,6 +1,7 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.DependencyInjection;
 using Toolbox.Mobile.Ui.ViewModels;
+using Toolbox.Mobile.Ui.Definitions;
 using Toolbox.Mobile.Ui.Models;
 using Color = Microsoft.Maui.Graphics.Color;
 using Thickness = Microsoft.Maui.Thickness;
