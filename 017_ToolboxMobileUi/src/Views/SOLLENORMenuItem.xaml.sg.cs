@@ -184,9 +184,8 @@ namespace Toolbox.Mobile.Ui.Views {
             }
 
             /// <summary>
-            /// Looks through parent resource providers in order, then application resources, and
-            /// throws when the key is found in neither. Providers whose resources were never
-            /// created are skipped rather than forcing creation.
+            /// Looks through the parent elements' resources in order, then application resources, and
+            /// throws when the key is found in neither.
             /// </summary>
             private object FindStaticResource(string key)
             {
