@@ -20,6 +20,7 @@ using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Models.EnumTypes;
 using Toolbox.Mobile.Services.Models.SupportPlan;
 using Toolbox.Mobile.Services.Models.SupportPlan.Review;
+using SupportPlanReviewType = Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview.SupportPlanReviewType;
 
 namespace Toolbox.Mobile.Services.Misavel.Implementations
 {
@@ -55,7 +56,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                     UpdateSupportPlanReviewInput = new SupportPlanReviewType
                     {
                         SupportPlanReviewID = supportPlanReviewId,
-                        ReviewStatus = ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.InProgress)
+                        ReviewStatus = ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewInProgress)
                     }
                 }
             };
@@ -148,7 +149,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                         {
                             ReviewStatus = new List<string>
                             {
-                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.InProgress),
+                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewInProgress),
                                 ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.Assigned)
                             }
                         }
@@ -202,7 +203,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                         {
                             ReviewStatus = new List<string>
                             {
-                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.Complete)
+                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewComplete)
                             }
                         }
                     }
@@ -242,7 +243,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
                         {
                             ReviewStatus = new List<string>
                             {
-                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.InProgress)
+                                ReviewStatusTypeServiceModelMapper.ToDescriptionString(ReviewStatusTypeServiceModel.ReviewInProgress)
                             }
                         }
                     }
