@@ -277,7 +277,7 @@ public static partial class ReferralModelExtensions
             {
                 category = IATReferralCategoryModel.CompleteInBoard;
             }
-            else if (referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.Complete)
+            else if (referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.AssessmentComplete)
             {
                 category = IATReferralCategoryModel.Complete;
             }
@@ -291,7 +291,7 @@ public static partial class ReferralModelExtensions
             }
             else if (referralModel.State == ReferralStateModel.ReturnedToStart || referralModel.Status == ReferralStatusModel.ReturnedToStart || referralModel.State == ReferralStateModel.ReturnedToWorker)
             {
-                if (referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AuthorisedComplete && referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.Complete)
+                if (referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AuthorisedComplete && referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AssessmentComplete)
                 {
                     category = IATReferralCategoryModel.OtherInProgress;
                 }
@@ -343,7 +343,7 @@ public static partial class ReferralModelExtensions
                 {
                     category = IATReferralCategoryModel.ReviewInProgress;
                 }
-                else if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.Allocated)
+                else if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.Assigned)
                 {
                     category = IATReferralCategoryModel.ReviewAllocated;
                 }

@@ -150,7 +150,7 @@ public static partial class ReferralModelExtensions
     /// <returns>true if the given referral has an active or draft RCP.</returns>
     public static bool HasAnyActiveOrDraftRCPorEOL(this IATReferralModel referral)
     {
-        return referral.GetAllRecommendedClassificationsWithOutcome([ClassificationCategoryTypeModel.RCP, ClassificationCategoryTypeModel.EOL])?.Count > 0;
+        return referral.GetAllRecommendedClassificationsWithOutcome([ClassificationCategoryTypeModel.SaHRCP, ClassificationCategoryTypeModel.SaHEOL])?.Count > 0;
     }
 
     /// <summary>
@@ -206,7 +206,7 @@ public static partial class ReferralModelExtensions
             // Null adds classifications with no category, and IneligibleOrCHSP is added alongside
             // it. Both are added only when includeNullCategory is set.
             classifications.Add(null);
-            classifications.Add(ClassificationCategoryTypeModel.IneligibleOrCHSP);
+            classifications.Add(ClassificationCategoryTypeModel.CHSP);
         }
 
         var supportPlan = referral.Assessment?.SupportPlan;
@@ -284,10 +284,10 @@ public static partial class ReferralModelExtensions
     static List<ClassificationCategoryTypeModel?> GetPrimaryClassificationCategories(this IATReferralModel referral)
     {
         return new List<ClassificationCategoryTypeModel?>
-        { ClassificationCategoryTypeModel.SAH,
+        { ClassificationCategoryTypeModel.SaHClass,
         ClassificationCategoryTypeModel.NPD,
-        ClassificationCategoryTypeModel.EOL,
-        ClassificationCategoryTypeModel.RCP };
+        ClassificationCategoryTypeModel.SaHEOL,
+        ClassificationCategoryTypeModel.SaHRCP };
     }
 
     /// <summary>

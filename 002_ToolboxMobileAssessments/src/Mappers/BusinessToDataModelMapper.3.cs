@@ -91,7 +91,7 @@ namespace Toolbox.Mobile.Assessments.Mappers
             };
             handler.SetReference(model, result);
             result.Id = model.Id;
-            result.Purpose = MapToString2(model.Purpose, handler);
+            result.Purpose = model.Purpose.ToString();
             result.StreetAddress = model.StreetAddress;
             result.AddressLine1 = model.AddressLine1;
             result.Suburb = model.Suburb;
@@ -174,9 +174,9 @@ namespace Toolbox.Mobile.Assessments.Mappers
             result.SoldazoVersionNumber = model.SoldazoVersionNumber;
             result.EpisodeId = model.EpisodeId;
             result.OutletId = model.OutletId;
-            result.AssessmentType = MapToString3(model.AssessmentType, handler);
+            result.AssessmentType = model.AssessmentType.ToString();
             result.IsCurrent = model.IsCurrent;
-            result.Status = MapToString1(model.Status, handler);
+            result.Status = model.Status.ToString();
             result.StatusReason = model.StatusReason;
             result.CompletionReason = model.CompletionReason;
             result.AcknowledgementDate = model.AcknowledgementDate;
@@ -185,7 +185,7 @@ namespace Toolbox.Mobile.Assessments.Mappers
             result.ReasonForExceptionalCircumstancesDescription = model.ReasonForExceptionalCircumstancesDescription;
             if (model.EndOfLifePathway.HasValue)
             {
-                result.EndOfLifePathway = MapToString9(model.EndOfLifePathway.Value, handler);
+                result.EndOfLifePathway = model.EndOfLifePathway.Value.ToString();
             }
             else
             {
@@ -194,7 +194,7 @@ namespace Toolbox.Mobile.Assessments.Mappers
 
             if (model.EndOfLifeFormVerification.HasValue)
             {
-                result.EndOfLifeFormVerification = MapToString10(model.EndOfLifeFormVerification.Value, handler);
+                result.EndOfLifeFormVerification = model.EndOfLifeFormVerification.Value.ToString();
             }
             else
             {
@@ -205,7 +205,7 @@ namespace Toolbox.Mobile.Assessments.Mappers
             result.PriorityReason = model.PriorityReason;
             if (model.Priority.HasValue)
             {
-                result.Priority = MapToString8(model.Priority.Value, handler);
+                result.Priority = model.Priority.Value.ToString();
             }
             else
             {
@@ -313,7 +313,7 @@ namespace Toolbox.Mobile.Assessments.Mappers
             result.Id = model.Id;
             if (model.NoteType.HasValue)
             {
-                result.NoteType = MapToString14(model.NoteType.Value, handler);
+                result.NoteType = model.NoteType.Value.ToString();
             }
             else
             {
@@ -322,7 +322,7 @@ namespace Toolbox.Mobile.Assessments.Mappers
 
             if (model.NoteStatus.HasValue)
             {
-                result.NoteStatus = MapToString15(model.NoteStatus.Value, handler);
+                result.NoteStatus = model.NoteStatus.Value.ToString();
             }
             else
             {

@@ -221,7 +221,7 @@ public static partial class DataToBusinessModelMapper
 		careConsiderationModel.Id = model.Id;
 		if (model.NoteType is not null)
 		{
-			careConsiderationModel.NoteType = MapToNoteTypeModel(model.NoteType, myRefHandler);
+			careConsiderationModel.NoteType = MapToNoteTypeModel(model.NoteType);
 		}
 		else
 		{
@@ -230,7 +230,7 @@ public static partial class DataToBusinessModelMapper
 
 		if (model.NoteStatus is not null)
 		{
-			careConsiderationModel.NoteStatus = MapToNoteStatusTypeModel(model.NoteStatus, myRefHandler);
+			careConsiderationModel.NoteStatus = MapToNoteStatusTypeModel(model.NoteStatus);
 		}
 		else
 		{

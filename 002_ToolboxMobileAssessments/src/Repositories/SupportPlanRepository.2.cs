@@ -265,12 +265,12 @@ public partial class SupportPlanRepository
 
         switch (model.RecommendationType)
         {
-            case RecommendationTypeModel.General:
+            case RecommendationTypeModel.GeneralRecommendation:
                 goalsAndRecommendations.GeneralRecommendations ??= [];
                 SaveRecommendation(goalsAndRecommendations.GeneralRecommendations, model);
                 break;
 
-            case RecommendationTypeModel.Service:
+            case RecommendationTypeModel.ServiceRecommendation:
                 goalsAndRecommendations.ServiceRecommendations ??= [];
                 // The urgent flag is copied from the referral at save time and is not refreshed
                 // later if the referral's state changes.
@@ -296,7 +296,7 @@ public partial class SupportPlanRepository
                 SaveRecommendation(goalsAndRecommendations.OtherRecommendations, model);
                 break;
 
-            case RecommendationTypeModel.LivingArrangements:
+            case RecommendationTypeModel.LivingArrangement:
                 goalsAndRecommendations.LivingArrangements = model;
                 break;
 
@@ -307,7 +307,7 @@ public partial class SupportPlanRepository
             // Returns before any database write, so an unhandled type leaves the referral unsaved
             // even when dbSave is true.
             default:
-                logger.Warn("Unhandled recommendation type: cannot add to support plan", TAG: nameof(SaveRecommendation));
+                logger.Warn("Unhandled recommendation type: cannot add to support plan", memberName: nameof(SaveRecommendation));
                 return false;
         }
 
@@ -332,7 +332,7 @@ public partial class SupportPlanRepository
         // Guarded first because the recommendation below is seeded from serviceItems[0].
         if(serviceItems == null || serviceItems.Count == 0)
         {
-            logger.Error("No service items selected when consolidating recommendations", TAG: $"{nameof(ConsolidateGroupedRecommendations)}()");
+            logger.Error("No service items selected when consolidating recommendations", memberName: $"{nameof(ConsolidateGroupedRecommendations)}()");
             return false;
         }
 
@@ -363,7 +363,7 @@ public partial class SupportPlanRepository
         }
         catch(Exception ex)
         {
-            logger.Error($"Exception occurred when trying to update a recommendation to the grouped recommendation: {ex.Message}", TAG: nameof(ConsolidateGroupedRecommendations));
+            logger.Error($"Exception occurred when trying to update a recommendation to the grouped recommendation: {ex.Message}", memberName: nameof(ConsolidateGroupedRecommendations));
             return false;
         }
         return true;
@@ -381,7 +381,7 @@ public partial class SupportPlanRepository
             GoalsAndRecommendationsId   = goals.Id,
             RecommendedClassificationId = classification.Id,
             RecommendedClassification   = classification,
-            RecommendationType          = RecommendationTypeModel.Service,
+            RecommendationType          = RecommendationTypeModel.ServiceRecommendation,
             ServiceType                 = item.ServiceTypeName,
             ServiceTypeId               = item.ServiceTypeId,
             ActionCode                  = "Add",
@@ -457,12 +457,12 @@ public partial class SupportPlanRepository
 
         switch (model.RecommendationType)
         {
-            case RecommendationTypeModel.General:
+            case RecommendationTypeModel.GeneralRecommendation:
                 // A list that was never created is passed through as null to the removal helper.
                 RemoveRecommendation(goalsAndRecommendations.GeneralRecommendations, model);
                 break;
 
-            case RecommendationTypeModel.Service:
+            case RecommendationTypeModel.ServiceRecommendation:
                 RemoveRecommendation(goalsAndRecommendations.ServiceRecommendations, model);
                 break;
 
@@ -483,7 +483,7 @@ public partial class SupportPlanRepository
                 RemoveRecommendation(goalsAndRecommendations.OtherRecommendations, model);
                 break;
 
-            case RecommendationTypeModel.LivingArrangements:
+            case RecommendationTypeModel.LivingArrangement:
                 goalsAndRecommendations.LivingArrangements = null;
                 break;
 
@@ -492,7 +492,7 @@ public partial class SupportPlanRepository
                 break;
 
             default:
-                logger.Warn("Unhandled recommendation type: cannot add to support plan", TAG: nameof(RemoveRecommendation));
+                logger.Warn("Unhandled recommendation type: cannot add to support plan", memberName: nameof(RemoveRecommendation));
                 return false;
         }
 

@@ -100,9 +100,9 @@ namespace Toolbox.Mobile.Assessments.Repositories
                         var currentClassification = referral.Assessment.SupportPlan.GetRecommendedClassification(
                             new List<ClassificationCategoryTypeModel?> { 
                                 ClassificationCategoryTypeModel.MedicalEquipment, 
-                                ClassificationCategoryTypeModel.HelpAtHome, 
-                                ClassificationCategoryTypeModel.RCP, 
-                                ClassificationCategoryTypeModel.EndOfLife, 
+                                ClassificationCategoryTypeModel.SaHClass, 
+                                ClassificationCategoryTypeModel.SaHRCP, 
+                                ClassificationCategoryTypeModel.SaHEOL, 
                                 null 
                             });
                         // Clears existing recommendations only when the plan's current
@@ -142,7 +142,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
 
                 // prepopulate the initial recommendations with clinical's recommended classifications
                 var recommendedHelpAtHome = referral.Assessment.SupportPlan.GetRecommendedClassification(
-                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.HelpAtHome, ClassificationCategoryTypeModel.RCP, ClassificationCategoryTypeModel.EndOfLife, null })
+                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.SaHClass, ClassificationCategoryTypeModel.SaHRCP, ClassificationCategoryTypeModel.SaHEOL, null })
                     ?? classification;
                 // Falls back to the current classification when the plan has no HelpAtHome, RCP,
                 // EndOfLife or uncategorised entry. Existing data is cleared only when that
@@ -163,7 +163,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                 // id, including the one just saved. That alone is enough to trigger the auto-add.
                 bool supportPlanHasMatch = referral.Assessment.SupportPlan?.RecommendedClassifications?.Any(x => x.AssessmentId == referral.Assessment.ServerAssessmentId) ?? false;
                 var shab = referral.Assessment.SupportPlan.GetRecommendedClassification(
-                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.HomeModifications, null },
+                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.HM, null },
                     referral.Assessment.AssessmentId, false, true);
                 // Auto-adds HM Medium when this assessment already has a classification on the
                 // plan, when none is found, or when the found one is approved or draft but not
@@ -178,7 +178,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     var classificationHAH = new RecommendedClassificationModel
                     {
                         AssessmentId = referral.Assessment.ServerAssessmentId,
-                        Category = ClassificationCategoryTypeModel.HomeModifications,
+                        Category = ClassificationCategoryTypeModel.HM,
                         ClassificationType = ClassificationClassTypeModel.Recommended,
                         Classification = "HM Medium",
                         Outcome = ClassificationOutcomeTypeModel.Submitted,
@@ -191,7 +191,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     // Id/Name pairs, and locking is off so the generated recommendations stay
                     // editable.
                     await ConsolidateGroupedRecommendations(lovsManager, referral, classificationHAH, "HM Medium",
-                        ClassificationCategoryTypeModel.AssistiveTechnology, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
+                        ClassificationCategoryTypeModel.AT, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
                         serviceTypeModels.Select(x => new ServiceTypeModel { Id = x.ServiceTypeId, Name = x.ServiceTypeName }).ToList(), enableLocking: false);
                     recommendationGroupId = null;
                 }
@@ -205,7 +205,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                 // leaves behind.
                 bool supportPlanMatch = referral.Assessment.SupportPlan?.RecommendedClassifications?.Any(x => x.AssessmentId == referral.Assessment.ServerAssessmentId) ?? false;
                 var matchRcp = referral.Assessment.SupportPlan.GetRecommendedClassification(
-                new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.AssistiveTechnology, null },
+                new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.AT, null },
                 referral.Assessment.AssessmentId, false, true);
 
                 // Unlike the HM branch above, an approved AT classification does not trigger a
@@ -222,7 +222,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     var classificationAT = new RecommendedClassificationModel
                     {
                         AssessmentId = referral.Assessment.ServerAssessmentId,
-                        Category = ClassificationCategoryTypeModel.AssistiveTechnology,
+                        Category = ClassificationCategoryTypeModel.AT,
                         ClassificationType = ClassificationClassTypeModel.Recommended,
                         Classification = "AT Medium",
                         Outcome = ClassificationOutcomeTypeModel.Submitted,
@@ -232,7 +232,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                         classificationAT, lovs, "Help at Home", string.Empty, "Assistive technology", "SAH");
                     await ConsolidateGroupedRecommendations(
                         lovsManager, referral, classificationAT, "AT Medium",
-                        ClassificationCategoryTypeModel.AssistiveTechnology, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
+                        ClassificationCategoryTypeModel.AT, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
                         [.. serviceTypeModels.Select(x => new ServiceTypeModel { Id = x.ServiceTypeId, Name = x.ServiceTypeName })], enableLocking: false);
                     recommendationGroupId = null;
                 }

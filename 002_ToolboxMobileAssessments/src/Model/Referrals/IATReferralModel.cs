@@ -322,7 +322,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
                                             ? "Home Support Assessment"
                                             : "Comprehensive Assessment",
                         Priority = PriorityModelMapper.ToDescriptionString((PriorityModel)Priority),
-                        AssessmentSetting = string.IsNullOrWhiteSpace(AssessmentSetting) ? AssessmentSettingTypeModelMapper.ToDescriptionString(AssessmentSettingTypeModel.HomeOrOfficeBased) : AssessmentSetting
+                        AssessmentSetting = string.IsNullOrWhiteSpace(AssessmentSetting) ? AssessmentSettingTypeModelMapper.ToDescriptionString(AssessmentSettingTypeModel.NonHospital) : AssessmentSetting
                     };
 
                     GetStartDateValues(result);

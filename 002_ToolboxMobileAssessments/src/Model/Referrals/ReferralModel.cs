@@ -32,7 +32,7 @@ public class ReferralModel : Business.Definitions.Model.Referrals.ReferralModel
     public override bool IsQualityAssurance(UserModel user)
     {
         // QA subtypes count as quality assurance even when the user is the assigned assessor.
-        if (Assessment is not null && Assessment.AssessmentSubtype is AssessmentSubtypeModel.QADiscussion or AssessmentSubtypeModel.QANoDiscussion)
+        if (Assessment is not null && Assessment.AssessmentSubtype is AssessmentSubtypeModel.QualityAssurance or AssessmentSubtypeModel.DepartmentalQualityAssurance)
         {
             return true;
         }
