@@ -33,7 +33,7 @@ public static partial class ReferralModelExtensions
 
             if (answer != null)
             {
-                var careType = answer.AnswerValue.GetCareTypeFromAnswer();
+                var careType = AnswerExtensions.GetCareTypeFromAnswer(answer.AnswerValue);
 
                 // CareType and AssessmentType are updated together, only when the answer maps to a
                 // care type. An unmapped answer leaves both at their previous values.

@@ -211,7 +211,7 @@ public partial class SupportPlanRepository
         // Transitioned HCP recommendations get an empty service list, so nothing is prepopulated
         // from the SAH home-support list of values.
         var allLovServices = recommendedClassification.IsTransitionedHCP
-            ? new List<ServiceTypeModel>()
+            ? new List<Toolbox.Mobile.Business.Model.ServiceTypeModel>()
             : lovsModel
                 ?.ServiceTypes?.Where(s => s.Program == "SAH" && s.ServiceGroup == "Home support").ToList();
 

@@ -54,7 +54,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
         /// </summary>
         public bool IsClinicalSupervisorRequired(Business.Definitions.Model.UserModel user)
         {
-            if (user.ClinicalStatus == ClinicalStatus.TraineeAssessor && Assessment?.AssessmentVersionId >= 10.1d && State == ReferralStateModel.New)
+            if (user.IsTraineeAssessor && Assessment?.AssessmentVersionId >= 10.1d && State == ReferralStateModel.New)
             {
                 // if it is a form in continuation, clinical declaration should not be required
                 return !IsSupportPlanReview && Assessment?.Status == EpisodeAssessmentStatusTypeModel.Active;
