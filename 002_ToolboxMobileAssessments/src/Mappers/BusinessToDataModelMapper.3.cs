@@ -124,7 +124,7 @@ namespace Toolbox.Mobile.Assessments.Mappers
 
         [GeneratedCode("Riok.Mapperly", "4.3.1.0")]
         [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull("model")]
-        public static global::Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations.WaitlistInfoDataModel ToWaitlistInfoDataModel(this global::Toolbox.Mobile.Assessments.Model.SupportPlan.WaitlistInfoModel model, [global::System.Diagnostics.CodeAnalysis.DisallowNull, global::Riok.Mapperly.Abstractions.ReferenceHandler] global::Riok.Mapperly.Abstractions.ReferenceHandling.IReferenceHandler handler)
+        public static global::Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations.WaitlistInfoDataModel ToWaitlistInfoDataModel(this global::Toolbox.Mobile.Assessments.Model.SupportPlan.WaitlistInfoModel model, [global::System.Diagnostics.CodeAnalysis.DisallowNull, global::Riok.Mapperly.Abstractions.ReferenceHandling.ReferenceHandler] global::Riok.Mapperly.Abstractions.ReferenceHandling.IReferenceHandler handler)
         {
             if (model == null)
             {
