@@ -260,8 +260,8 @@ public static partial class ReferralModelExtensions
         // Branches are tested in order and the first match wins. Transfer states therefore beat
         // assessment status, AuthorisedComplete beats Complete, and a completed referral that was
         // later cancelled still lands in a Complete category. Anything that matches no branch
-        // stays None.
-        var category = IATReferralCategoryModel.None;
+        // stays NA.
+        var category = IATReferralCategoryModel.NA;
 
         if (referralModel != null)
         {
@@ -315,7 +315,7 @@ public static partial class ReferralModelExtensions
                 }
                 else if (_commonInProgressStates.Contains(referralModel.State) && referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.InProgress)
                 {
-                    category = IATReferralCategoryModel.AssessmentInProgress;
+                    category = IATReferralCategoryModel.InProgress;
                 }
                 else if (_commonInProgressStates.Contains(referralModel.State) && referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.Submitted)
                 {
@@ -341,11 +341,11 @@ public static partial class ReferralModelExtensions
             {
                 if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.New)
                 {
-                    category = IATReferralCategoryModel.ReviewInProgress;
+                    category = IATReferralCategoryModel.SPRInProgress;
                 }
                 else if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.Assigned)
                 {
-                    category = IATReferralCategoryModel.ReviewAllocated;
+                    category = IATReferralCategoryModel.SPRNotStarted;
                 }
             }
         }

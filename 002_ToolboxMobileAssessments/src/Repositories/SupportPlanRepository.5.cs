@@ -32,8 +32,8 @@ public partial class SupportPlanRepository
 
         var supportPlan = referral.Assessment.SupportPlan;
 
-        if (status == SupportPlanUploadStatusTypeModel.Processing ||
-            status == SupportPlanUploadStatusTypeModel.Queued)
+        if (status == SupportPlanUploadStatusTypeModel.PreviousUploadInProgress ||
+            status == SupportPlanUploadStatusTypeModel.PreviousUploadInIdle)
         {
             Logger.Info(
                 $"{nameof(CheckIfSuccessfullyUploaded)} ({referral.ClientId}): Not finished uploadRequestId: {uploadRequestId}");
@@ -56,14 +56,14 @@ public partial class SupportPlanRepository
             return (false, true);
         }
 
-        if (status == SupportPlanUploadStatusTypeModel.Succeeded ||
-            status == SupportPlanUploadStatusTypeModel.Failed)
+        if (status == SupportPlanUploadStatusTypeModel.Success ||
+            status == SupportPlanUploadStatusTypeModel.FailedValidation)
         {
             // Server identifiers are refreshed for both Failed and Succeeded before any error
             // handling, so even a failed upload keeps the ids the server assigned.
             await CheckForUpdatedServerIds(supportPlanStatus?.Model, referral);
 
-            if (status == SupportPlanUploadStatusTypeModel.Succeeded)
+            if (status == SupportPlanUploadStatusTypeModel.Success)
             {
                 supportPlan.ClearDirty();
             }
@@ -85,7 +85,7 @@ public partial class SupportPlanRepository
 
             // With no messages, a failed upload is recorded as an error only when the referral has
             // a client; otherwise it falls through and is reported as success.
-            if (status == SupportPlanUploadStatusTypeModel.Failed && referral.Client != null)
+            if (status == SupportPlanUploadStatusTypeModel.FailedValidation && referral.Client != null)
             {
                 referral.SyncErrors.Add(
                     $"There are problems contained in this Support Plan preventing successful processing. Please address the Support Plan issues below and try again (Process ID {uploadRequestId}).{Environment.NewLine}Please note that the rest of the Support Plan will have successfully saved to the Assessor Portal, you can verify the the successfully saved information there.");
