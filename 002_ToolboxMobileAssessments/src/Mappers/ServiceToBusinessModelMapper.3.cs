@@ -24,4 +24,6 @@ public static partial class ServiceToBusinessModelMapper
 
     [MapValue(nameof(SupportPlanReviewModel.IsLoading), false)]
     public static partial SupportPlanReviewModel ToSupportPlanReviewModel(SupportPlanReviewServiceModel model);
+
+    public static partial OtherPersonModel ToOtherPersonModel(OtherPersonServiceModel model);
 }
