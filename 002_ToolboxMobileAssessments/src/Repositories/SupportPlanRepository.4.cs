@@ -115,7 +115,7 @@ public partial class SupportPlanRepository
                 // whose category has no local counterpart are ignored.
                 var localRecommendedClassifications = referral!.Assessment!.SupportPlan!.RecommendedClassifications;
                 recommendedClassifications = recommendedClassifications.Where(r =>
-                    localRecommendedClassifications.Exists(lr => lr.Category == r.Category) == true).ToList();
+                    localRecommendedClassifications.Exists(lr => lr.Category == ClassificationCategoryTypeModelMapper.FromDescriptionString(r.Category)) == true).ToList();
                 //Find Local Recommended Classifications with empty Id
                 var localUnMatchedRecommendedClassifications = localRecommendedClassifications
                     .Where(lrc => string.IsNullOrEmpty(lrc.Id)).ToList();
