@@ -38,7 +38,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
             // The lookup tries this assessment's classification first and otherwise falls back to
             // one with no assessment id. The guard below only acts when the match belongs to this
             // assessment and the delegate has not yet approved or rejected it.
-            int? currentAssessmentId = referral.Assessment.ServerAssessmentId;
+            string? currentAssessmentId = referral.Assessment.ServerAssessmentId;
 
             // fetch current classification on the support plan (initial support plan data, prior to the delegate completing the support plan)
             RecommendedClassificationModel classification = referral.GetSAHClassification(currentAssessmentId, true)

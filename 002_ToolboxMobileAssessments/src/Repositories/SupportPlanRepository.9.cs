@@ -46,9 +46,9 @@ namespace Toolbox.Mobile.Assessments.Repositories
                         areaOfConcern?.Goals.Remove(goal);
                     }
 
-                    // Only recommendations returned with filterByCustomGoals set are checked for
+                    // Every recommendation, classified or not, is checked for
                     // links to the removed goals.
-                    List<RecommendationModel> recommendationModels = goalsAndRecommendationsModel.GetCombinedRecommendationsForBusinessModel(filterByCustomGoals: true);
+                    List<RecommendationModel> recommendationModels = goalsAndRecommendationsModel.GetCombinedRecommendationsForBusinessModel(true);
 
                     // Remove associated recommendation records
                     if (recommendationModels.Count > 0)
@@ -56,16 +56,16 @@ namespace Toolbox.Mobile.Assessments.Repositories
                         // This sequence is lazy, so it is re-evaluated for every recommendation;
                         // goals are matched by ID here, not by reference as in the area-of-concern
                         // lookup.
-                        IEnumerable<string> goalIdsToRemove = goalsToRemove.Select(goal => goal.ID);
+                        IEnumerable<string> goalIdsToRemove = goalsToRemove.Select(goal => goal.Id);
 
                         foreach (RecommendationModel recommendationModel in recommendationModels.Where(
                             recommendationModel => recommendationModel.AssociatedGoals.Any(
-                                recommendationsGoalModel => goalIdsToRemove.Contains(recommendationsGoalModel.ID))))
+                                recommendationsGoalModel => goalIdsToRemove.Contains(recommendationsGoalModel.Id))))
                         {
                             // ToList materializes the kept goals before ReplaceRange rewrites the
                             // collection the filter is reading from.
                             recommendationModel.AssociatedGoals.ReplaceRange(recommendationModel.AssociatedGoals.Where(
-                                recommendationGoalModel => !goalIdsToRemove.Contains(recommendationGoalModel.ID)).ToList());
+                                recommendationGoalModel => !goalIdsToRemove.Contains(recommendationGoalModel.Id)).ToList());
 
                             anyChanges = true;
                         }
