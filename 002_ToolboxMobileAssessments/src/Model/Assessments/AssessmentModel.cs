@@ -86,6 +86,37 @@ public class AssessmentModel : Business.Definitions.Model.Assessments.Assessment
         return assessmentValidator?.Any(linq, Answers ?? new()) ?? false;
     }
 
+    /// <summary>
+    /// Checks the answer against its question's Validation rule (a LINQ string run by the
+    /// validator): a rule that does not hold puts the question's ValidationText into
+    /// FailedValidations, a rule that holds takes it out. Answers whose question has no rule are
+    /// left alone unless force is set, which clears any earlier failure of the question.
+    /// </summary>
+    public void Validate(AnswerModel answer, IAssessmentValidator? assessmentValidator, bool force = false)
+    {
+        var question = answer?.Question;
+        if (question == null)
+        {
+            return;
+        }
+
+        var validationName = question.QuestionTitle;
+        var hasRule = !string.IsNullOrWhiteSpace(question.Validation);
+        if (!hasRule && !force)
+        {
+            return;
+        }
+
+        var existing = FailedValidations.Where(v => v.ValidationName == validationName).ToList();
+        FailedValidations.RemoveRange(existing);
+
+        var validator = assessmentValidator ?? AssessmentValidator;
+        if (hasRule && validator != null && !validator.Any(question.Validation, Answers ?? new()))
+        {
+            FailedValidations.Add(new ValidationModel { ValidationName = validationName, Message = question.ValidationText });
+        }
+    }
+
     /// <summary>Creates the validator for this assessment's type and versions.</summary>
     public void PostInstanceSetup(AssessmentRepository assessmentRepository, IPubSubService pubSubService, IAssessmentValidatorFactory assessmentValidatorFactory)
     {
