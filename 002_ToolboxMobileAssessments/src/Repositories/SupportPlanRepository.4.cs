@@ -176,7 +176,7 @@ public partial class SupportPlanRepository
 
                                 var classificationFromServer =
                                     recommendedClassifications.FirstOrDefault(r =>
-                                        r.Category == SupportPlanCategoryTypeModel.MainSah.GetDescriptionString());
+                                        r.Category == ClassificationCategoryTypeModel.SaHClass.ToDescriptionString());
                                 if (classificationFromServer is not null)
                                 {
                                     var localClassificationId = unmatchedRecommendedClassification.Id;
