@@ -66,7 +66,27 @@ namespace Toolbox.Mobile.Assessments.Model.EnumTypes
         /// For when an assessors submit a assessment using someone else ordering rule.
         /// </summary>
         [Description("NotSet")]
-        NotSet
+        NotSet,
+        /// <summary>
+        /// Discharge Planned (read by 002)
+        /// </summary>
+        [Description("Discharge Planned")]
+        DischargePlanned,
+        /// <summary>
+        /// Reassessment (read by 002)
+        /// </summary>
+        [Description("Reassessment")]
+        Reassessment,
+        /// <summary>
+        /// Reassessment Carer (read by 002)
+        /// </summary>
+        [Description("Reassessment Carer")]
+        ReassessmentCarer,
+        /// <summary>
+        /// Support Plan (read by 002)
+        /// </summary>
+        [Description("Support Plan")]
+        SupportPlan,
     }
 
 
@@ -121,7 +141,12 @@ namespace Toolbox.Mobile.Assessments.Model.EnumTypes
         /// End Of Life pathway - Support Plan Review, referred to as Support plan Review in UI
         /// </summary>
         [Description("Support Plan Review")]
-        SupportPlanReview
+        SupportPlanReview,
+        /// <summary>
+        /// Yes (read by 002)
+        /// </summary>
+        [Description("Yes")]
+        Yes,
     }
 
 
@@ -234,7 +259,82 @@ namespace Toolbox.Mobile.Assessments.Model.EnumTypes
         SupportPlanReview = 16,
 
         [Description("Not Started")]
-        NotStarted = 17
+        NotStarted = 17,
+        /// <summary>
+        /// Active (read by 002)
+        /// </summary>
+        [Description("Active")]
+        Active,
+        /// <summary>
+        /// Approved (read by 002)
+        /// </summary>
+        [Description("Approved")]
+        Approved,
+        /// <summary>
+        /// Archived (read by 002)
+        /// </summary>
+        [Description("Archived")]
+        Archived,
+        /// <summary>
+        /// Authorisation Returned (read by 002)
+        /// </summary>
+        [Description("Authorisation Returned")]
+        AuthorisationReturned,
+        /// <summary>
+        /// Authorised Complete (read by 002)
+        /// </summary>
+        [Description("Authorised Complete")]
+        AuthorisedComplete,
+        /// <summary>
+        /// Draft (read by 002)
+        /// </summary>
+        [Description("Draft")]
+        Draft,
+        /// <summary>
+        /// Not Accepted (read by 002)
+        /// </summary>
+        [Description("Not Accepted")]
+        NotAccepted,
+        /// <summary>
+        /// Not Proceeding (read by 002)
+        /// </summary>
+        [Description("Not Proceeding")]
+        NotProceeding,
+        /// <summary>
+        /// Not Proceeding Summary (read by 002)
+        /// </summary>
+        [Description("Not Proceeding Summary")]
+        NotProceedingSummary,
+        /// <summary>
+        /// Pending Authorisation (read by 002)
+        /// </summary>
+        [Description("Pending Authorisation")]
+        PendingAuthorisation,
+        /// <summary>
+        /// Pre Submit Validated (read by 002)
+        /// </summary>
+        [Description("Pre Submit Validated")]
+        PreSubmitValidated,
+        /// <summary>
+        /// Request More Information (read by 002)
+        /// </summary>
+        [Description("Request More Information")]
+        RequestMoreInformation,
+        /// <summary>
+        /// Request More Information IAT (read by 002)
+        /// </summary>
+        [Description("Request More Information IAT")]
+        RequestMoreInformationIAT,
+        /// <summary>
+        /// Submitted (read by 002)
+        /// </summary>
+        [Description("Submitted")]
+        Submitted,
+        /// <summary>
+        /// Updated (read by 002)
+        /// </summary>
+        [Description("Updated")]
+        Updated,
     }
 
 
@@ -530,6 +630,31 @@ namespace Toolbox.Mobile.Assessments.Model.EnumTypes
         /// </summary>
         [Description("No Change to Existing Care Approvals")]
         NoChangeToExistingCareApprovalRecommendation = 9,
+        /// <summary>
+        /// Carer (read by 002)
+        /// </summary>
+        [Description("Carer")]
+        Carer,
+        /// <summary>
+        /// Client Care (read by 002)
+        /// </summary>
+        [Description("Client Care")]
+        ClientCare,
+        /// <summary>
+        /// Dependant (read by 002)
+        /// </summary>
+        [Description("Dependant")]
+        Dependant,
+        /// <summary>
+        /// External Referrals (read by 002)
+        /// </summary>
+        [Description("External Referrals")]
+        ExternalReferrals,
+        /// <summary>
+        /// Provider Referrals (read by 002)
+        /// </summary>
+        [Description("Provider Referrals")]
+        ProviderReferrals,
     }
 
 
@@ -577,7 +702,92 @@ namespace Toolbox.Mobile.Assessments.Model.EnumTypes
         /// The requested object can not be found.
         /// </summary>
         [Description("Failed")]
-        NotFound = 5
+        NotFound = 5,
+        /// <summary>
+        /// Backup Completed (read by 002)
+        /// </summary>
+        [Description("Backup Completed")]
+        BackupCompleted,
+        /// <summary>
+        /// Backup Requested (read by 002)
+        /// </summary>
+        [Description("Backup Requested")]
+        BackupRequested,
+        /// <summary>
+        /// Completed (read by 002)
+        /// </summary>
+        [Description("Completed")]
+        Completed,
+        /// <summary>
+        /// Contact Sent (read by 002)
+        /// </summary>
+        [Description("Contact Sent")]
+        ContactSent,
+        /// <summary>
+        /// Invalid (read by 002)
+        /// </summary>
+        [Description("Invalid")]
+        Invalid,
+        /// <summary>
+        /// Primary Incomplete (read by 002)
+        /// </summary>
+        [Description("Primary Incomplete")]
+        PrimaryIncomplete,
+        /// <summary>
+        /// Rejected (read by 002)
+        /// </summary>
+        [Description("Rejected")]
+        Rejected,
+        /// <summary>
+        /// Returned (read by 002)
+        /// </summary>
+        [Description("Returned")]
+        Returned,
+        /// <summary>
+        /// Returned Approve (read by 002)
+        /// </summary>
+        [Description("Returned Approve")]
+        ReturnedApprove,
+        /// <summary>
+        /// Returned Approve Backup (read by 002)
+        /// </summary>
+        [Description("Returned Approve Backup")]
+        ReturnedApproveBackup,
+        /// <summary>
+        /// Review Timed Out (read by 002)
+        /// </summary>
+        [Description("Review Timed Out")]
+        ReviewTimedOut,
+        /// <summary>
+        /// Reviewing Backup (read by 002)
+        /// </summary>
+        [Description("Reviewing Backup")]
+        ReviewingBackup,
+        /// <summary>
+        /// Reviewing Support Plan (read by 002)
+        /// </summary>
+        [Description("Reviewing Support Plan")]
+        ReviewingSupportPlan,
+        /// <summary>
+        /// Upload Failed (read by 002)
+        /// </summary>
+        [Description("Upload Failed")]
+        UploadFailed,
+        /// <summary>
+        /// Upload Failed Backup (read by 002)
+        /// </summary>
+        [Description("Upload Failed Backup")]
+        UploadFailedBackup,
+        /// <summary>
+        /// Uploading Backup (read by 002)
+        /// </summary>
+        [Description("Uploading Backup")]
+        UploadingBackup,
+        /// <summary>
+        /// Uploading Support Plan (read by 002)
+        /// </summary>
+        [Description("Uploading Support Plan")]
+        UploadingSupportPlan,
 
     }
 

@@ -183,6 +183,51 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
         /// SPR in progress
         /// </summary>
         [Description("SPR in progress")]
-        SPRInProgress = 15
+        SPRInProgress = 15,
+        /// <summary>
+        /// Assessment Auth Returned (read by 002)
+        /// </summary>
+        [Description("Assessment Auth Returned")]
+        AssessmentAuthReturned,
+        /// <summary>
+        /// Assessment Not Required (read by 002)
+        /// </summary>
+        [Description("Assessment Not Required")]
+        AssessmentNotRequired,
+        /// <summary>
+        /// Assessment Pending Authorisation (read by 002)
+        /// </summary>
+        [Description("Assessment Pending Authorisation")]
+        AssessmentPendingAuthorisation,
+        /// <summary>
+        /// Assessment Submitted (read by 002)
+        /// </summary>
+        [Description("Assessment Submitted")]
+        AssessmentSubmitted,
+        /// <summary>
+        /// Complete (read by 002)
+        /// </summary>
+        [Description("Complete")]
+        Complete,
+        /// <summary>
+        /// Complete In Board (read by 002)
+        /// </summary>
+        [Description("Complete In Board")]
+        CompleteInBoard,
+        /// <summary>
+        /// Other In Progress (read by 002)
+        /// </summary>
+        [Description("Other In Progress")]
+        OtherInProgress,
+        /// <summary>
+        /// Transfer Out (read by 002)
+        /// </summary>
+        [Description("Transfer Out")]
+        TransferOut,
+        /// <summary>
+        /// Transferred Out (read by 002)
+        /// </summary>
+        [Description("Transferred Out")]
+        TransferredOut,
     }
 }

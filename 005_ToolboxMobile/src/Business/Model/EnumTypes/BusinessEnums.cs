@@ -136,7 +136,11 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         /// <summary>
         /// Low
         /// </summary>
-        Low = 3
+        Low = 3,
+        /// <summary>
+        /// ROUTINE (read by 002)
+        /// </summary>
+        ROUTINE,
     }
     /// <summary>
     /// Each label holds the full question text rather than a short name, so changing a label
@@ -543,7 +547,182 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         Recalled = 45,
 
         [Description("Reassigned")]
-        Reassigned = 46
+        Reassigned = 46,
+        /// <summary>
+        /// Accepted (read by 002)
+        /// </summary>
+        [Description("Accepted")]
+        Accepted,
+        /// <summary>
+        /// Assessment Not Required (read by 002)
+        /// </summary>
+        [Description("Assessment Not Required")]
+        AssessmentNotRequired,
+        /// <summary>
+        /// Assigned (read by 002)
+        /// </summary>
+        [Description("Assigned")]
+        Assigned,
+        /// <summary>
+        /// Awaiting Deletion (read by 002)
+        /// </summary>
+        [Description("Awaiting Deletion")]
+        AwaitingDeletion,
+        /// <summary>
+        /// Closed (read by 002)
+        /// </summary>
+        [Description("Closed")]
+        Closed,
+        /// <summary>
+        /// Closed With An Error (read by 002)
+        /// </summary>
+        [Description("Closed With An Error")]
+        ClosedWithAnError,
+        /// <summary>
+        /// Current (read by 002)
+        /// </summary>
+        [Description("Current")]
+        Current,
+        /// <summary>
+        /// Current Home Support Not Seeking Services (read by 002)
+        /// </summary>
+        [Description("Current Home Support Not Seeking Services")]
+        CurrentHomeSupportNotSeekingServices,
+        /// <summary>
+        /// Current Support Plan Review (read by 002)
+        /// </summary>
+        [Description("Current Support Plan Review")]
+        CurrentSupportPlanReview,
+        /// <summary>
+        /// Declined (read by 002)
+        /// </summary>
+        [Description("Declined")]
+        Declined,
+        /// <summary>
+        /// Discharge Planned Current (read by 002)
+        /// </summary>
+        [Description("Discharge Planned Current")]
+        DischargePlannedCurrent,
+        /// <summary>
+        /// HCPCurrent (read by 002)
+        /// </summary>
+        [Description("HCPCurrent")]
+        HCPCurrent,
+        /// <summary>
+        /// In Review (read by 002)
+        /// </summary>
+        [Description("In Review")]
+        InReview,
+        /// <summary>
+        /// Incomplete (read by 002)
+        /// </summary>
+        [Description("Incomplete")]
+        Incomplete,
+        /// <summary>
+        /// New (read by 002)
+        /// </summary>
+        [Description("New")]
+        New,
+        /// <summary>
+        /// New With Active Review (read by 002)
+        /// </summary>
+        [Description("New With Active Review")]
+        NewWithActiveReview,
+        /// <summary>
+        /// New With Draft Review (read by 002)
+        /// </summary>
+        [Description("New With Draft Review")]
+        NewWithDraftReview,
+        /// <summary>
+        /// Not Sent To Service (read by 002)
+        /// </summary>
+        [Description("Not Sent To Service")]
+        NotSentToService,
+        /// <summary>
+        /// Open (read by 002)
+        /// </summary>
+        [Description("Open")]
+        Open,
+        /// <summary>
+        /// Ready For Transfer (read by 002)
+        /// </summary>
+        [Description("Ready For Transfer")]
+        ReadyForTransfer,
+        /// <summary>
+        /// Ready To Start (read by 002)
+        /// </summary>
+        [Description("Ready To Start")]
+        ReadyToStart,
+        /// <summary>
+        /// Referral Closed (read by 002)
+        /// </summary>
+        [Description("Referral Closed")]
+        ReferralClosed,
+        /// <summary>
+        /// Referral IATError (read by 002)
+        /// </summary>
+        [Description("Referral IATError")]
+        ReferralIATError,
+        /// <summary>
+        /// Returned To Start (read by 002)
+        /// </summary>
+        [Description("Returned To Start")]
+        ReturnedToStart,
+        /// <summary>
+        /// Returned To Worker (read by 002)
+        /// </summary>
+        [Description("Returned To Worker")]
+        ReturnedToWorker,
+        /// <summary>
+        /// Review Pending (read by 002)
+        /// </summary>
+        [Description("Review Pending")]
+        ReviewPending,
+        /// <summary>
+        /// Reviewed (read by 002)
+        /// </summary>
+        [Description("Reviewed")]
+        Reviewed,
+        /// <summary>
+        /// Sent To Service More Info Requested (read by 002)
+        /// </summary>
+        [Description("Sent To Service More Info Requested")]
+        SentToServiceMoreInfoRequested,
+        /// <summary>
+        /// Sent To Service More Info Requested IAT (read by 002)
+        /// </summary>
+        [Description("Sent To Service More Info Requested IAT")]
+        SentToServiceMoreInfoRequestedIAT,
+        /// <summary>
+        /// Submitted (read by 002)
+        /// </summary>
+        [Description("Submitted")]
+        Submitted,
+        /// <summary>
+        /// Synced Backup (read by 002)
+        /// </summary>
+        [Description("Synced Backup")]
+        SyncedBackup,
+        /// <summary>
+        /// Transferred (read by 002)
+        /// </summary>
+        [Description("Transferred")]
+        Transferred,
+        /// <summary>
+        /// Transferring To Members First (read by 002)
+        /// </summary>
+        [Description("Transferring To Members First")]
+        TransferringToMembersFirst,
+        /// <summary>
+        /// Transitioning Out (read by 002)
+        /// </summary>
+        [Description("Transitioning Out")]
+        TransitioningOut,
+        /// <summary>
+        /// Upcoming (read by 002)
+        /// </summary>
+        [Description("Upcoming")]
+        Upcoming,
     }
 
     /// <summary>
@@ -633,6 +812,21 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         /// </summary>
         [Description("Cancelled")]
         Cancelled,
+        /// <summary>
+        /// Draft (read by 002)
+        /// </summary>
+        [Description("Draft")]
+        Draft,
+        /// <summary>
+        /// Open (read by 002)
+        /// </summary>
+        [Description("Open")]
+        Open,
+        /// <summary>
+        /// Returned To Start (read by 002)
+        /// </summary>
+        [Description("Returned To Start")]
+        ReturnedToStart,
     }
     /// <summary>
     /// PendingAssessment and PendingAllocation both carry the summary "Pending". Only their labels
@@ -1096,7 +1290,12 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         /// Submitted
         /// </summary>
         [Description("Submitted")]
-        Submitted = 4
+        Submitted = 4,
+        /// <summary>
+        /// New (read by 002)
+        /// </summary>
+        [Description("New")]
+        New,
     }
     /// <summary>
     /// AdHoc is 0 and therefore also the default. The AC lines in the summaries are the only
@@ -1177,6 +1376,21 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         /// </summary>
         [Description("Home Modifications")]
         HomeModifications = 2,
+        /// <summary>
+        /// Home (read by 002)
+        /// </summary>
+        [Description("Home")]
+        Home,
+        /// <summary>
+        /// Hospital (read by 002)
+        /// </summary>
+        [Description("Hospital")]
+        Hospital,
+        /// <summary>
+        /// Residential Aged Care (read by 002)
+        /// </summary>
+        [Description("Residential Aged Care")]
+        ResidentialAgedCare,
     }
     /// <summary>
     /// Values are implicit, with Client 0 and ConsentNotGiven 3. Because Client is 0, a default
@@ -1754,6 +1968,16 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         /// Not Required
         /// </summary>
         [Description("Not Required")]
-        NotRequired = 5
+        NotRequired = 5,
+        /// <summary>
+        /// Not Eligible (read by 002)
+        /// </summary>
+        [Description("Not Eligible")]
+        NotEligible,
+        /// <summary>
+        /// Pending (read by 002)
+        /// </summary>
+        [Description("Pending")]
+        Pending,
     }
 }

@@ -55,5 +55,55 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         /// </summary>
         [Description("CHSP")]
         CHSP = 7,
+        /// <summary>
+        /// Commonwealth HCP (read by 002)
+        /// </summary>
+        [Description("Commonwealth HCP")]
+        CommonwealthHCP,
+        /// <summary>
+        /// Eligible (read by 002)
+        /// </summary>
+        [Description("Eligible")]
+        Eligible,
+        /// <summary>
+        /// Hospital Discharge (read by 002)
+        /// </summary>
+        [Description("Hospital Discharge")]
+        HospitalDischarge,
+        /// <summary>
+        /// Medical Equipment (read by 002)
+        /// </summary>
+        [Description("Medical Equipment")]
+        MedicalEquipment,
+        /// <summary>
+        /// NDIS (read by 002)
+        /// </summary>
+        [Description("NDIS")]
+        NDIS,
+        /// <summary>
+        /// NPD (read by 002)
+        /// </summary>
+        [Description("NPD")]
+        NPD,
+        /// <summary>
+        /// Post Placement (read by 002)
+        /// </summary>
+        [Description("Post Placement")]
+        PostPlacement,
+        /// <summary>
+        /// Protective (read by 002)
+        /// </summary>
+        [Description("Protective")]
+        Protective,
+        /// <summary>
+        /// Service (read by 002)
+        /// </summary>
+        [Description("Service")]
+        Service,
+        /// <summary>
+        /// Unknown (read by 002)
+        /// </summary>
+        [Description("Unknown")]
+        Unknown,
     }
 }

@@ -24,5 +24,15 @@ namespace Toolbox.Mobile.Business.Model.EnumTypes
         /// </summary>
         [Description("Not Applicable")]
         NotApplicable = 2,
+        /// <summary>
+        /// No Housing Modification (read by 002)
+        /// </summary>
+        [Description("No Housing Modification")]
+        NoHousingModification,
+        /// <summary>
+        /// Recommended (read by 002)
+        /// </summary>
+        [Description("Recommended")]
+        Recommended,
     }
 }
