@@ -33,7 +33,7 @@ public static partial class ReferralModelExtensions
 
             if (answer != null)
             {
-                var careType = answer.AnswerValue.GetCareTypeFromAnswer();
+                var careType = AnswerExtensions.GetCareTypeFromAnswer(answer.AnswerValue);
 
                 // CareType and AssessmentType are updated together, only when the answer maps to a
                 // care type. An unmapped answer leaves both at their previous values.
@@ -260,8 +260,8 @@ public static partial class ReferralModelExtensions
         // Branches are tested in order and the first match wins. Transfer states therefore beat
         // assessment status, AuthorisedComplete beats Complete, and a completed referral that was
         // later cancelled still lands in a Complete category. Anything that matches no branch
-        // stays None.
-        var category = IATReferralCategoryModel.None;
+        // stays NA.
+        var category = IATReferralCategoryModel.NA;
 
         if (referralModel != null)
         {
@@ -277,7 +277,7 @@ public static partial class ReferralModelExtensions
             {
                 category = IATReferralCategoryModel.CompleteInBoard;
             }
-            else if (referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.Complete)
+            else if (referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.AssessmentComplete)
             {
                 category = IATReferralCategoryModel.Complete;
             }
@@ -291,7 +291,7 @@ public static partial class ReferralModelExtensions
             }
             else if (referralModel.State == ReferralStateModel.ReturnedToStart || referralModel.Status == ReferralStatusModel.ReturnedToStart || referralModel.State == ReferralStateModel.ReturnedToWorker)
             {
-                if (referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AuthorisedComplete && referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.Complete)
+                if (referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AuthorisedComplete && referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AssessmentComplete)
                 {
                     category = IATReferralCategoryModel.OtherInProgress;
                 }
@@ -315,7 +315,7 @@ public static partial class ReferralModelExtensions
                 }
                 else if (_commonInProgressStates.Contains(referralModel.State) && referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.InProgress)
                 {
-                    category = IATReferralCategoryModel.AssessmentInProgress;
+                    category = IATReferralCategoryModel.InProgress;
                 }
                 else if (_commonInProgressStates.Contains(referralModel.State) && referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.Submitted)
                 {
@@ -341,11 +341,11 @@ public static partial class ReferralModelExtensions
             {
                 if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.New)
                 {
-                    category = IATReferralCategoryModel.ReviewInProgress;
+                    category = IATReferralCategoryModel.SPRInProgress;
                 }
-                else if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.Allocated)
+                else if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.Assigned)
                 {
-                    category = IATReferralCategoryModel.ReviewAllocated;
+                    category = IATReferralCategoryModel.SPRNotStarted;
                 }
             }
         }

@@ -54,7 +54,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
         /// </summary>
         public bool IsClinicalSupervisorRequired(Business.Definitions.Model.UserModel user)
         {
-            if (user.ClinicalStatus == ClinicalStatus.TraineeAssessor && Assessment?.AssessmentVersionId >= 10.1d && State == ReferralStateModel.New)
+            if (user.IsTraineeAssessor && Assessment?.AssessmentVersionId >= 10.1d && State == ReferralStateModel.New)
             {
                 // if it is a form in continuation, clinical declaration should not be required
                 return !IsSupportPlanReview && Assessment?.Status == EpisodeAssessmentStatusTypeModel.Active;
@@ -322,7 +322,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
                                             ? "Home Support Assessment"
                                             : "Comprehensive Assessment",
                         Priority = PriorityModelMapper.ToDescriptionString((PriorityModel)Priority),
-                        AssessmentSetting = string.IsNullOrWhiteSpace(AssessmentSetting) ? AssessmentSettingTypeModelMapper.ToDescriptionString(AssessmentSettingTypeModel.HomeOrOfficeBased) : AssessmentSetting
+                        AssessmentSetting = string.IsNullOrWhiteSpace(AssessmentSetting) ? AssessmentSettingTypeModelMapper.ToDescriptionString(AssessmentSettingTypeModel.NonHospital) : AssessmentSetting
                     };
 
                     GetStartDateValues(result);
