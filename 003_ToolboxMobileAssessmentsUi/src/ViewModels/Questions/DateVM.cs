@@ -1,6 +1,5 @@
 using Toolbox.Mobile.Assessments.Model.Questions;
 using Toolbox.Mobile.Assessments.Ui.Factories;
-using Toolbox.Mobile.Assessments.Ui.ViewModels.Commands;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Core.Common;
 using Toolbox.Mobile.Core.Log.Loggers;

@@ -1,5 +1,4 @@
 using Toolbox.Mobile.Assessments.Model.Questions;
-using Toolbox.Mobile.Assessments.Model.Responses;
 using Toolbox.Mobile.Assessments.Ui.Factories;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Services.Interfaces;

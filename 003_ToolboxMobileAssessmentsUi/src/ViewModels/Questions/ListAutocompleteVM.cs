@@ -1,10 +1,8 @@
 using System.Text.Json;
 using Toolbox.Mobile.Assessments.Model.Questions;
-using Toolbox.Mobile.Assessments.Model.Responses;
 using Toolbox.Mobile.Assessments.Ui.Factories;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Core.Log.Loggers;
-using Toolbox.Mobile.Services.ExtensionMethods;
 using Toolbox.Mobile.Services.Interfaces;
 
 namespace Toolbox.Mobile.Assessments.Ui.ViewModels.Questions;

@@ -1,6 +1,5 @@
 using System;
 using Toolbox.Mobile.Assessments.Ui.ViewModels.Questions;
-using Toolbox.Mobile.Services.Message;
 
 namespace Toolbox.Mobile.Assessments.Ui.Views.Questions
 {
