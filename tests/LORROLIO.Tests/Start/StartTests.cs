@@ -23,20 +23,32 @@ public class StartTests
     {
         TestFolder();
         var builder = MauiProgram.CreateBuilder();
-        var ours = builder.Services
+        var descriptors = builder.Services
             .Where(d => !d.ServiceType.ContainsGenericParameters)
-            .Select(d => d.ServiceType)
-            .Where(t => t.Assembly.GetName().Name!.StartsWith("toolbox", StringComparison.OrdinalIgnoreCase) || t.Assembly.GetName().Name!.StartsWith("LORROLIO"))
-            .Distinct().ToList();
+            .Where(d => d.ServiceType.Assembly.GetName().Name!.StartsWith("toolbox", StringComparison.OrdinalIgnoreCase) || d.ServiceType.Assembly.GetName().Name!.StartsWith("LORROLIO"))
+            .ToList();
+        var ours = descriptors.Select(d => d.ServiceType).Distinct().ToList();
         using var app = builder.Build();
+        var isService = app.Services.GetRequiredService<IServiceProviderIsService>();
 
         var failures = new List<string>();
-        foreach (var type in ours)
+        foreach (var d in descriptors)
         {
-            try { app.Services.GetRequiredService(type); }
-            catch (Exception ex) { failures.Add($"{type.Name}: {ex.Message}"); }
+            try
+            {
+                // Transient view models take their model from the caller (Resolver.Resolve<T>(params)); the rest come from the container.
+                var callerArgs = d.Lifetime == ServiceLifetime.Transient && d.ImplementationType != null
+                    ? d.ImplementationType.GetConstructors().MaxBy(c => c.GetParameters().Length)!.GetParameters()
+                        .Where(p => !isService.IsService(p.ParameterType)).Select(p => Activator.CreateInstance(p.ParameterType)!).ToArray()
+                    : [];
+                if (callerArgs.Length > 0)
+                    ActivatorUtilities.CreateInstance(app.Services, d.ImplementationType!, callerArgs);
+                else
+                    app.Services.GetRequiredService(d.ServiceType);
+            }
+            catch (Exception ex) { failures.Add($"{d.ServiceType.Name}: {ex.Message}"); }
         }
-        Assert.Empty(failures);
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
         Assert.Contains(typeof(GCManager), ours);
         Assert.Contains(typeof(IHardwareService), ours);
         Assert.NotNull(app.Services.GetRequiredService<IConfiguration>().GetRequiredSection("AnalyticsConfig").Get<AnalyticsConfig>()!.RollbarConfig);
