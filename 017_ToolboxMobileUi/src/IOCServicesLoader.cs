@@ -16,6 +16,7 @@ namespace Toolbox.Mobile.Ui
             builder.AddSingleton<ISecureStorageService, SecureStorageService>();
             builder.AddSingleton<ISettingService, SettingService>();
             builder.AddSingleton<IStorageService, StorageService>();
+            builder.AddSingleton<IEncryptionService, EncryptionService>();
             builder.AddSingleton<IPersistenceService, PersistenceService>();
             builder.AddSingleton<IPubSubService, WeakReferencePubSubService>();
             builder.AddSingleton<INavigationService, NavigationService>();

@@ -22,6 +22,7 @@ public class IOCServicesLoaderTests
             [typeof(ISecureStorageService)] = typeof(SecureStorageService),
             [typeof(IStorageService)] = typeof(StorageService),
             [typeof(IPersistenceService)] = typeof(PersistenceService),
+            [typeof(IEncryptionService)] = typeof(EncryptionService),
             [typeof(IPubSubService)] = typeof(WeakReferencePubSubService),
             [typeof(INavigationService)] = typeof(NavigationService),
             [typeof(IMessageService)] = typeof(MessageService),
