@@ -14,9 +14,9 @@ namespace Toolbox.Mobile.Ui
         public static void Load(IServiceCollection builder)
         {
             builder.AddSingleton<ISecureStorageService, SecureStorageService>();
-            builder.AddSingleton<IEncryptionService, EncryptionService>();
             builder.AddSingleton<ISettingService, SettingService>();
             builder.AddSingleton<IStorageService, StorageService>();
+            builder.AddSingleton<IEncryptionService, EncryptionService>();
             builder.AddSingleton<IPersistenceService, PersistenceService>();
             builder.AddSingleton<IPubSubService, WeakReferencePubSubService>();
             builder.AddSingleton<INavigationService, NavigationService>();

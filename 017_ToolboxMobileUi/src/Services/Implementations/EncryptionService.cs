@@ -2,110 +2,114 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
+using Microsoft.Maui.Storage;
+using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Ui.Services.Interfaces;
 
-namespace Toolbox.Mobile.Ui.Services.Implementations;
-
-/// <summary>
-/// Files kept encrypted in the app's storage (AES, with this installation's key from secure storage),
-/// and the string encryption the diagnostics use: EncryptString seals text with the given AES and HMAC
-/// keys and names them in the result; DecryptString opens a base64 IV+AES text sealed with a key phrase.
-/// </summary>
-public class EncryptionService(IStorageService storageService) : IEncryptionService
+namespace Toolbox.Mobile.Ui.Services.Implementations
 {
-    private const string FileKeyName = "encryptionServiceFileKey";
-    private readonly SemaphoreSlim _keyLock = new(1, 1);
-    private byte[]? _fileKey;
-
-    public async Task Serialise<T>(JsonSerializerContext ctx, string filename, T data) where T : class
+    /// <summary>
+    /// Encrypted files and strings. Files are AES-encrypted with a per-installation key kept in the
+    /// device's secure store and cached in the EncryptionManager's key store; with
+    /// EncryptionManager.IsEncrypted off they are stored plain. Text is AES-CBC with an HMAC-SHA256
+    /// over IV and cipher text, written as base64(IV | cipher text | MAC).
+    /// </summary>
+    public class EncryptionService(EncryptionManager encryptionManager, IStorageService storageService) : IEncryptionService
     {
-        var json = JsonSerializer.SerializeToUtf8Bytes(data, typeof(T), ctx);
-        storageService.Save(filename, Encrypt(json, await FileKey()));
-    }
+        const string FileKeyName = "fileEncryptionKey";
 
-    public async Task<T> Deserialise<T>(JsonSerializerContext ctx, string filename) where T : class
-    {
-        var bytes = await ReadFile(filename);
-        return bytes == null ? null : (T)JsonSerializer.Deserialize(bytes, typeof(T), ctx);
-    }
+        public async Task Serialise<T>(JsonSerializerContext ctx, string filename, T data) where T : class =>
+            storageService.Save(filename, await Encrypt(JsonSerializer.SerializeToUtf8Bytes(data, typeof(T), ctx)));
 
-    public async Task Load(string filename, Action<Stream> streamCallback)
-    {
-        var bytes = await ReadFile(filename);
-        using var stream = new MemoryStream(bytes ?? []);
-        streamCallback(stream);
-    }
-
-    public async Task<bool> Save(string filename, Stream stream)
-    {
-        using var buffer = new MemoryStream();
-        await stream.CopyToAsync(buffer);
-        return storageService.Save(filename, Encrypt(buffer.ToArray(), await FileKey()));
-    }
-
-    public Task<string> EncryptString(string plainText, string algorithmKeyName, byte[] algorithmKey, string hmacKeyName, byte[] hmacKey)
-    {
-        var sealedData = Encrypt(Encoding.UTF8.GetBytes(plainText ?? string.Empty), algorithmKey);
-        var mac = HMACSHA256.HashData(hmacKey, sealedData);
-        return Task.FromResult(JsonSerializer.Serialize(new Dictionary<string, string>
+        public async Task<T> Deserialise<T>(JsonSerializerContext ctx, string filename) where T : class
         {
-            { "algorithmKey", algorithmKeyName },
-            { "hmacKey", hmacKeyName },
-            { "data", Convert.ToBase64String(sealedData) },
-            { "hmac", Convert.ToBase64String(mac) }
-        }));
-    }
+            var bytes = await Read(filename);
+            return bytes == null ? null : JsonSerializer.Deserialize(bytes, typeof(T), ctx) as T;
+        }
 
-    public string DecryptString(string cipherText, string key)
-    {
-        if (string.IsNullOrEmpty(cipherText))
-            return cipherText;
-        return Encoding.UTF8.GetString(Decrypt(Convert.FromBase64String(cipherText), SHA256.HashData(Encoding.UTF8.GetBytes(key))));
-    }
-
-    public byte[] ToBase64bytes(string base64) => string.IsNullOrEmpty(base64) ? [] : Convert.FromBase64String(base64);
-
-    private async Task<byte[]?> ReadFile(string filename)
-    {
-        var bytes = storageService.GetFileAsBytes(filename);
-        return bytes == null ? null : Decrypt(bytes, await FileKey());
-    }
-
-    /// <summary>This installation's file key: made once and kept in secure storage.</summary>
-    private async Task<byte[]> FileKey()
-    {
-        if (_fileKey != null)
-            return _fileKey;
-        await _keyLock.WaitAsync();
-        try
+        public async Task Load(string filename, Action<Stream> streamCallback)
         {
-            var stored = await SecureStorage.Default.GetAsync(FileKeyName);
-            if (string.IsNullOrEmpty(stored))
+            var bytes = await Read(filename);
+            if (bytes != null)
             {
-                stored = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32));
-                await SecureStorage.Default.SetAsync(FileKeyName, stored);
+                using var stream = new MemoryStream(bytes);
+                streamCallback(stream);
             }
-            return _fileKey = Convert.FromBase64String(stored);
         }
-        finally
+
+        public async Task<bool> Save(string filename, Stream stream) =>
+            storageService.Save(filename, await Encrypt(storageService.GetBytes(stream)));
+
+        public Task<string> EncryptString(string plainText, string algorithmKeyName, byte[] algorithmKey, string hmacKeyName, byte[] hmacKey)
         {
-            _keyLock.Release();
+            encryptionManager.SaveKey(algorithmKeyName, Convert.ToBase64String(algorithmKey));
+            encryptionManager.SaveKey(hmacKeyName, Convert.ToBase64String(hmacKey));
+            using var aes = Aes.Create();
+            aes.Key = algorithmKey;
+            var cipher = aes.EncryptCbc(Encoding.UTF8.GetBytes(plainText), aes.IV);
+            var ivAndCipher = aes.IV.Concat(cipher).ToArray();
+            return Task.FromResult(Convert.ToBase64String(ivAndCipher.Concat(HMACSHA256.HashData(hmacKey, ivAndCipher)).ToArray()));
         }
-    }
 
-    /// <summary>AES-CBC: the random IV followed by the cipher text.</summary>
-    private static byte[] Encrypt(byte[] plain, byte[] key)
-    {
-        using var aes = Aes.Create();
-        aes.Key = key;
-        return [.. aes.IV, .. aes.EncryptCbc(plain, aes.IV)];
-    }
+        /// <summary>
+        /// Reverses an AES-CBC text of the form base64(IV | cipher text), keyed by the SHA-256 of the
+        /// key text. Blank text stays blank.
+        /// </summary>
+        public string DecryptString(string cipherText, string key)
+        {
+            if (string.IsNullOrWhiteSpace(cipherText))
+            {
+                return cipherText;
+            }
+            var bytes = Convert.FromBase64String(cipherText);
+            using var aes = Aes.Create();
+            aes.Key = SHA256.HashData(Encoding.UTF8.GetBytes(key));
+            return Encoding.UTF8.GetString(aes.DecryptCbc(bytes.AsSpan(16), bytes.AsSpan(0, 16)));
+        }
 
-    private static byte[] Decrypt(byte[] data, byte[] key)
-    {
-        using var aes = Aes.Create();
-        aes.Key = key;
-        return aes.DecryptCbc(data.AsSpan(16), data.AsSpan(0, 16));
+        public byte[] ToBase64bytes(string base64) => string.IsNullOrEmpty(base64) ? Array.Empty<byte>() : Convert.FromBase64String(base64);
+
+        async Task<byte[]> Encrypt(byte[] plain)
+        {
+            if (!encryptionManager.IsEncrypted)
+            {
+                return plain;
+            }
+            using var aes = Aes.Create();
+            aes.Key = await FileKey();
+            return aes.IV.Concat(aes.EncryptCbc(plain, aes.IV)).ToArray();
+        }
+
+        async Task<byte[]> Read(string filename)
+        {
+            if (!storageService.Exists(filename))
+            {
+                return null;
+            }
+            var bytes = storageService.GetFileAsBytes(filename);
+            if (!encryptionManager.IsEncrypted)
+            {
+                return bytes;
+            }
+            using var aes = Aes.Create();
+            aes.Key = await FileKey();
+            return aes.DecryptCbc(bytes.AsSpan(16), bytes.AsSpan(0, 16));
+        }
+
+        /// <summary>
+        /// The installation's file key: cached in memory, kept in the secure store, made on first use.
+        /// </summary>
+        async Task<byte[]> FileKey()
+        {
+            var key = encryptionManager.GetKey(FileKeyName) ?? await SecureStorage.Default.GetAsync(FileKeyName);
+            if (key == null)
+            {
+                key = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32));
+                await SecureStorage.Default.SetAsync(FileKeyName, key);
+            }
+            encryptionManager.SaveKey(FileKeyName, key);
+            return Convert.FromBase64String(key);
+        }
     }
 }
