@@ -353,6 +353,7 @@ public static partial class ReferralModelExtensions
         return category;
     }
 
+#if LINK_UNKNOWN_CLIENT_VIA_JOB_QUEUE
     public static async Task LinkFromUnknownClient(this BaseReferralModel baseReferral, BaseReferralModel unknownBaseReferral, SupportPlanRepository supportPlanRepository, ReferralRepository referralRepository, KpiRepository kpiRepository, AuthenticationManager authenticationManager, IAnalyticsService analyticsService, IATReferralsRepository iATReferralsRepository = null)
     {
         // A referral that carries an external id is linked on the server: the unknown referral's
@@ -427,4 +428,5 @@ public static partial class ReferralModelExtensions
             await unknownBaseReferral.Delete();
         }
     }
+#endif
 }

@@ -187,12 +187,10 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     var serviceTypeModels = CreateServiceTypeList(referral, recommendationGroupId, referral.IsSupportPlanReview,
                         classificationHAH, lovs, "Help at Home", string.Empty, "Home modifications", "SAH");
                     // The group is built from HM Medium but consolidated under the
-                    // AssistiveTechnology category. The service types are projected to plain
-                    // Id/Name pairs, and locking is off so the generated recommendations stay
-                    // editable.
+                    // AssistiveTechnology category, without prepopulating.
                     await ConsolidateGroupedRecommendations(lovsManager, referral, classificationHAH, "HM Medium",
                         ClassificationCategoryTypeModel.AT, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
-                        serviceTypeModels.Select(x => new ServiceTypeModel { Id = x.ServiceTypeId, Name = x.ServiceTypeName }).ToList(), enableLocking: false);
+                        serviceTypeModels, shouldPrepopulate: false);
                     recommendationGroupId = null;
                 }
             }
@@ -233,7 +231,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     await ConsolidateGroupedRecommendations(
                         lovsManager, referral, classificationAT, "AT Medium",
                         ClassificationCategoryTypeModel.AT, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
-                        [.. serviceTypeModels.Select(x => new ServiceTypeModel { Id = x.ServiceTypeId, Name = x.ServiceTypeName })], enableLocking: false);
+                        serviceTypeModels, shouldPrepopulate: false);
                     recommendationGroupId = null;
                 }
             }

@@ -31,8 +31,9 @@ public class AuthenticationManager
         UserRepository userRepository, EnvironmentHelper environmentHelper,
         LovsRepository lovsRepository,
         AttachmentRepository attachmentRepository, IDatabase database,
-        EncryptionManager encryptionManager, IHardwareService hardwareService)
+        EncryptionManager encryptionManager, IHardwareService hardwareService, IFeatureService? features = null)
     {
+        _features = features;
         // The connectivity and hardware services passed in are not kept; only the fields below are
         // used.
         _setting = settings;
@@ -242,6 +243,7 @@ public class AuthenticationManager
     {
         // May be null when no user is stored. LoginId is then left unchanged.
         User = await _userRepository.GetUserAsync();
+        User?.PostInstanceFeatureSetup(_features);
         if (User != null)
         {
             _setting.LoginId = User.LoginId;
@@ -519,6 +521,7 @@ public class AuthenticationManager
     }
 
     private readonly ISettingService _setting;
+    private readonly IFeatureService? _features;
     private readonly IRestWebService _restWebService;
     private readonly IUserService _userService;
     private readonly IAnalyticsService _analyticsService;
@@ -555,6 +558,7 @@ public class AuthenticationManager
         var user = employee.ToUserModel();
         // The mapper does not handle the post
         user.PostInstanceSettingSetup(_setting);
+        user.PostInstanceFeatureSetup(_features);
 
         
         

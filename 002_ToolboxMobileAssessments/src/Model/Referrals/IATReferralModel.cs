@@ -31,6 +31,9 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
             set => base.Assessment = value;
         }
 
+        /// <summary>The submission of the support plan to the submission service: its upload request id.</summary>
+        public string? SubmissionNumber => Assessment?.SupportPlan?.UploadRequestId;
+
         public override bool IsRestoringAssessmentAllowed(Business.Definitions.Model.UserModel? user)
         {
             return !HasStarted && State == ReferralStateModel.Open && ((Business.Model.UserModel)user!).CanRestoreBackup && IsVersionValid;
@@ -697,7 +700,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
         {
             if (Assessment?.Assessment != null)
             {
-                var result = this.SetAssessmentDefaultAnswers(Assessment.Assessment);
+                var result = this.SetAssessmentDefaultAnswers(Assessment.Assessment, DependencyResolver.Container.Resolve<Toolbox.Mobile.Business.Managers.AuthenticationManager>());
 
                 if (result.Count > 0)
                 {

@@ -27,5 +27,9 @@ namespace Toolbox.Mobile.Assessments.Model.SupportPlan
 
 		[Notify]
 		private int _order;
+
+		/// <summary>Chosen for the support plan (read by the assessments layer).</summary>
+		[Notify]
+		private bool _isSelected;
 	}
 }

@@ -12,6 +12,10 @@ namespace Toolbox.Mobile.Assessments.Model.SupportPlan
 		[Notify]
 		private string _id = Guid.NewGuid().ToString();
 
+		/// <summary>Chosen for the support plan (read by the assessments layer).</summary>
+		[Notify]
+		private bool _isSelected;
+
 		[Notify]
 		private string _areaOfConcernId;
 

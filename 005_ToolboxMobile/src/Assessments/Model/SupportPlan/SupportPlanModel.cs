@@ -18,6 +18,14 @@ public partial class SupportPlanModel : BaseModel
     private string _supportPlanId = Guid.NewGuid()
         .ToString();
 
+    /// <summary>Where the upload of the plan stands.</summary>
+    [Notify]
+    private Toolbox.Mobile.Assessments.Model.EnumTypes.SupportPlanUploadStatusTypeModel _uploadStatus;
+
+    /// <summary>Where the upload of the backup of the plan stands.</summary>
+    [Notify]
+    private Toolbox.Mobile.Assessments.Model.EnumTypes.SupportPlanUploadStatusTypeModel _uploadStatusBackup;
+
     /// <summary>
     ///     The messages to show when validation fails.
     /// </summary>

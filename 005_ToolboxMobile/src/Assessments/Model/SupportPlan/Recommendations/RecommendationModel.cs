@@ -15,6 +15,12 @@ public partial class RecommendationModel : BaseModel
 {
 	[Notify] string _id = Guid.NewGuid().ToString();
 	[Notify] private RecommendationTypeModel _recommendationType;
+	/// <summary>Where the recommendation came from (an informal support found during the assessment, ...).</summary>
+	[Notify] private RecommendationSourceTypes? _source;
+	/// <summary>The safety planning culture the recommendation was made under.</summary>
+	[Notify] private string _safetyPlanningCultureId;
+	/// <summary>Whether the recommendation has been completed.</summary>
+	[Notify] private CompletionStatus? _completionStatus;
 	[Notify] private string _actionResponsibility;
 	[Notify] private ObservableCollection<string> _actionResponsibilities = [];
 	[Notify] private string _actionResponsibilityComments;
