@@ -11,7 +11,8 @@ public class AnswerFlowTests
     {
         var question = Questions.Question("integer", "age");
         question.MaxValue = "130";
-        var vm = (IntegerVM)UiHost.Run(() => Questions.Factory().CreateQuestionVM(question))!;
+        var factory = Questions.Factory();
+        var vm = (IntegerVM)UiHost.Run(() => factory.CreateQuestionVM(question))!;
         var raised = new List<string>();
         vm.PropertyChanged += (_, e) => raised.Add(e.PropertyName!);
 
@@ -57,7 +58,8 @@ public class AnswerFlowTests
         var question = Questions.Question("repeatinghealthconditions", "conditions");
         question.RepeatingQuestions = [Questions.Question("listhealthconditions", "healthCondition_HealthConditionType", "0001:Asthma:Respiratory"),
             Questions.Question("check", "healthCondition_IsPrimaryCondition")];
-        var vm = (RepeatingHealthConditionsVM)UiHost.Run(() => Questions.Factory().CreateQuestionVM(question))!;
+        var factory = Questions.Factory();
+        var vm = (RepeatingHealthConditionsVM)UiHost.Run(() => factory.CreateQuestionVM(question))!;
 
         await UiHost.Run(() => vm.AddItem());
         var item = Assert.IsType<HealthConditionSummaryVM>(Assert.Single(vm.SubQuestionsVMVisible));
