@@ -131,7 +131,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                         Source = className,
                     }));
         });
@@ -197,7 +197,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                     Source = className,
                 }));
 
@@ -212,7 +212,8 @@ public class NavigationService : INavigationService
     public BasePopup? GetPopup(string navigatePage, params object[] args)
     {
         var popupInstance = GetInstanceFromNavigatePopup(navigatePage, args);
-        var className = TypeDescriptor.GetClassName(popupInstance!);
+        // An unregistered name gives no popup, and null goes back to the caller.
+        var className = popupInstance != null ? TypeDescriptor.GetClassName(popupInstance) : navigatePage;
         Logger.Info("NavigationService.GetPopup: Popup with Page " + className);
         return popupInstance;
     }
@@ -250,7 +251,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                     Source = className,
                 }));
         return popupInstance;
@@ -289,7 +290,7 @@ public class NavigationService : INavigationService
             new PubSubEventArgs("NavigationAnalytics",
                 new AnalyticsEventModel()
                 {
-                    TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                    TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                     Source = className,
                 }));
     }
@@ -1146,7 +1147,7 @@ public class NavigationService : INavigationService
                 new PubSubEventArgs("NavigationAnalytics",
                     new AnalyticsEventModel()
                     {
-                        TypeOfAnalytics = AnalyticsTypeServiceModel.Screen,
+                        TypeOfAnalytics = AnalyticsTypeServiceModel.NavigationAnalytic,
                         Source = className,
                     }));
         });

@@ -51,7 +51,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.FundingA
         public Assessment.Accreditation Accreditation { get; set; }
 
         [DataMember]
-        public Person.Client2 Client { get; set; }
+        public MessagingObjects.AgedCareFundingAssessment.Client2 Client { get; set; }
 
         [DataMember]
         public Person.Person Person { get; set; }
@@ -93,7 +93,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.FundingA
         public Address.LocalityDetails LocalityDetails { get; set; }
 
         [DataMember]
-        public Address.SearchAddressCriteria SearchAddressCriteria { get; set; }
+        public Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set; }
 
         [DataMember]
         public Address.UnstructuredAddressRequiresPostCode UnstructuredAddressRequiresPostCode { get; set; }

@@ -4,7 +4,6 @@ using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
-using Toolbox.Mobile.Services.Misavel.Core.ServiceObjects;
 using Toolbox.Mobile.Services.Misavel.DataContracts;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Referral;
@@ -183,7 +182,7 @@ public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.Loc
 
 
 [System.Runtime.Serialization.DataMember]
-public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddressCriteria SearchAddressCriteria { get; set; }
+public Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address.SearchAddress.SearchAddressCriteria SearchAddressCriteria { get; set; }
 
 
 [System.Runtime.Serialization.DataMember]
