@@ -46,7 +46,7 @@ public class RollbarTests
         PlatformStandIn.Install(Path.Combine(Path.GetTempPath(), "lorrolio-analytics-tests"));
         KeepRollbarLocal();
         using var collector = new LocalCollector();
-        var (settings, _) = Fake<ISettingService>.Create((Initialisation.EndPointSetting, collector.BaseUrl), ("Environment", "uat"), ("LoginId", "jdoe"));
+        var (settings, _) = Fake<ISettingService>.Create((Toolbox.Mobile.Diagnostics.Rollbar.Initialisation.EndPointSetting, collector.BaseUrl), ("Environment", "uat"), ("LoginId", "jdoe"));
         var (hardware, _) = Fake<IHardwareService>.Create(("AppVersion", "2.1.0"), ("DeviceModel", "P8"), ("HasFingerprintHardware", true));
         var (storage, _) = Fake<IStorageService>.Create();
         var (encryption, _) = Fake<IEncryptionService>.Create();
@@ -74,7 +74,7 @@ public class RollbarTests
         PlatformStandIn.Install(Path.Combine(Path.GetTempPath(), "lorrolio-analytics-tests"));
         KeepRollbarLocal();
         using var collector = new LocalCollector();
-        var (settings, _) = Fake<ISettingService>.Create((Initialisation.EndPointSetting, collector.BaseUrl), ("Environment", "uat"), ("LoginId", "jdoe"));
+        var (settings, _) = Fake<ISettingService>.Create((Toolbox.Mobile.Diagnostics.Rollbar.Initialisation.EndPointSetting, collector.BaseUrl), ("Environment", "uat"), ("LoginId", "jdoe"));
         var (hardware, _) = Fake<IHardwareService>.Create(("AppVersion", "2.1.0"));
         var (storage, _) = Fake<IStorageService>.Create();
         var (encryption, _) = Fake<IEncryptionService>.Create();
