@@ -18,7 +18,6 @@ namespace Toolbox.Mobile.Assessments.Ui
 
             builder.AddSingleton<QuestionUIFactory>();
             builder.AddSingleton<IAssessmentValidatorFactory, AssessmentValidatorFactory>();
-            builder.AddSingleton<Toolbox.Mobile.Business.Repositories.NotesRepository>();
 
             // Transient, so each resolve gets a fresh view model and no entry state carries over
             // between screens.
