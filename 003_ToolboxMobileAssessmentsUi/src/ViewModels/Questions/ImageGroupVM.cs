@@ -10,4 +10,8 @@ namespace Toolbox.Mobile.Assessments.Ui.ViewModels.Questions;
 /// </summary>
 public class ImageGroupVM(IAnalyticsService analyticsService, QuestionUIFactory factory, QuestionModel question) : GroupVM(analyticsService, factory, question)
 {
+    /// <summary>
+    /// The question's images in their set order.
+    /// </summary>
+    public IEnumerable<QuestionImageModel> QuestionImages => Question.Images.OrderBy(i => i.Order);
 }
