@@ -55,16 +55,17 @@ public sealed partial class BackendServer : IAsyncDisposable
         _app.MapMethods(Root + "healthcheck", ["GET", "HEAD"], () => Results.Ok());
         MapAuthentication();
         MapReference();
+        MapClients();
     }
 
     /// <summary>
     /// Maps a route that takes a TRequest body (null for none) and answers with a TResponse, both read and written through the
     /// contracts' own JSON context. Only a caller holding a token this server issued gets through; any verb is taken.
     /// </summary>
-    private void Map<TRequest, TResponse>(JsonSerializerContext ctx, string path, Func<TRequest, HttpContext, TResponse> handle)
+    private void Map<TRequest, TResponse>(JsonSerializerContext ctx, string path, Func<TRequest, HttpContext, TResponse> handle, params string[] verbs)
         where TRequest : class
     {
-        _app.MapMethods(Root + path, ["GET", "POST", "PUT"], async (HttpContext http) =>
+        _app.MapMethods(Root + path, verbs.Length > 0 ? verbs : ["GET", "POST", "PUT"], async (HttpContext http) =>
         {
             if (!Store.IsIssuedToken(BearerToken(http)))
             {
@@ -75,7 +76,7 @@ public sealed partial class BackendServer : IAsyncDisposable
             TRequest request = null;
             using var reader = new StreamReader(http.Request.Body);
             var body = await reader.ReadToEndAsync();
-            if (!string.IsNullOrWhiteSpace(body))
+            if (!string.IsNullOrWhiteSpace(body) && typeof(TRequest) != typeof(object))
             {
                 request = (TRequest)JsonSerializer.Deserialize(body, ctx.GetTypeInfo(typeof(TRequest)));
             }

@@ -18,11 +18,17 @@ public sealed class BackendUser
     public JsonObject Profile { get; set; }
 }
 
+public sealed record Relationship(string ClientId, string RepresentativeId, string Type, string Status);
+
 public sealed class BackendStore
 {
     private readonly HashSet<string> _accessTokens = [];
     private readonly Dictionary<string, string> _userTokens = [];
     private int _sequence;
+
+    public Dictionary<string, ClientRecord> Clients { get; } = [];
+    public Dictionary<string, Relationship> Relationships { get; } = [];
+    public Dictionary<string, string> VerificationCodes { get; } = [];
 
     public List<BackendUser> Users { get; private set; } = [];
     public HandshakeResult Handshake { get; private set; }

@@ -27,13 +27,8 @@ public sealed partial class BackendServer
         Map<HandshakeRequestRoot, HandshakeResponseRoot>(M, "assessment/handshake", (_, _) =>
             new HandshakeResponseRoot { HandshakeResponse = new HandshakeResponse { HandshakeResult = Store.Handshake } });
 
-        Map<GetLovCacheRequestRoot, GetLovCacheResponseRoot>(M, "supportplan/getlovcache", (request, _) =>
-        {
-            // The same checksum as the client holds means nothing changed: the status alone comes back.
-            var sent = request?.GetLovCacheRequest?.GetLovCacheInput?.CheckSumGet;
-            var output = sent == Store.Lovs.CheckSum ? new GetLovCacheOutput { CheckSum = Store.Lovs.CheckSum } : Store.Lovs;
-            return new GetLovCacheResponseRoot { GetLovCacheResponse = new GetLovCacheResponse { GetLovCacheOutput = output } };
-        });
+        Map<GetLovCacheRequestRoot, GetLovCacheResponseRoot>(M, "supportplan/getlovcache", (_, _) =>
+            new GetLovCacheResponseRoot { GetLovCacheResponse = new GetLovCacheResponse { GetLovCacheOutput = Store.Lovs } });
 
         Map<HandshakeRequestRoot, ListAssessmentVersionsResponseRoot>(M, "assessment/listassessmentversions", (_, http) =>
         {
