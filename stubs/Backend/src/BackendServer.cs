@@ -56,6 +56,9 @@ public sealed partial class BackendServer : IAsyncDisposable
         MapAuthentication();
         MapReference();
         MapClients();
+        MapNotes();
+        MapAttachments();
+        MapAssessments();
     }
 
     /// <summary>

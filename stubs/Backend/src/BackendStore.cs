@@ -18,6 +18,8 @@ public sealed class BackendUser
     public JsonObject Profile { get; set; }
 }
 
+public sealed record InterviewUpload(Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview.UploadInterviewInput Input, bool IsBackup, string Status);
+
 public sealed record Relationship(string ClientId, string RepresentativeId, string Type, string Status);
 
 public sealed class BackendStore
@@ -29,6 +31,14 @@ public sealed class BackendStore
     public Dictionary<string, ClientRecord> Clients { get; } = [];
     public Dictionary<string, Relationship> Relationships { get; } = [];
     public Dictionary<string, string> VerificationCodes { get; } = [];
+    public List<Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Attachment.AttachmentDetail> Attachments { get; } = [];
+    public Dictionary<string, List<Toolbox.Mobile.Services.Misavel.DataContracts.Common.Note>> Notes { get; } = [];
+
+    /// <summary>Each assessor's work list, by assessor ID (from data/reference.json "MyAssessments").</summary>
+    public Dictionary<string, List<AgedCareAssessment>> MyAssessments { get; private set; } = [];
+    /// <summary>Referral ID → the assessment started for it.</summary>
+    public Dictionary<string, string> StartedAssessments { get; } = [];
+    public Dictionary<string, InterviewUpload> Uploads { get; } = [];
 
     public List<BackendUser> Users { get; private set; } = [];
     public HandshakeResult Handshake { get; private set; }
@@ -43,13 +53,15 @@ public sealed class BackendStore
     {
         var ctx = MISAVELSerializerContext.Default;
         string Read(string name) => File.ReadAllText(Path.Combine(dataDirectory, name));
-        return new BackendStore
+        var store = new BackendStore
         {
             Users = JsonSerializer.Deserialize<List<BackendUser>>(Read("users.json")),
             Handshake = (HandshakeResult)JsonSerializer.Deserialize(Read("handshake.json"), ctx.GetTypeInfo(typeof(HandshakeResult))),
             Lovs = (GetLovCacheOutput)JsonSerializer.Deserialize(Read("lovs.json"), ctx.GetTypeInfo(typeof(GetLovCacheOutput))),
             Reference = JsonNode.Parse(Read("reference.json")).AsObject(),
         };
+        store.MyAssessments = store.ReferenceOf<Dictionary<string, List<AgedCareAssessment>>>("MyAssessments");
+        return store;
     }
 
     /// <summary>Reads one entry of the reference data as the contract type T.</summary>
