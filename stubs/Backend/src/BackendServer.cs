@@ -59,6 +59,9 @@ public sealed partial class BackendServer : IAsyncDisposable
         MapNotes();
         MapAttachments();
         MapAssessments();
+        MapSupportPlans();
+        MapFunding();
+        MapInteractions();
     }
 
     /// <summary>

@@ -40,6 +40,16 @@ public sealed class BackendStore
     public Dictionary<string, string> StartedAssessments { get; } = [];
     public Dictionary<string, InterviewUpload> Uploads { get; } = [];
 
+    /// <summary>Client ID (or assessment ID, for a review client) → the support plan last uploaded for it.</summary>
+    public Dictionary<string, Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan.MergeSupportPlanOutput> SupportPlans { get; } = [];
+    public Dictionary<string, Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan.MergeSupportPlanOutput> SupportPlanUploads { get; } = [];
+    public List<Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview.SupportPlanReviewType> SupportPlanReviews { get; private set; } = [];
+    public List<Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.FundingAssessment.FundingAssessmentReferralType> FundingReferrals { get; private set; } = [];
+    /// <summary>Referral ID → the funding assessments sent for it.</summary>
+    public Dictionary<string, List<Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.FundingAssessment.FundingAssessmentType>> FundingAssessments { get; } = [];
+    public List<Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Integration.SubmitCarerCallBackInput> CarerCallbacks { get; } = [];
+    public List<OfflineException> OfflineErrors { get; } = [];
+
     public List<BackendUser> Users { get; private set; } = [];
     public HandshakeResult Handshake { get; private set; }
     public GetLovCacheOutput Lovs { get; private set; }
@@ -60,13 +70,15 @@ public sealed class BackendStore
             Lovs = (GetLovCacheOutput)JsonSerializer.Deserialize(Read("lovs.json"), ctx.GetTypeInfo(typeof(GetLovCacheOutput))),
             Reference = JsonNode.Parse(Read("reference.json")).AsObject(),
         };
-        store.MyAssessments = store.ReferenceOf<Dictionary<string, List<AgedCareAssessment>>>("MyAssessments");
+        store.MyAssessments = store.Reference["MyAssessments"].AsObject().ToDictionary(p => p.Key, p => Read<List<AgedCareAssessment>>(p.Value));
         return store;
     }
 
     /// <summary>Reads one entry of the reference data as the contract type T.</summary>
-    public T ReferenceOf<T>(string name) =>
-        (T)Reference[name].Deserialize(MISAVELSerializerContext.Default.GetTypeInfo(typeof(T)));
+    public T ReferenceOf<T>(string name) => Read<T>(Reference[name]);
+
+    private static T Read<T>(JsonNode node) =>
+        (T)node.Deserialize(MISAVELSerializerContext.Default.GetTypeInfo(typeof(T)) ?? throw new InvalidOperationException($"{typeof(T)} is not in the contracts' JSON context"));
 
     public string NextId(string prefix) => $"{prefix}-{++_sequence}";
 
