@@ -27,7 +27,7 @@ public sealed partial class BackendServer
             var paging = input.PageControl?.PagingControlInput;
             return new ListMyAssessmentsResponseRoot
             {
-                ListMyAssessmentsResponse = new ListMyAssessmentsResponse { ListMyAssessmentsOutput = new ListMyAssessmentsOutput { MyAssessments = Page(found, paging), PageControl = PageOf(found.Count, paging) } },
+                ListMyAssessmentsResponse = new ListMyAssessmentsResponse { ListMyAssessmentsOutput = new ListMyAssessmentsOutput { MyAssessments = Complete(Page(found, paging), 3), PageControl = PageOf(found.Count, paging) } },
             };
         });
 
@@ -71,9 +71,12 @@ public sealed partial class BackendServer
                 output.AssessmentID = assessmentId;
                 output.Status = input.Status ?? "In Progress";
                 output.IsRemoteAssessment = input.IsRemoteAssessment;
+                output.AssessmentBasic = new Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Assessment.InterviewAssessmentBasic();
+                output.InterviewAnswers = new InterviewAnswers { InterviewAnswer = [] };
+                output.ListOfIATAttributes = new ListOfIATAttributes { IATAttribute = [] };
             }
 
-            return new StartAssessmentResponseRoot { StartAssessmentResponse = new StartAssessmentResponse { StartAssessmentOutput = output } };
+            return new StartAssessmentResponseRoot { StartAssessmentResponse = new StartAssessmentResponse { StartAssessmentOutput = Complete(output, 2) } };
         });
 
         Map<UploadInterviewRequestRoot, UploadInterviewResponseRoot>(M, "interview/uploadinterview", (request, http) =>

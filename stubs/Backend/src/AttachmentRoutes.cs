@@ -15,12 +15,13 @@ public sealed partial class BackendServer
             var response = new UploadAttachmentResponse();
             if (Store.Attachments.Any(a => a.ParentID == sent.ParentID && a.ParentType == sent.ParentType && string.Equals(a.FileName, sent.FileName, StringComparison.OrdinalIgnoreCase)))
             {
-                response.TransactionStatus = Failed("Duplicate", $"An attachment with the file name {sent.FileName} already exists");
+                response.TransactionStatus = Failed("Duplicate", $"An attachment with this file name already exists: {sent.FileName}");
             }
             else
             {
                 sent.ID = Store.NextId("ATT");
                 sent.CreatedDate = DateTimeOffset.Now;
+                sent.SourceDate ??= DateTimeOffset.Now.ToString("yyyy-MM-ddTHH:mm:ss");
                 Store.Attachments.Add(sent);
                 response.AttachmentID = sent.ID;
             }
@@ -36,6 +37,7 @@ public sealed partial class BackendServer
                 {
                     ID = a.ID, ParentID = a.ParentID, ParentType = a.ParentType, FileName = a.FileName, FileType = a.FileType, FileSize = a.FileSize,
                     AttachmentType = a.AttachmentType, Comments = a.Comments, CreatedDate = a.CreatedDate, VisibleOnPortal = a.VisibleOnPortal,
+                    Source = a.Source, SourceID = a.SourceID, SourceDate = a.SourceDate,
                 }).ToList();
             return new ListAttachmentsResponseRoot { ListAttachmentsResponse = new ListAttachmentsResponse { Attachment = found } };
         });

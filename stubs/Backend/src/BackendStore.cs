@@ -71,6 +71,8 @@ public sealed class BackendStore
             Reference = JsonNode.Parse(Read("reference.json")).AsObject(),
         };
         store.MyAssessments = store.Reference["MyAssessments"].AsObject().ToDictionary(p => p.Key, p => Read<List<AgedCareAssessment>>(p.Value));
+        store.SupportPlanReviews = store.ReferenceOf<List<Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlanReview.SupportPlanReviewType>>("SupportPlanReviews");
+        store.FundingReferrals = store.ReferenceOf<List<Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.FundingAssessment.FundingAssessmentReferralType>>("FundingAssessmentReferrals");
         return store;
     }
 

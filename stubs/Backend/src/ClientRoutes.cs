@@ -86,7 +86,7 @@ public sealed partial class BackendServer
             var list = request.GetClientRequest.GetClientInput.ClientList;
             var found = Store.Clients.Values.Where(c => !c.IsRepresentative
                 && ((list.ClientID?.Contains(c.Detail.Id) ?? false) || (list.AgedCareID != null && list.AgedCareID == c.Detail.AgedCareId)))
-                .Select(c => (ListAgedCareClient)c.Misavel.Deserialize(M.GetTypeInfo(typeof(ListAgedCareClient)))).ToList();
+                .Select(c => Complete((ListAgedCareClient)c.Misavel.Deserialize(M.GetTypeInfo(typeof(ListAgedCareClient))), 3)).ToList();
             return new GetClientResponseRoot
             {
                 GetClientResponse = new GetClientResponse
@@ -203,6 +203,8 @@ public sealed partial class BackendServer
         {
             ID = id, AgedCareID = detail.AgedCareId, Title = title, FirstName = first, MiddleName = middle, LastName = last, Gender = gender,
             BirthDate = birthDate, Status = "Active", RowVersion = "1",
+            RelationshipList = new ListOfRelationshipListItem { Relationship = [] },
+            StructuredAddressList = new() { StructuredAddress = [] }, UnstructuredAddressList = new() { UnstructuredAddress = [] },
         };
         var record = new ClientRecord { Detail = detail, IsRepresentative = representative, Misavel = JsonSerializer.SerializeToNode(misavel, M.GetTypeInfo(typeof(ListAgedCareClient))).AsObject() };
         Store.Clients[id] = record;

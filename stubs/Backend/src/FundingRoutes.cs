@@ -25,7 +25,7 @@ public sealed partial class BackendServer
             {
                 GetFundingAssessmentReferralsResponse = new GetFundingAssessmentReferralsResponse
                 {
-                    GetFundingAssessmentReferralsOutput = new GetFundingAssessmentReferralsOutput { FundingAssessmentReferrals = new FundingAssessmentReferralsList { FundingAssessmentReferral = found } },
+                    GetFundingAssessmentReferralsOutput = new GetFundingAssessmentReferralsOutput { FundingAssessmentReferrals = new FundingAssessmentReferralsList { FundingAssessmentReferral = Complete(found, 3) } },
                 },
             };
         }, "GET");
@@ -47,7 +47,11 @@ public sealed partial class BackendServer
                     ReferralID = output.ReferralID, ReferralStatus = "Assigned", AssessorID = input.AssessorID, CareType = input.CareType,
                     SelfReferralFlag = input.SelfReferralFlag, SelfReferralReason = input.SelfReferralReason, IssuedDate = input.IssuedDate ?? DateTimeOffset.Now,
                     AssessmentSetting = input.AssessmentSetting,
-                    Client = new Client { ID = client.Detail.Id, AgedCareID = client.Detail.AgedCareId, FirstName = client.Detail.FirstName, LastName = client.Detail.LastName },
+                    Client = new Client
+                    {
+                        ID = client.Detail.Id, AgedCareID = client.Detail.AgedCareId, FirstName = client.Detail.FirstName, LastName = client.Detail.LastName,
+                        StructuredAddressList = new() { StructuredAddress = [] }, UnstructuredAddressList = new() { UnstructuredAddress = [] },
+                    },
                 });
             }
 
@@ -87,6 +91,7 @@ public sealed partial class BackendServer
             else
             {
                 output.FundingAssessment = Store.FundingAssessments.GetValueOrDefault(referralId, []).Where(a => subtype == null || a.AssessmentSubtype == subtype).ToList();
+                Complete(output.FundingAssessment, 3);
             }
 
             return new GetFundingAssessmentResponseRoot { GetFundingAssessmentResponse = new GetFundingAssessmentResponse { GetFundingAssessmentOutput = output } };

@@ -32,7 +32,7 @@ public sealed partial class BackendServer
 
         Map<HandshakeRequestRoot, ListAssessmentVersionsResponseRoot>(M, "assessment/listassessmentversions", (_, http) =>
         {
-            var output = Store.ReferenceOf<ListAssessmentVersionsOutputType>("ListAssessmentVersionsOutput");
+            var output = Complete(Store.ReferenceOf<ListAssessmentVersionsOutputType>("ListAssessmentVersionsOutput"));
             if (string.Equals(Query(http, "Active"), "true", StringComparison.OrdinalIgnoreCase))
             {
                 output.AssessmentVersionList.AssessmentVersion = output.AssessmentVersionList.AssessmentVersion.Where(v => v.Active).ToList();

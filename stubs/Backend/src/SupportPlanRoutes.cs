@@ -17,14 +17,19 @@ public sealed partial class BackendServer
 {
     private const string SupportPlanPath = "generic/api/6.0.0/supportplan";
 
+    /// <summary>A plan as the back end sends one: status and every list present, empty where there is nothing.</summary>
+    private static MergeSupportPlanOutput Complete(MergeSupportPlanOutput plan)
+    {
+        return Complete(plan, 3);
+    }
+
     private void MapSupportPlans()
     {
         // Fetch (GET, no body): the plan held for the client, or a new empty one.
         Map<MergeSupportPlanRequestRoot, MergeSupportPlanResponseRoot>(M, SupportPlanPath + "/{id}", (_, http) =>
         {
             var clientId = (string)http.Request.RouteValues["id"];
-            var plan = Store.SupportPlans.GetValueOrDefault(clientId) ?? new MergeSupportPlanOutput { AssessmentSummary = new AssessmentSummary { SummaryText = string.Empty } };
-            plan.TransactionStatus ??= new TransactionStatus();
+            var plan = Complete(Store.SupportPlans.GetValueOrDefault(clientId) ?? new MergeSupportPlanOutput { AssessmentSummary = new AssessmentSummary { SummaryText = string.Empty } });
             return new MergeSupportPlanResponseRoot { MergeSupportPlanOutput = plan, TransactionStatus = new TransactionStatus(), Status = "Completed" };
         }, "GET");
 
@@ -33,7 +38,7 @@ public sealed partial class BackendServer
         {
             var input = request.MergeSupportPlanInput;
             var plan = (MergeSupportPlanOutput)JsonSerializer.SerializeToNode(input, M.GetTypeInfo(typeof(MergeSupportPlanInput))).Deserialize(M.GetTypeInfo(typeof(MergeSupportPlanOutput)));
-            plan.TransactionStatus = new TransactionStatus();
+            Complete(plan);
             plan.SupportPlanUploadRequestId = input.SupportPlanUploadRequestId ?? Store.NextId("SPU");
             Store.SupportPlans[(string)http.Request.RouteValues["id"]] = plan;
             Store.SupportPlanUploads[plan.SupportPlanUploadRequestId] = plan;
@@ -69,7 +74,7 @@ public sealed partial class BackendServer
                 .ToList();
             return new ListSupportPlanReviewResponseRoot
             {
-                ListSupportPlanReviewResponse = new ListSupportPlanReviewResponse { ListSupportPlanReviewOutput = new ListSupportPlanReviewOutputType { SupportPlanReviewList = new SupportPlanReviewListType { SupportPlanReview = found } } },
+                ListSupportPlanReviewResponse = new ListSupportPlanReviewResponse { ListSupportPlanReviewOutput = new ListSupportPlanReviewOutputType { SupportPlanReviewList = new SupportPlanReviewListType { SupportPlanReview = Complete(found) } } },
             };
         });
 

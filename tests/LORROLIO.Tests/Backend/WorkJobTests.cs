@@ -105,7 +105,7 @@ public class WorkJobTests
         Assert.True(await funding.RemoveAssessment(2, "Residential", "POS-1", referralId));
         Assert.Empty(host.Server.Store.FundingAssessments[referralId]);
 
-        Assert.Null(await funding.RejectFundingAssessmentReferral("EMP-1", referralId, "POS-1", "Rejected", false, null, "Client declined", null, null));
+        Assert.Empty(await funding.RejectFundingAssessmentReferral("EMP-1", referralId, "POS-1", "Rejected", false, null, "Client declined", null, null));
         Assert.Empty(await funding.GetFundingAssessmentReferrals(positionId: "POS-1", acgId: agedCareId));
         await Assert.ThrowsAnyAsync<Exception>(() => funding.CreateFundingAssessmentReferral(new CreateReferralRequestServiceModel { AgedCareID = "AC-unknown" }));
     }
