@@ -86,7 +86,7 @@ public sealed partial class BackendServer
             var list = request.GetClientRequest.GetClientInput.ClientList;
             var found = Store.Clients.Values.Where(c => !c.IsRepresentative
                 && ((list.ClientID?.Contains(c.Detail.Id) ?? false) || (list.AgedCareID != null && list.AgedCareID == c.Detail.AgedCareId)))
-                .Select(c => Complete((ListAgedCareClient)c.Misavel.Deserialize(M.GetTypeInfo(typeof(ListAgedCareClient))), 3)).ToList();
+                .Select(c => (ListAgedCareClient)c.Misavel.Deserialize(M.GetTypeInfo(typeof(ListAgedCareClient)))).ToList();
             return new GetClientResponseRoot
             {
                 GetClientResponse = new GetClientResponse

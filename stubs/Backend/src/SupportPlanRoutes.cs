@@ -57,8 +57,10 @@ public sealed partial class BackendServer
         Map<SupportPlanReportRequestRoot, SupportPlanReportResponseRoot>(M, "supportplan/getsupportplanreport", (request, _) =>
         {
             var clientId = request.SupportPlanReportRequest.SupportPlanReportInput.ClientID;
-            var output = Store.Clients.ContainsKey(clientId) || Store.SupportPlans.ContainsKey(clientId)
-                ? new SupportPlanReportOutput { TransactionStatus = new TransactionStatus() }
+            var known = Store.Clients.ContainsKey(clientId) || Store.SupportPlans.ContainsKey(clientId)
+                || Store.MyAssessments.Values.SelectMany(x => x).Any(a => a.AgedCareAssessmentReferral?.ClientBasic?.ID == clientId);
+            var output = known
+                ? Complete(new SupportPlanReportOutput { TransactionStatus = new TransactionStatus() }, 2)
                 : new SupportPlanReportOutput { TransactionStatus = Failed("404", $"Client {clientId} not found") };
             return new SupportPlanReportResponseRoot { SupportPlanReportResponse = new SupportPlanReportResponse { SupportPlanReportOutput = output } };
         });
@@ -72,9 +74,18 @@ public sealed partial class BackendServer
                     && (string.IsNullOrEmpty(input.Reviewer?.LoginName) || r.Reviewer?.LoginName == input.Reviewer.LoginName)
                     && (string.IsNullOrEmpty(input.AssessmentDetail?.AssessmentID) || r.AssessmentDetail?.AssessmentID == input.AssessmentDetail.AssessmentID))
                 .ToList();
+            foreach (var review in Complete(found))
+            {
+                // A review without questionnaire questions carries no question list.
+                if (review.ReviewQuestionnaire.QuestionList?.Question is not { Count: > 0 })
+                {
+                    review.ReviewQuestionnaire.QuestionList = null;
+                }
+            }
+
             return new ListSupportPlanReviewResponseRoot
             {
-                ListSupportPlanReviewResponse = new ListSupportPlanReviewResponse { ListSupportPlanReviewOutput = new ListSupportPlanReviewOutputType { SupportPlanReviewList = new SupportPlanReviewListType { SupportPlanReview = Complete(found) } } },
+                ListSupportPlanReviewResponse = new ListSupportPlanReviewResponse { ListSupportPlanReviewOutput = new ListSupportPlanReviewOutputType { SupportPlanReviewList = new SupportPlanReviewListType { SupportPlanReview = found } } },
             };
         });
 
