@@ -35,6 +35,7 @@ public class WorkJobTests
         var interviews = host.Get<IInterviewService>();
         var uploadId = await interviews.UploadInterviewAsync("1.0", started, "OUT-1", "REF-1", "CLI-100", isBackup: true);
         Assert.NotNull(uploadId);
+        Assert.True(host.Server.Store.Uploads[uploadId].IsBackup);
         Assert.Equal(IATUploadStatusTypeServiceModel.Success, await interviews.GetUploadInterviewStatusAsync(uploadId));
         Assert.Equal(IATUploadStatusTypeServiceModel.NotFound, await interviews.GetUploadInterviewStatusAsync("UPL-unknown"));
     }
