@@ -15,8 +15,6 @@ public static class Program
 
         await using var server = await BackendServer.StartAsync(port);
         Console.WriteLine($"Back-end stand-in listening on http://127.0.0.1:{port}{BackendServer.Root} (Ctrl+C stops it)");
-        var stop = new TaskCompletionSource();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-        await stop.Task;
+        await server.WaitForShutdownAsync();
     }
 }

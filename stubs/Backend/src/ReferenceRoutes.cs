@@ -30,7 +30,7 @@ public sealed partial class BackendServer
         Map<GetLovCacheRequestRoot, GetLovCacheResponseRoot>(M, "supportplan/getlovcache", (_, _) =>
             new GetLovCacheResponseRoot { GetLovCacheResponse = new GetLovCacheResponse { GetLovCacheOutput = Store.Lovs } });
 
-        Map<HandshakeRequestRoot, ListAssessmentVersionsResponseRoot>(M, "assessment/listassessmentversions", (_, http) =>
+        Map<object, ListAssessmentVersionsResponseRoot>(M, "assessment/listassessmentversions", (_, http) =>
         {
             var output = Complete(Store.ReferenceOf<ListAssessmentVersionsOutputType>("ListAssessmentVersionsOutput"));
             if (string.Equals(Query(http, "Active"), "true", StringComparison.OrdinalIgnoreCase))
