@@ -89,6 +89,14 @@ public class StartTests
             var log = Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "logs", $"LORROLIO_log_{DateTime.Now:yyyyMMdd}.txt");
             using var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
             Assert.Contains("start test " + id, reader.ReadToEnd());
+
+            // the network log takes what RestWebService logs, and only that
+            await Resolver.Resolve<IRestWebService>().CanReachUriAsync(new Uri("http://127.0.0.1:1/" + id));
+            var networkLog = Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "logs", $"LORROLIO_network_log_{DateTime.Now:yyyyMMdd}.txt");
+            using var networkReader = new StreamReader(new FileStream(networkLog, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+            var network = networkReader.ReadToEnd();
+            Assert.Contains("127.0.0.1:1/" + id, network);
+            Assert.DoesNotContain("start test " + id, network);
         }
         finally
         {
