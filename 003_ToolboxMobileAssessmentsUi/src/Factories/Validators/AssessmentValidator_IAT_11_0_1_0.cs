@@ -20,8 +20,8 @@ public partial class AssessmentValidator_IAT_11_0_1_0 : IAssessmentValidator
 			// and Any gives false.
 			if(val == null) return Enumerable.Empty<Toolbox.Mobile.Assessments.Model.Questions.AnswerModel>();
 			
-				// Matching ignores case, comparing the stored response with each answer's
-				// ValueMapping.
+				// Matching ignores case, comparing the stored response with each answer's own
+				// AnswerValue.
 				var retVal = answers.Where(x=> string.Compare(val.AnswerValue, x.AnswerValue, true) == 0);
 				if(method == null || method == nameof(Enumerable.Where)) return retVal;
 				var mi = typeof(System.Linq.Enumerable).GetMethods()

@@ -134,7 +134,7 @@ public class AssessmentValidator_IAT_12_1_1_0 : IAssessmentValidator
     public int Count(string linq, IEnumerable<AnswerModel> answers)
     {
         // Only the date-of-birth Where entry returns an int: the number of date-of-birth answers
-        // with no numeric value, so 0 means every one was filled in. A non-int result gives 0.
+        // with no value, so 0 means every one was filled in. A non-int result gives 0.
         return (_linqMap[linq](answers, "Count") as int?).GetValueOrDefault();
     }
 
