@@ -5,9 +5,7 @@ using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
 using Toolbox.Mobile.Assessments.Pipelines;
 using Toolbox.Mobile.Assessments.Repositories;
-using Toolbox.Mobile.Assessments.Repositories.Filters;
 using Toolbox.Mobile.Business.Definitions.Extensions;
-using Toolbox.Mobile.Business.Globalisation;
 using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Business.Model.EnumTypes;
 using Toolbox.Mobile.Business.Repositories;
@@ -35,7 +33,7 @@ public static partial class ReferralModelExtensions
 
             if (answer != null)
             {
-                var careType = answer.AnswerValue.GetCareTypeFromAnswer();
+                var careType = AnswerExtensions.GetCareTypeFromAnswer(answer.AnswerValue);
 
                 // CareType and AssessmentType are updated together, only when the answer maps to a
                 // care type. An unmapped answer leaves both at their previous values.
@@ -262,8 +260,8 @@ public static partial class ReferralModelExtensions
         // Branches are tested in order and the first match wins. Transfer states therefore beat
         // assessment status, AuthorisedComplete beats Complete, and a completed referral that was
         // later cancelled still lands in a Complete category. Anything that matches no branch
-        // stays None.
-        var category = IATReferralCategoryModel.None;
+        // stays NA.
+        var category = IATReferralCategoryModel.NA;
 
         if (referralModel != null)
         {
@@ -279,7 +277,7 @@ public static partial class ReferralModelExtensions
             {
                 category = IATReferralCategoryModel.CompleteInBoard;
             }
-            else if (referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.Complete)
+            else if (referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.AssessmentComplete)
             {
                 category = IATReferralCategoryModel.Complete;
             }
@@ -293,7 +291,7 @@ public static partial class ReferralModelExtensions
             }
             else if (referralModel.State == ReferralStateModel.ReturnedToStart || referralModel.Status == ReferralStatusModel.ReturnedToStart || referralModel.State == ReferralStateModel.ReturnedToWorker)
             {
-                if (referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AuthorisedComplete && referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.Complete)
+                if (referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AuthorisedComplete && referralModel.Assessment?.Status != EpisodeAssessmentStatusTypeModel.AssessmentComplete)
                 {
                     category = IATReferralCategoryModel.OtherInProgress;
                 }
@@ -317,7 +315,7 @@ public static partial class ReferralModelExtensions
                 }
                 else if (_commonInProgressStates.Contains(referralModel.State) && referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.InProgress)
                 {
-                    category = IATReferralCategoryModel.AssessmentInProgress;
+                    category = IATReferralCategoryModel.InProgress;
                 }
                 else if (_commonInProgressStates.Contains(referralModel.State) && referralModel.Assessment?.Status == EpisodeAssessmentStatusTypeModel.Submitted)
                 {
@@ -343,11 +341,11 @@ public static partial class ReferralModelExtensions
             {
                 if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.New)
                 {
-                    category = IATReferralCategoryModel.ReviewInProgress;
+                    category = IATReferralCategoryModel.SPRInProgress;
                 }
-                else if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.Allocated)
+                else if (referralModel.Assessment?.SupportPlanReview?.Status == ReviewStatusTypeModel.Assigned)
                 {
-                    category = IATReferralCategoryModel.ReviewAllocated;
+                    category = IATReferralCategoryModel.SPRNotStarted;
                 }
             }
         }
@@ -355,6 +353,7 @@ public static partial class ReferralModelExtensions
         return category;
     }
 
+#if LINK_UNKNOWN_CLIENT_VIA_JOB_QUEUE
     public static async Task LinkFromUnknownClient(this BaseReferralModel baseReferral, BaseReferralModel unknownBaseReferral, SupportPlanRepository supportPlanRepository, ReferralRepository referralRepository, KpiRepository kpiRepository, AuthenticationManager authenticationManager, IAnalyticsService analyticsService, IATReferralsRepository iATReferralsRepository = null)
     {
         // A referral that carries an external id is linked on the server: the unknown referral's
@@ -429,4 +428,5 @@ public static partial class ReferralModelExtensions
             await unknownBaseReferral.Delete();
         }
     }
+#endif
 }

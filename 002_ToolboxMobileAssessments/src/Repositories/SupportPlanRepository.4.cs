@@ -1,28 +1,11 @@
-using Toolbox.Mobile.Assessments.Abstractions;
-using Toolbox.Mobile.Assessments.Helpers;
 using Toolbox.Mobile.Assessments.Mappers;
 using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Referrals;
-using Toolbox.Mobile.Business.Model.AmqpMessage;
-using Toolbox.Mobile.Business.Model.AmqpMessage.DocuSign;
-using Toolbox.Mobile.Business.Model.AmqpMessage.DocuSign.Enums;
 using Toolbox.Mobile.Business.Model.EnumTypes;
-using Toolbox.Mobile.Core.Constants;
-using Toolbox.Mobile.Core.Exceptions;
 using Toolbox.Mobile.Core.Extensions;
-using Toolbox.Mobile.Core.Log.Extensions;
 using Toolbox.Mobile.Core.Log.Loggers;
-using Toolbox.Mobile.Core.Runners;
-using Toolbox.Mobile.Core.Settings;
 using Toolbox.Mobile.Services.Models.SupportPlan;
 using Toolbox.Mobile.Services.Models.SupportPlan.Recommendations;
-using Toolbox.Mobile.Services.Models.SupportPlan.RiskLevel;
-using Toolbox.Mobile.Common.Definitions.Abstractions;
-using Toolbox.Mobile.Common.Definitions.Model.Abstractions;
-using Toolbox.Mobile.Common.Definitions.Model.Enums;
-using Toolbox.Mobile.Common.Definitions.Model.Implementations;
-using Toolbox.Mobile.Common.Definitions.Services.Abstractions;
-using CompletionStatus = Toolbox.Mobile.Common.Definitions.Model.Enums.CompletionStatus;
 using SupportPlanUploadStatus = Toolbox.Mobile.Assessments.Model.EnumTypes.SupportPlanUploadStatusTypeModel;
 using Toolbox.Mobile.Data.Assessments.Repositories;
 
@@ -132,7 +115,7 @@ public partial class SupportPlanRepository
                 // whose category has no local counterpart are ignored.
                 var localRecommendedClassifications = referral!.Assessment!.SupportPlan!.RecommendedClassifications;
                 recommendedClassifications = recommendedClassifications.Where(r =>
-                    localRecommendedClassifications.Exists(lr => lr.Category == r.Category) == true).ToList();
+                    localRecommendedClassifications.Exists(lr => lr.Category == ClassificationCategoryTypeModelMapper.FromDescriptionString(r.Category)) == true).ToList();
                 //Find Local Recommended Classifications with empty Id
                 var localUnMatchedRecommendedClassifications = localRecommendedClassifications
                     .Where(lrc => string.IsNullOrEmpty(lrc.Id)).ToList();
@@ -193,7 +176,7 @@ public partial class SupportPlanRepository
 
                                 var classificationFromServer =
                                     recommendedClassifications.FirstOrDefault(r =>
-                                        r.Category == SupportPlanCategoryTypeModel.MainSah.GetDescriptionString());
+                                        r.Category == ClassificationCategoryTypeModel.SaHClass.ToDescriptionString());
                                 if (classificationFromServer is not null)
                                 {
                                     var localClassificationId = unmatchedRecommendedClassification.Id;

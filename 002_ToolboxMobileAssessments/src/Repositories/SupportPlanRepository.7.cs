@@ -5,15 +5,11 @@ using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
-using Toolbox.Mobile.Business.Definitions.Common.Processors;
 using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
-using Toolbox.Mobile.Business.Model.Permissions;
 using Toolbox.Mobile.Core;
 using Toolbox.Mobile.Core.Log;
-using Toolbox.Mobile.Data.Assessments.Abstractions;
-using Toolbox.Mobile.Data.Assessments.Abstractions.Repositories;
 
 namespace Toolbox.Mobile.Assessments.Repositories;
 
@@ -215,7 +211,7 @@ public partial class SupportPlanRepository
         // Transitioned HCP recommendations get an empty service list, so nothing is prepopulated
         // from the SAH home-support list of values.
         var allLovServices = recommendedClassification.IsTransitionedHCP
-            ? new List<ServiceTypeModel>()
+            ? new List<Toolbox.Mobile.Business.Model.ServiceTypeModel>()
             : lovsModel
                 ?.ServiceTypes?.Where(s => s.Program == "SAH" && s.ServiceGroup == "Home support").ToList();
 

@@ -1,14 +1,9 @@
 using Microsoft.Extensions.DependencyInjection;
-using Toolbox.Mobile.Assessments.Enums;
 using Toolbox.Mobile.Assessments.Extensions;
-using Toolbox.Mobile.Assessments.Models;
 using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
-using Toolbox.Mobile.Assessments.Model.Services;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Classifications;
 using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
-using Toolbox.Mobile.Assessments.Ui.SupportPlan.Models;
-using Toolbox.Mobile.Business.Engines;
 using Toolbox.Mobile.Business.Managers;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
@@ -17,11 +12,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Riok.Mapperly.Abstractions;
 using Toolbox.Mobile.Assessments.Model.Assessments;
-using Toolbox.Mobile.Assessments.Model.Reviews;
-using Toolbox.Mobile.Data.Assessments.Entities.Reviews;
 using Toolbox.Mobile.Services;
-using Toolbox.Mobile.Assessments.Services;
-using Toolbox.Mobile.Data.Assessments.Services;
 
 
 namespace Toolbox.Mobile.Assessments.Repositories
@@ -47,7 +38,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
             // The lookup tries this assessment's classification first and otherwise falls back to
             // one with no assessment id. The guard below only acts when the match belongs to this
             // assessment and the delegate has not yet approved or rejected it.
-            int? currentAssessmentId = referral.Assessment.ServerAssessmentId;
+            string? currentAssessmentId = referral.Assessment.ServerAssessmentId;
 
             // fetch current classification on the support plan (initial support plan data, prior to the delegate completing the support plan)
             RecommendedClassificationModel classification = referral.GetSAHClassification(currentAssessmentId, true)
@@ -109,9 +100,9 @@ namespace Toolbox.Mobile.Assessments.Repositories
                         var currentClassification = referral.Assessment.SupportPlan.GetRecommendedClassification(
                             new List<ClassificationCategoryTypeModel?> { 
                                 ClassificationCategoryTypeModel.MedicalEquipment, 
-                                ClassificationCategoryTypeModel.HelpAtHome, 
-                                ClassificationCategoryTypeModel.RCP, 
-                                ClassificationCategoryTypeModel.EndOfLife, 
+                                ClassificationCategoryTypeModel.SaHClass, 
+                                ClassificationCategoryTypeModel.SaHRCP, 
+                                ClassificationCategoryTypeModel.SaHEOL, 
                                 null 
                             });
                         // Clears existing recommendations only when the plan's current
@@ -151,7 +142,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
 
                 // prepopulate the initial recommendations with clinical's recommended classifications
                 var recommendedHelpAtHome = referral.Assessment.SupportPlan.GetRecommendedClassification(
-                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.HelpAtHome, ClassificationCategoryTypeModel.RCP, ClassificationCategoryTypeModel.EndOfLife, null })
+                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.SaHClass, ClassificationCategoryTypeModel.SaHRCP, ClassificationCategoryTypeModel.SaHEOL, null })
                     ?? classification;
                 // Falls back to the current classification when the plan has no HelpAtHome, RCP,
                 // EndOfLife or uncategorised entry. Existing data is cleared only when that
@@ -172,7 +163,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                 // id, including the one just saved. That alone is enough to trigger the auto-add.
                 bool supportPlanHasMatch = referral.Assessment.SupportPlan?.RecommendedClassifications?.Any(x => x.AssessmentId == referral.Assessment.ServerAssessmentId) ?? false;
                 var shab = referral.Assessment.SupportPlan.GetRecommendedClassification(
-                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.HomeModifications, null },
+                    new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.HM, null },
                     referral.Assessment.AssessmentId, false, true);
                 // Auto-adds HM Medium when this assessment already has a classification on the
                 // plan, when none is found, or when the found one is approved or draft but not
@@ -187,7 +178,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     var classificationHAH = new RecommendedClassificationModel
                     {
                         AssessmentId = referral.Assessment.ServerAssessmentId,
-                        Category = ClassificationCategoryTypeModel.HomeModifications,
+                        Category = ClassificationCategoryTypeModel.HM,
                         ClassificationType = ClassificationClassTypeModel.Recommended,
                         Classification = "HM Medium",
                         Outcome = ClassificationOutcomeTypeModel.Submitted,
@@ -196,12 +187,10 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     var serviceTypeModels = CreateServiceTypeList(referral, recommendationGroupId, referral.IsSupportPlanReview,
                         classificationHAH, lovs, "Help at Home", string.Empty, "Home modifications", "SAH");
                     // The group is built from HM Medium but consolidated under the
-                    // AssistiveTechnology category. The service types are projected to plain
-                    // Id/Name pairs, and locking is off so the generated recommendations stay
-                    // editable.
+                    // AssistiveTechnology category, without prepopulating.
                     await ConsolidateGroupedRecommendations(lovsManager, referral, classificationHAH, "HM Medium",
-                        ClassificationCategoryTypeModel.AssistiveTechnology, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
-                        serviceTypeModels.Select(x => new ServiceTypeModel { Id = x.ServiceTypeId, Name = x.ServiceTypeName }).ToList(), enableLocking: false);
+                        ClassificationCategoryTypeModel.AT, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
+                        serviceTypeModels, shouldPrepopulate: false);
                     recommendationGroupId = null;
                 }
             }
@@ -214,7 +203,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                 // leaves behind.
                 bool supportPlanMatch = referral.Assessment.SupportPlan?.RecommendedClassifications?.Any(x => x.AssessmentId == referral.Assessment.ServerAssessmentId) ?? false;
                 var matchRcp = referral.Assessment.SupportPlan.GetRecommendedClassification(
-                new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.AssistiveTechnology, null },
+                new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.AT, null },
                 referral.Assessment.AssessmentId, false, true);
 
                 // Unlike the HM branch above, an approved AT classification does not trigger a
@@ -231,7 +220,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
                     var classificationAT = new RecommendedClassificationModel
                     {
                         AssessmentId = referral.Assessment.ServerAssessmentId,
-                        Category = ClassificationCategoryTypeModel.AssistiveTechnology,
+                        Category = ClassificationCategoryTypeModel.AT,
                         ClassificationType = ClassificationClassTypeModel.Recommended,
                         Classification = "AT Medium",
                         Outcome = ClassificationOutcomeTypeModel.Submitted,
@@ -241,8 +230,8 @@ namespace Toolbox.Mobile.Assessments.Repositories
                         classificationAT, lovs, "Help at Home", string.Empty, "Assistive technology", "SAH");
                     await ConsolidateGroupedRecommendations(
                         lovsManager, referral, classificationAT, "AT Medium",
-                        ClassificationCategoryTypeModel.AssistiveTechnology, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
-                        [.. serviceTypeModels.Select(x => new ServiceTypeModel { Id = x.ServiceTypeId, Name = x.ServiceTypeName })], enableLocking: false);
+                        ClassificationCategoryTypeModel.AT, ClassificationClassTypeModel.Recommended, ClassificationOutcomeTypeModel.Submitted,
+                        serviceTypeModels, shouldPrepopulate: false);
                     recommendationGroupId = null;
                 }
             }

@@ -25,11 +25,14 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
 
         private const string AssessmentValidateTimerKey = "AssessmentValidateTimerKey";
 
-        public new EpisodeAssessmentModel? Assessment
+        public new Toolbox.Mobile.Assessments.Model.Assessments.EpisodeAssessmentModel? Assessment
         {
-            get => (EpisodeAssessmentModel?)base.Assessment;
+            get => (Toolbox.Mobile.Assessments.Model.Assessments.EpisodeAssessmentModel?)base.Assessment;
             set => base.Assessment = value;
         }
+
+        /// <summary>The submission of the support plan to the submission service: its upload request id.</summary>
+        public string? SubmissionNumber => Assessment?.SupportPlan?.UploadRequestId;
 
         public override bool IsRestoringAssessmentAllowed(Business.Definitions.Model.UserModel? user)
         {
@@ -54,7 +57,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
         /// </summary>
         public bool IsClinicalSupervisorRequired(Business.Definitions.Model.UserModel user)
         {
-            if (user.ClinicalStatus == ClinicalStatus.TraineeAssessor && Assessment?.AssessmentVersionId >= 10.1d && State == ReferralStateModel.New)
+            if (user.IsTraineeAssessor && Assessment?.AssessmentVersionId >= 10.1d && State == ReferralStateModel.New)
             {
                 // if it is a form in continuation, clinical declaration should not be required
                 return !IsSupportPlanReview && Assessment?.Status == EpisodeAssessmentStatusTypeModel.Active;
@@ -322,7 +325,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
                                             ? "Home Support Assessment"
                                             : "Comprehensive Assessment",
                         Priority = PriorityModelMapper.ToDescriptionString((PriorityModel)Priority),
-                        AssessmentSetting = string.IsNullOrWhiteSpace(AssessmentSetting) ? AssessmentSettingTypeModelMapper.ToDescriptionString(AssessmentSettingTypeModel.HomeOrOfficeBased) : AssessmentSetting
+                        AssessmentSetting = string.IsNullOrWhiteSpace(AssessmentSetting) ? AssessmentSettingTypeModelMapper.ToDescriptionString(AssessmentSettingTypeModel.NonHospital) : AssessmentSetting
                     };
 
                     GetStartDateValues(result);
@@ -697,7 +700,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
         {
             if (Assessment?.Assessment != null)
             {
-                var result = this.SetAssessmentDefaultAnswers(Assessment.Assessment);
+                var result = this.SetAssessmentDefaultAnswers(Assessment.Assessment, DependencyResolver.Container.Resolve<Toolbox.Mobile.Business.Managers.AuthenticationManager>());
 
                 if (result.Count > 0)
                 {
