@@ -27,24 +27,27 @@ static class Fixture
         if (optionScores != null)
             question.QuestionValues = optionScores.Select(s => new QuestionValueModel { QuestionScore = s }).ToList();
         if (answer != null || score != null)
-            question.Answer = new AnswerModel { QuestionId = id, AnswerValue = answer, AnswerScore = score, Question = question, IsMandatory = mandatory };
+            question.Answer = new AnswerModel { QuestionId = id, AnswerValue = answer, AnswerScore = score, Question = question };
         return question;
     }
 
     public static AssessmentModel Assessment(params QuestionModel[] questions) => new()
     {
         AssessmentLovs = new AssessmentLovsModel { Sections = [new SectionModel { Questions = questions.ToList() }] },
-        Answers = questions.Where(q => q.Answer != null).Select(q => q.Answer).ToList(),
+        Answers = new(questions.Where(q => q.Answer != null).Select(q => q.Answer)),
+        UIVersion = new() { Version = new() },
     };
 
     public static IATReferralModel Referral(AssessmentModel? assessment = null, ReferralStateModel state = ReferralStateModel.New) => new()
     {
         State = state,
+        ClientId = "C1",
         Assessment = new EpisodeAssessmentModel { ServerAssessmentId = "A1", Assessment = assessment, SupportPlan = new SupportPlanModel() },
     };
 
     public static SupportPlanRepository Repository(IATReferralDataRepository? data = null) =>
-        new(null, null, data, null, null, null, TimeProvider.System, null);
+        new(null, null, data, new Toolbox.Mobile.Business.Managers.AuthenticationManager(new Business.FakeSettings(),
+            null, null, null, null, null, null, null, null, null, null, null), null, null, TimeProvider.System, null);
 }
 
 public class AssessmentsTests
@@ -85,6 +88,7 @@ public class AssessmentsTests
         user.PostInstanceFeatureSetup(features);
         var referral = Fixture.Referral(state: ReferralStateModel.New);
         referral.Id = "server-referral";
+        referral.Client = new Toolbox.Mobile.Business.Model.ClientModel { Id = "C1" };
 
         Assert.False(referral.IsBackupAllowed(user));
         Assert.False(referral.IsBackupAllowed(null));
@@ -96,7 +100,7 @@ public class AssessmentsTests
 
         // Upload: only a started referral in an uploadable status, and only with the feature when a user is given.
         referral.Assessment.Status = EpisodeAssessmentStatusTypeModel.Active;
-        referral.Assessment.HasStarted = true;
+        referral.State = ReferralStateModel.Downloaded;
         Assert.True(referral.IsUploadAllowed());
         Assert.False(referral.IsUploadAllowed(user));
         await features.SetFeature(FeatureKeyServiceModel.UploadIatAssessments, true);
@@ -121,7 +125,7 @@ public class AssessmentsTests
         // An unanswered mandatory scored question: nothing yet.
         var partial = Fixture.Referral(Fixture.Assessment(
             Fixture.Question(1, "q1", "a", score: 2, optionScores: [0, 2], mandatory: true),
-            Fixture.Question(2, "q2", optionScores: [0, 1], mandatory: true)));
+            Fixture.Question(2, "q2", "", optionScores: [0, 1], mandatory: true)));
         Assert.False(processor.CanCalculateIATOutcome(partial));
         Assert.Equal(string.Empty, processor.CalculateIATOutcome(partial));
 
@@ -143,7 +147,7 @@ public class SupportPlanEditTests : TempDatabaseTest
     [Fact]
     public async Task RecommendationsAreSavedRemovedAndKeptWithTheirClassification()
     {
-        var db = new AssessmentDatabase(Options, new FakeSettings());
+        var db = new AssessmentDatabase(Options, new Business.FakeSettings());
         var repository = Fixture.Repository(new IATReferralDataRepository(db));
         var referral = Fixture.Referral();
         var classification = new RecommendedClassificationModel { AssessmentId = "A1", Category = ClassificationCategoryTypeModel.SaHClass, Classification = "SaH Classification 3" };
@@ -176,7 +180,7 @@ public class SupportPlanEditTests : TempDatabaseTest
     [Fact]
     public async Task PromptFlagsNeedTheAnswerAndADraftClassification()
     {
-        var db = new AssessmentDatabase(Options, new FakeSettings());
+        var db = new AssessmentDatabase(Options, new Business.FakeSettings());
         var repository = Fixture.Repository(new IATReferralDataRepository(db));
         var referral = Fixture.Referral(Fixture.Assessment(
             Fixture.Question(1, Toolbox.Mobile.Business.Constants.ATPromptQuestions[0], "Yes"),
@@ -191,11 +195,11 @@ public class SupportPlanEditTests : TempDatabaseTest
 
         referral.Assessment.SupportPlan.RecommendedClassifications.Add(new RecommendedClassificationModel
         {
-            AssessmentId = "A1", Category = ClassificationCategoryTypeModel.SaHClass, Outcome = ClassificationOutcomeTypeModel.Draft,
+            AssessmentId = "A1", Category = ClassificationCategoryTypeModel.SaHClass, Outcome = ClassificationOutcomeTypeModel.Accepted,
         });
         await repository.CalculatePrompts(referral);
-        Assert.Equal(referral.AnyDraftOutcomeActioned, referral.Assessment.ATShortTermPromptFlag);
-        Assert.Equal(referral.AnyDraftOutcomeActioned, referral.Assessment.HMShortTermPromptFlag);
-        Assert.Equal(referral.AnyDraftOutcomeActioned, referral.Assessment.ATOngoingPromptFlag);
+        Assert.True(referral.Assessment.ATShortTermPromptFlag);
+        Assert.True(referral.Assessment.HMShortTermPromptFlag);
+        Assert.True(referral.Assessment.ATOngoingPromptFlag);
     }
 }

@@ -47,7 +47,7 @@ public class AssessmentModel : Business.Definitions.Model.Assessments.Assessment
         {
             foreach (var question in section.Questions ?? new List<QuestionModel>())
             {
-                questions.Add(question);
+                // GetAllSubQuestions starts with the question itself.
                 questions.AddRange(question.GetAllSubQuestions());
             }
         }
