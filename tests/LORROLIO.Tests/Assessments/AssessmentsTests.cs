@@ -35,7 +35,7 @@ static class Fixture
     {
         AssessmentLovs = new AssessmentLovsModel { Sections = [new SectionModel { Questions = questions.ToList() }] },
         Answers = new(questions.Where(q => q.Answer != null).Select(q => q.Answer)),
-        UIVersion = new() { Version = new() },
+        UIVersion = new() { Version = new() { UIVersions = [] } },
     };
 
     public static IATReferralModel Referral(AssessmentModel? assessment = null, ReferralStateModel state = ReferralStateModel.New) => new()
