@@ -16,6 +16,8 @@ public static class MauiProgram
         var builder = CreateBuilder();
         var app = builder.Build();
         Resolver.RegisterServiceProvider(app.Services);
+        // The assessments layer resolves from the same container where it has no constructor to take a service through.
+        Toolbox.Mobile.Assessments.DependencyResolver.Container = new(Resolver.GetServiceProvider());
         AppInitialisation.InitialiseApp(builder);
         return app;
     }

@@ -82,6 +82,7 @@ public class StartTests
             Assert.Contains(Resolver.Resolve<Toolbox.Mobile.Diagnostics.MicrosoftApplicationInsights.AnalyticsService>(), chained);
 
             Assert.True(Resolver.Resolve<GCManager>().IsRunning);
+            Assert.Same(Resolver.Resolve<INavigationService>(), Toolbox.Mobile.Assessments.DependencyResolver.Container.Resolve<INavigationService>());
 
             // logging: a warning (the level the start stores) reaches the configured file
             var id = Guid.NewGuid().ToString();
