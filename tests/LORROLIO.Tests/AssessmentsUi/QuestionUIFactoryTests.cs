@@ -7,9 +7,13 @@ namespace LORROLIO.Tests.AssessmentsUi;
 [Collection("Ui")]
 public class QuestionUIFactoryTests
 {
-    // The views of text, integer, bool, check and label questions load only once 017 supplies SOLLENORSegmented,
-    // SOLLENORCard, a valid GridLength in SOLLENORTextEntry and the app style AssessmentType-Label.
     [Theory]
+    [InlineData("text", typeof(TextVM), typeof(TextQuestion))]
+    [InlineData("integer", typeof(IntegerVM), typeof(NumberQuestion))]
+    [InlineData("bool", typeof(BoolVM), typeof(YesNoQuestion))]
+    [InlineData("check", typeof(CheckVM), typeof(CheckQuestion))]
+    [InlineData("label", typeof(LabelVM), typeof(LabelQuestion))]
+    [InlineData("copyright", typeof(CopyrightVM), typeof(CopyrightQuestion))]
     [InlineData("textmultiline", typeof(TextMultilineVM), typeof(TextMultilineQuestion))]
     [InlineData("date", typeof(DateVM), typeof(DateQuestion))]
     [InlineData("list", typeof(ListVM), typeof(ListSelectQuestion))]

@@ -11,18 +11,11 @@ internal static class Questions
 {
     /// <summary>
     /// The toolbox style dictionaries the question views look their styles up in, as the app merges them.
-    /// Cards (the last but one) fails until 017 has SOLLENORCard; the dictionaries before it are in place by then.
     /// </summary>
     private static readonly Lazy<bool> Styles = new(() =>
     {
         var app = UiHost.App;
-        try
-        {
-            UiHost.Run(() => app.VerifyMergedResourceDictionaries());
-        }
-        catch (Microsoft.Maui.Controls.Xaml.XamlParseException)
-        {
-        }
+        UiHost.Run(() => app.VerifyMergedResourceDictionaries());
         return true;
     });
 
