@@ -35,6 +35,7 @@ public class QuestionServiceTests
         Assert.Equal(12.0, config.AssessmentVersionId);
         Assert.Equal(1.5m, question.QuestionOrder);
         Assert.Equal("TRUE", question.Mandatory);
+        Assert.Equal("text", question.QuestionType.QuestionTypeName);
 
         Assert.Equal("FALSE", Assert.Single(service.GetAssessmentLovsConfig(12.0, 1.0, "IAT", QuestionLoaderMode.EndOfLifePathway).Sections).Questions![0].Mandatory);
         var ec = service.GetAssessmentLovsConfig(12.0, 1.0, "IAT", QuestionLoaderMode.ExceptionalCircumstancesPathway).Sections[0].Questions![0];

@@ -6,7 +6,7 @@ namespace Toolbox.Mobile.Services.Models.Questions
     /// <summary>
     /// Service model representing the lookup values of assessments.
     /// </summary>
-    public class AssessmentLovsServiceModel
+    public class AssessmentLovsServiceModel : IJsonOnDeserialized
     {
         /// <summary>
         /// Indicates the assessment versioning service this model works with.
@@ -49,6 +49,8 @@ namespace Toolbox.Mobile.Services.Models.Questions
         /// validation. Sections, Validations and each Calculations list must be non-null here, or
         /// the loops throw.
         /// </summary>
+        void IJsonOnDeserialized.OnDeserialized() => OnDeserializedMethod(default);
+
         [OnDeserialized]
         internal void OnDeserializedMethod(StreamingContext context)
         {
