@@ -43,6 +43,7 @@ namespace Toolbox.Mobile.Services.Generic;
 [JsonSerializable(typeof(RespiteSelfReferralRequest))]
 [JsonSerializable(typeof(RespiteSelfReferralResponse))]
 [JsonSerializable(typeof(RepresentativeRegisterDetails))]
+[JsonSerializable(typeof(DataContracts.ContactDetails), TypeInfoPropertyName = "RepresentativeContactDetails")]
 [JsonSerializable(typeof(RepresentativeRegisterResult))]
 [JsonSerializable(typeof(ClientDuplicateCheckResult))]
 [JsonSerializable(typeof(ClientResultsRoot))]

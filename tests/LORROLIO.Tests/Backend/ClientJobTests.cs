@@ -97,7 +97,7 @@ public class ClientJobTests
         Assert.Equal("Lives with daughter", Assert.Single(await notes.ListNotes(id, ["General"])).Description);
     }
 
-    [Fact(Skip = "016 GenericSerializerContext has no metadata for DataContracts.ContactDetails, so RestWebService cannot serialize RepresentativeRegisterDetails: registering throws NotSupportedException")]
+    [Fact]
     public async Task Representatives_are_registered_found_activated_and_removed()
     {
         await using var host = await BackendHost.StartAsync();
