@@ -274,6 +274,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// </summary>
     /// <param name="model">The Employee DataContract to convert.</param>
     /// <returns>A AssessorServiceModel instance, or null if the input is null.</returns>
+    [MapProperty(nameof(Misavel.DataContracts.BusinessObjects.Person.Employee.ID), nameof(Models.Account.AssessorServiceModel.Id))]
     public static partial Models.Account.AssessorServiceModel? ToAssessorServiceModelBasic(this Misavel.DataContracts.BusinessObjects.Person.Employee? model);
 
     /// <summary>

@@ -15,7 +15,7 @@ namespace LORROLIO.Tests.Backend;
 /// </summary>
 internal sealed class BackendHost : IAsyncDisposable
 {
-    public const string User = "assessor1";
+    public const string User = "assessor1@example.org";
     public const string Password = "Passw0rd!";
 
     private BackendHost(BackendServer server, ServiceProvider services)

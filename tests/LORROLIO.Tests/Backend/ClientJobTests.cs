@@ -90,7 +90,7 @@ public class ClientJobTests
         Assert.False(await notes.CreateNote(new NoteServiceModel { Type = "General", Description = "x", Status = "Active" }, "CLI-unknown", "Assessor"));
 
         var note = Assert.Single(await notes.ListNotes(id, ["General"]));
-        Assert.Equal("assessor1", note.CreatedBy);
+        Assert.Equal(BackendHost.User, note.CreatedBy);
         note.Description = "Lives with daughter";
         Assert.True(await notes.UpdateNote(note, id));
         Assert.False(await notes.UpdateNote(note, id)); // the row version it holds is now stale

@@ -47,7 +47,7 @@ public class SignInTests
         Assert.True(string.IsNullOrEmpty(host.Settings.AccessToken) || !host.Server.Store.IsIssuedToken(host.Settings.AccessToken));
     });
 
-    [Fact(Skip = "015 MISAVELDataContractsToServiceModelMapper.ToAssessorServiceModelBasic leaves Id unmapped (Employee.ID): the profile is saved with a null key and Login fails on NOT NULL Users.Id")]
+    [Fact]
     public Task AuthenticationManager_signs_in_with_the_right_password() => Run(async (host, manager, user) =>
     {
         Assert.True(await manager.Login(user, BackendHost.Password, AppName.LORROLIO, new AnalyticsConfig()), manager.ErrorMessage);
