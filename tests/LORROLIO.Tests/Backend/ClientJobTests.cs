@@ -39,7 +39,7 @@ public class ClientJobTests
 
     }
 
-    [Fact(Skip = "015 ServiceToMISAVELDataContractsMapper.ToPerformWalletCheckInput writes WalletCheckList.WalletCheck on a null WalletCheckList: every wallet check throws NullReferenceException")]
+    [Fact]
     public async Task Wallet_check_is_kept_for_a_known_client()
     {
         await using var host = await BackendHost.StartAsync();

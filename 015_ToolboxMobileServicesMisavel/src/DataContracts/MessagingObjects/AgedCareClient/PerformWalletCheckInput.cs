@@ -29,5 +29,5 @@ public class PerformWalletCheckInput
     public string WalletCheckStatus { get; set; }
 
     [DataMember]
-    public WalletCheckList WalletCheckList { get; set; }
+    public WalletCheckList? WalletCheckList { get; set; }
 }

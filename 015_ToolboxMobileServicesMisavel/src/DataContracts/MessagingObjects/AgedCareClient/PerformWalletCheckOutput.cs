@@ -15,7 +15,7 @@ public class PerformWalletCheckOutput
     /// Optional; only ProcessedTransaction is required.
     /// </summary>
     [DataMember]
-    public WalletCheckTransactionList WalletCheckList { get; set; }
+    public WalletCheckTransactionList? WalletCheckList { get; set; }
 
     /// <summary>
     /// Defaults to a new instance so Required holds.
