@@ -296,8 +296,9 @@ public static partial class ServiceToMISAVELDataContractsMapper
           .ToList();
  
         // This replaces the relationship list filled from Relationships through the MapProperty on
-        // ToModifyAgedCareClientBasic, so the filtered list is the one that gets sent.
-        modifyAgedCareClient.RelationshipList.Relationship = add;
+        // ToModifyAgedCareClientBasic, so the filtered list is the one that gets sent; with no
+        // Relationships that mapping made no RelationshipList and none is sent.
+        modifyAgedCareClient.RelationshipList?.Relationship = add;
       
         return modifyAgedCareClient;
     }

@@ -50,7 +50,7 @@ public class ClientJobTests
         Assert.False((await clients.SubmitWalletCheckAsync(new ClientWalletCheckServiceModel { ClientId = "CLI-unknown", Status = "Verified", WalletChecks = [] })).IsSuccess);
     }
 
-    [Fact(Skip = "015 ServiceToMISAVELDataContractsMapper.ToModifyAgedCareClient writes RelationshipList.Relationship (and GovernmentBenefitList) on a ModifyAgedCareClient whose lists are null: every update throws NullReferenceException")]
+    [Fact]
     public async Task Client_update_is_kept_and_given_back()
     {
         await using var host = await BackendHost.StartAsync();

@@ -81,13 +81,13 @@ public class ModifyAgedCareClient : Referral.Client
 	public string DVAEntitlement { get; set; }
 
 	[DataMember]
-	public GovernmentBenefitList GovernmentBenefitList { get; set; }
+	public GovernmentBenefitList? GovernmentBenefitList { get; set; }
 
 	/// <summary>
 	/// Uses the modify relationship shape, not the read shape used when listing.
 	/// </summary>
 	[DataMember]
-	public ModifyRelationshipList RelationshipList { get; set; }
+	public ModifyRelationshipList? RelationshipList { get; set; }
 
 	[DataMember]
 	public InteractionList InteractionList { get; set; }
@@ -112,6 +112,6 @@ public class ModifyAgedCareClient : Referral.Client
 
 
 	[DataMember]
-	public ClientPreferenceList ClientPreferenceList { get; set; }
+	public ClientPreferenceList? ClientPreferenceList { get; set; }
 
 }

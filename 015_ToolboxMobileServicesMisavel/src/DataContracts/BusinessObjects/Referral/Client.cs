@@ -52,13 +52,13 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Referral
             set;
         }
         [DataMember]
-        public StructuredAddressList StructuredAddressList
+        public StructuredAddressList? StructuredAddressList
         {
             get;
             set;
         }
         [DataMember]
-        public UnstructuredAddressList UnstructuredAddressList
+        public UnstructuredAddressList? UnstructuredAddressList
         {
             get;
             set;
