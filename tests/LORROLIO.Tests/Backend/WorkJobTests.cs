@@ -68,7 +68,7 @@ public class WorkJobTests
         Assert.Null(await plans.GetSupportPlanSummaryAsync("CLI-unknown"));
     }
 
-    [Fact(Skip = "015 ServiceToMISAVELDataContractsMapper.ToMergeSupportPlanInput writes target.Assessments.Assessment while MergeSupportPlanInput.Assessments is null: every upload throws NullReferenceException")]
+    [Fact]
     public async Task Support_plan_is_uploaded_and_fetched_back_with_its_summary()
     {
         await using var host = await BackendHost.StartAsync();

@@ -44,7 +44,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         /// Sections are optional and have no default; a section left unset stays null.
         /// </summary>
         [DataMember]
-        public ArrayOfAssessment Assessments { get; set; }
+        public ArrayOfAssessment? Assessments { get; set; }
 
         [DataMember]
         public AssessmentSummary AssessmentSummary { get; set; }
@@ -74,6 +74,6 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         public string SupportPlanReviewId { get; set; }
 
         [DataMember]
-        public RecommendedClassifications RecommendedClassifications { get; set; }
+        public RecommendedClassifications? RecommendedClassifications { get; set; }
     }
 }
