@@ -121,6 +121,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     [MapProperty("SubmittedByACOID", "SubmittedByACOId")]
     [MapProperty("SubmittedToOutletID", "SubmittedToOutletId")]
     [MapProperty("SubmittedToACOID", "SubmittedToACOId")]
+    [MapProperty("ReviewQuestionnaire", "ReviewQuestionnaire")]
     [MapProperty("ReviewQuestionnaire.QuestionList.Question", "ReviewQuestionnaire.Questions")]
     [MapProperty("AssessmentDetail.AssessmentReferral", "AssessmentReferral")]
     [MapProperty("IndigenousAssessmentPreferenceFlag", "IndigenousAssessmentPreference")]

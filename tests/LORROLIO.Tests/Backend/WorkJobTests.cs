@@ -90,6 +90,7 @@ public class WorkJobTests
 
         var review = Assert.Single(await plans.GetCurrentReviewsAsync("assessor1"));
         Assert.Equal("SPR-1", review.Id);
+        Assert.Equal("Q-1", Assert.Single(review.ReviewQuestionnaire.Questions).QuestionId);
         Assert.True(await plans.StartSupportPlanReviewAsync("SPR-1"));
         Assert.Equal("Review in Progress", host.Server.Store.SupportPlanReviews.Single(r => r.SupportPlanReviewID == "SPR-1").ReviewStatus);
         Assert.True(await plans.CheckInCheckOutSupportPlanReview("SPR-1", true));
