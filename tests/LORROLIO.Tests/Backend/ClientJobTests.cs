@@ -39,7 +39,7 @@ public class ClientJobTests
 
     }
 
-    [Fact(Skip = "015 ServiceToMISAVELDataContractsMapper.ToPerformWalletCheckInput writes WalletCheckList.WalletCheck on a null WalletCheckList: every wallet check throws NullReferenceException")]
+    [Fact]
     public async Task Wallet_check_is_kept_for_a_known_client()
     {
         await using var host = await BackendHost.StartAsync();
@@ -50,7 +50,7 @@ public class ClientJobTests
         Assert.False((await clients.SubmitWalletCheckAsync(new ClientWalletCheckServiceModel { ClientId = "CLI-unknown", Status = "Verified", WalletChecks = [] })).IsSuccess);
     }
 
-    [Fact(Skip = "015 ServiceToMISAVELDataContractsMapper.ToModifyAgedCareClient writes RelationshipList.Relationship (and GovernmentBenefitList) on a ModifyAgedCareClient whose lists are null: every update throws NullReferenceException")]
+    [Fact]
     public async Task Client_update_is_kept_and_given_back()
     {
         await using var host = await BackendHost.StartAsync();
@@ -90,14 +90,14 @@ public class ClientJobTests
         Assert.False(await notes.CreateNote(new NoteServiceModel { Type = "General", Description = "x", Status = "Active" }, "CLI-unknown", "Assessor"));
 
         var note = Assert.Single(await notes.ListNotes(id, ["General"]));
-        Assert.Equal("assessor1", note.CreatedBy);
+        Assert.Equal(BackendHost.User, note.CreatedBy);
         note.Description = "Lives with daughter";
         Assert.True(await notes.UpdateNote(note, id));
         Assert.False(await notes.UpdateNote(note, id)); // the row version it holds is now stale
         Assert.Equal("Lives with daughter", Assert.Single(await notes.ListNotes(id, ["General"])).Description);
     }
 
-    [Fact(Skip = "016 GenericSerializerContext has no metadata for DataContracts.ContactDetails, so RestWebService cannot serialize RepresentativeRegisterDetails: registering throws NotSupportedException")]
+    [Fact]
     public async Task Representatives_are_registered_found_activated_and_removed()
     {
         await using var host = await BackendHost.StartAsync();

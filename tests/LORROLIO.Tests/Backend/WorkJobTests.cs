@@ -68,7 +68,7 @@ public class WorkJobTests
         Assert.Null(await plans.GetSupportPlanSummaryAsync("CLI-unknown"));
     }
 
-    [Fact(Skip = "015 ServiceToMISAVELDataContractsMapper.ToMergeSupportPlanInput writes target.Assessments.Assessment while MergeSupportPlanInput.Assessments is null: every upload throws NullReferenceException")]
+    [Fact]
     public async Task Support_plan_is_uploaded_and_fetched_back_with_its_summary()
     {
         await using var host = await BackendHost.StartAsync();
@@ -90,6 +90,7 @@ public class WorkJobTests
 
         var review = Assert.Single(await plans.GetCurrentReviewsAsync("assessor1"));
         Assert.Equal("SPR-1", review.Id);
+        Assert.Equal("Q-1", Assert.Single(review.ReviewQuestionnaire.Questions).QuestionId);
         Assert.True(await plans.StartSupportPlanReviewAsync("SPR-1"));
         Assert.Equal("Review in Progress", host.Server.Store.SupportPlanReviews.Single(r => r.SupportPlanReviewID == "SPR-1").ReviewStatus);
         Assert.True(await plans.CheckInCheckOutSupportPlanReview("SPR-1", true));
