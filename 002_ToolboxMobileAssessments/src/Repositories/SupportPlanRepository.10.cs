@@ -19,29 +19,26 @@ public partial class SupportPlanRepository
     /// category. Null when none matches.
     /// </summary>
     static RecommendationModel? BestMatch(List<RecommendationModel> candidates, RecommendationModel model, ClassificationCategoryTypeModel? category)
-        => candidates
-            .Select(c => (Candidate: c, Match: c.ProbableMatch(model)))
-            .Where(x => x.Match.MatchFound)
-            .OrderByDescending(x => x.Match.Confidence)
-            .ThenByDescending(x => category != null && x.Candidate.ClassificationCategory == category)
-            .Select(x => x.Candidate)
-            .FirstOrDefault();
+        => BestMatch(candidates, c => c.ProbableMatch(model), c => category != null && c.ClassificationCategory == category);
 
     /// <summary>The most probable matching classification; null when none reaches the match threshold.</summary>
     static RecommendedClassificationModel? BestMatch(List<RecommendedClassificationModel> candidates, RecommendedClassificationModel model)
-        => candidates
-            .Select(c => (Candidate: c, Match: c.ProbableMatch(model)))
-            .Where(x => x.Match.MatchFound)
-            .OrderByDescending(x => x.Match.Confidence)
-            .Select(x => x.Candidate)
-            .FirstOrDefault();
+        => BestMatch(candidates, c => c.ProbableMatch(model));
 
     /// <summary>The most probable matching person; null when none reaches the match threshold.</summary>
     static OtherPersonModel? BestMatch(List<OtherPersonModel> candidates, OtherPersonModel model)
+        => BestMatch(candidates, c => c.ProbableMatch(model));
+
+    /// <summary>
+    /// The candidate with the highest match confidence among those that match; of equally probable
+    /// ones, the first that the preference picks.
+    /// </summary>
+    static T? BestMatch<T>(List<T> candidates, Func<T, Business.Model.ProbableMatch<T>> match, Func<T, bool>? preferred = null) where T : class
         => candidates
-            .Select(c => (Candidate: c, Match: c.ProbableMatch(model)))
+            .Select(c => (Candidate: c, Match: match(c)))
             .Where(x => x.Match.MatchFound)
             .OrderByDescending(x => x.Match.Confidence)
+            .ThenByDescending(x => preferred?.Invoke(x.Candidate) == true)
             .Select(x => x.Candidate)
             .FirstOrDefault();
 
