@@ -47,7 +47,6 @@ public class QuestionUIFactory(IAnalyticsService analyticsService, INavigationSe
             "labelclinical" => new LabelClinicalVM(AnalyticsService, this, question),
             "copyright" => new CopyrightVM(AnalyticsService, this, question),
             "questionlabel" => new QuestionLabelVM(AnalyticsService, this, question),
-            "group" => new GroupVM(AnalyticsService, this, question),
             "checkgroup" => new CheckGroupVM(AnalyticsService, this, question),
             "imagegroup" => new ImageGroupVM(AnalyticsService, this, question),
             "repeating" => new RepeatingVM(AnalyticsService, NavigationService, this, question),

@@ -34,12 +34,13 @@ public class QuestionUIFactoryTests
     }
 
     [Fact]
-    public void Unknown_type_gives_no_view_model_and_sub_questions_nest_under_their_parent()
+    public void Unknown_and_bare_group_types_give_no_view_model_and_sub_questions_nest_under_their_parent()
     {
         var factory = Questions.Factory();
         Assert.Null(factory.CreateQuestionVM(Questions.Question("nosuchtype", "q0")));
+        Assert.Null(factory.CreateQuestionVM(Questions.Question("group", "g0")));
 
-        var group = Questions.Question("group", "g");
+        var group = Questions.Question("checkgroup", "g");
         group.SubQuestions.Add(Questions.Question("text", "visible"));
         group.SubQuestions.Add(Questions.Question("text", "hidden"));
         group.SubQuestions[1].IsVisible = false;
