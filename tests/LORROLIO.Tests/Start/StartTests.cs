@@ -4,6 +4,7 @@ using Maui.Platform;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
+using SQLite;
 using Toolbox.Mobile.Assessments.Managers;
 using Toolbox.Mobile.Core.Log.Loggers;
 using Toolbox.Mobile.Data.DataAccess;
@@ -98,6 +99,33 @@ public class StartTests
             var network = networkReader.ReadToEnd();
             Assert.Contains("127.0.0.1:1/" + id, network);
             Assert.DoesNotContain("start test " + id, network);
+        }
+        finally
+        {
+            if (previous != null)
+                Application.Current = previous;
+        }
+    }
+
+    [Fact]
+    public async Task TheStartKeysTheDatabaseAndTheNextStartOpensIt()
+    {
+        TestFolder();
+        var previous = Application.Current;
+        try
+        {
+            await PlatformHead.Launch().Initialised.WaitAsync(TimeSpan.FromMinutes(1));
+            var header = new byte[16];
+            using (var file = new FileStream(Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, Database.DefaultDatabaseName), FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                file.ReadExactly(header);
+            Assert.NotEqual("SQLite format 3\0", System.Text.Encoding.ASCII.GetString(header));
+
+            // the next start's container opens the file anew, with the password the first start stored
+            SQLiteAsyncConnection.ResetPool();
+            using var next = MauiProgram.CreateBuilder().Build();
+            var database = next.Services.GetRequiredService<IDatabase>();
+            await database.Initialise();
+            Assert.Equal(Database.LastDatabaseVersion, await database.DatabaseConnection.ExecuteScalarAsync<int>("PRAGMA user_version"));
         }
         finally
         {

@@ -20,9 +20,9 @@ public class SettingServiceTests
 
         settings.UserLogin = "assessor";
         Assert.Equal("assessor", settings.UserLogin);
-        // An empty value removes the setting.
+        // An empty value removes the setting; a missing encrypted setting reads as null.
         settings.UserLogin = "";
-        Assert.Equal(string.Empty, settings.UserLogin);
+        Assert.Null(settings.UserLogin);
 
         // A missing number reads as -1.
         Assert.True(settings.RemoveSetting("UiTests.Count", false));

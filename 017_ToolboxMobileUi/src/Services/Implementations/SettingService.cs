@@ -22,6 +22,7 @@ public partial class SettingService : ISettingService
     {
         this.secureStorageService = secureStorageService;
         PubSubService = pubSubService;
+        _encryptionEnabled = true;
     }
 
     [GeneratedRegex("[^a-zA-Z']", RegexOptions.None, 2000)]
