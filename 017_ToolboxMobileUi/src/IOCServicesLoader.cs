@@ -26,11 +26,9 @@ namespace Toolbox.Mobile.Ui
             builder.AddSingleton<IPermissionsService, PermissionsService>();
             builder.AddSingleton<IRestWebService, RestWebService>();
             builder.AddSingleton<IThemeManager, ThemeManager>();
-#if WINDOWS
-            // WinRT camera capture and PDF rendering exist on Windows only.
+            // WinRT camera capture and PDF rendering: this build is the Windows head's (WinRT on stubs/Windows).
             builder.AddSingleton<ICameraService, CameraService>();
             builder.AddSingleton<IPdfService, PdfService>();
-#endif
         }
     }
 }

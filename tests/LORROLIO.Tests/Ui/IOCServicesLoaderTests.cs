@@ -31,6 +31,8 @@ public class IOCServicesLoaderTests
             [typeof(IPermissionsService)] = typeof(PermissionsService),
             [typeof(IRestWebService)] = typeof(RestWebService),
             [typeof(IThemeManager)] = typeof(ThemeManager),
+            [typeof(ICameraService)] = typeof(CameraService),
+            [typeof(IPdfService)] = typeof(PdfService),
         };
         foreach (var (service, implementation) in expected)
         {
