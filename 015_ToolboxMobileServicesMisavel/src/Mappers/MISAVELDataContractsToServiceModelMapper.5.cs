@@ -320,7 +320,6 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.CanReopenAsessment), nameof(IdentifiedNeedsServiceModel.CanReopenAsessment))]
   [MapProperty("OtherConsiderations.String", nameof(IdentifiedNeedsServiceModel.OtherConsiderations))]
   [MapperIgnoreSource(nameof(Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds.ValidationMessages))]
-  [UserMapping(Default = true)]
   public static partial IdentifiedNeedsServiceModel? ToIdentifiedNeedsServiceModelBasic(
     this Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds? model);
   #endregion

@@ -15,7 +15,8 @@ public static partial class MISAVELDataContractsToServiceModelMapper
     /// afterwards, so whatever the generated mapping put there is always replaced. A null record
     /// gives null.
     /// </summary>
-    public static IdentifiedNeedsServiceModel ToIdentifiedNeedsServiceModel(this DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds? model)
+    [UserMapping(Default = true)] // non-null in and out, as the plan's IdentifiedNeeds members are declared, so the plan mappings take it
+    public static IdentifiedNeedsServiceModel ToIdentifiedNeedsServiceModel(this DataContracts.BusinessObjects.SupportPlan.IdentifiedNeeds model)
     {
         if (model == null)
         {

@@ -466,7 +466,8 @@ public static partial class ServiceToMISAVELDataContractsMapper
     [MapperIgnoreSource(nameof(IdentifiedNeedsServiceModel.ComplexityIndicators))]
     public static partial IdentifiedNeeds? ToIdentifiedNeedsBasic(this IdentifiedNeedsServiceModel? model);
 
-    public static IdentifiedNeeds? ToIdentifiedNeeds(this IdentifiedNeedsServiceModel? model)
+    [UserMapping(Default = true)] // non-null in and out, as the plan's IdentifiedNeeds members are declared, so ToMergeSupportPlanInput takes it
+    public static IdentifiedNeeds ToIdentifiedNeeds(this IdentifiedNeedsServiceModel model)
     {
       // A null model returns null before any dereference.
       if(model is null) return null;

@@ -10,7 +10,7 @@ namespace Toolbox.Mobile.Services.Models.SupportPlan
         /// </summary>
         public bool CanReopenAsessment { get; set; }
         public string AssessmentId { get; set; }
-        public IEnumerable<string> ComplexityIndicators { get; set; }
+        public IEnumerable<string>? ComplexityIndicators { get; set; }
         public IEnumerable<string> Needs { get; set; }
         public IEnumerable<string> OtherConsiderations { get; set; }
     }

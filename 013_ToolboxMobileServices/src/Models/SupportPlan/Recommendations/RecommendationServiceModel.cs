@@ -81,10 +81,9 @@ public class RecommendationServiceModel
     public string? Status { get; set; }
     public bool IssuedReferralExist { get; set; }
     /// <summary>
-    /// ExceptionalCircumstances has no initialiser and may be null after deserialisation, even
-    /// though its type is non-nullable.
+    /// ExceptionalCircumstances has no initialiser and may be null after deserialisation.
     /// </summary>
-    public List<string> ExceptionalCircumstances { get; set; }
+    public List<string>? ExceptionalCircumstances { get; set; }
     public string? ConfirmRecommendation { get; set; }
     public string? RecommendationRejectionReason { get; set; }
     public string? ReasonForPeriodOfSupport { get; set; }
