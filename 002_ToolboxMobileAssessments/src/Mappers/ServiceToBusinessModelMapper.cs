@@ -14,7 +14,7 @@ using Toolbox.Mobile.Services.Models.SupportPlan.Summary;
 using Riok.Mapperly.Abstractions;
 
 namespace Toolbox.Mobile.Assessments.Mappers {
-        [Mapper(AllowNullPropertyAssignment = true, PropertyNameMappingStrategy = PropertyNameMappingStrategy.CaseInsensitive, EnumMappingIgnoreCase = true)]
+        [Mapper(AllowNullPropertyAssignment = true, PropertyNameMappingStrategy = PropertyNameMappingStrategy.CaseInsensitive, EnumNamingStrategy = EnumNamingStrategy.ComponentModelDescriptionAttribute, EnumMappingIgnoreCase = true)]
         public static partial class ServiceToBusinessModelMapper {
                 
                 

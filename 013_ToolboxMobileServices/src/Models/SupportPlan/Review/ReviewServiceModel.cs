@@ -190,8 +190,8 @@ namespace Toolbox.Mobile.Services.Models.SupportPlan.Review
         /// </summary>
         public IEnumerable<MessageServiceModel> Messages { get; set; }
         public bool? IndigenousAssessmentPreference { get; set; }
-        public string EndOfLifePathway { get; set; }
-        public string EndOfLifeFormVerification { get; set; }
+        public string? EndOfLifePathway { get; set; }
+        public string? EndOfLifeFormVerification { get; set; }
         public string EndOfLifeDetails { get; set; }
     }
 
