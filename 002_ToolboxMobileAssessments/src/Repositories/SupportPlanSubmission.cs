@@ -25,8 +25,8 @@ public class CassowarySubmissionStatusResponse
 
 /// <summary>
 /// The client of the support-plan submission service, which reports how a submission stands.
-/// The service is outside this solution and no client of it is in the first commit: none is
-/// registered, so SupportPlanRepository.CheckForReviewApprovalStatusAsync fails to resolve one.
+/// The service is outside this solution and no client of it is in the first commit: the program
+/// registers the stand-in in stubs/Cassowary.Client.
 /// </summary>
 public interface ICassowaryClient
 {

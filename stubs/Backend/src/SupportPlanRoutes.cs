@@ -1,5 +1,6 @@
 // Stands in for the product's REST back end: support plans (generic/api/6.0.0/supportplan: fetch-and-merge, upload, batch
-// status), the support-plan report, and support-plan reviews (list and update, reviews from data/reference.json).
+// status), the submission-status service's answer for an upload, the support-plan report, and support-plan reviews (list
+// and update, reviews from data/reference.json).
 // The plan a client last uploaded is kept in memory and given back; summary text stays base64 as the app sends it.
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -53,6 +54,23 @@ public sealed partial class BackendServer
             Store.SupportPlanUploads.TryGetValue((string)http.Request.RouteValues["id"], out var plan)
                 ? new SupportPlanRestResponse { Status = "Completed", MergeSupportPlanOutput = plan }
                 : new SupportPlanRestResponse { Status = "NotFound" }, "GET");
+
+        // The submission-status service (stubs/Cassowary.Client asks it): an upload held under the submission number is accepted,
+        // as the backup when the backup is asked about; an unknown one is not found.
+        _app.MapGet(Root + "cassowary/submissionstatus/{id}", (HttpContext http, string id, bool isBackup) =>
+        {
+            if (!Store.IsIssuedToken(BearerToken(http)))
+            {
+                return Results.Unauthorized();
+            }
+
+            lock (Store)
+            {
+                return Store.SupportPlanUploads.ContainsKey(id)
+                    ? Results.Json(new { CassowarySubmissionStatus = isBackup ? "SPBackupAccepted" : "SPAccepted" })
+                    : Results.NotFound();
+            }
+        });
 
         Map<SupportPlanReportRequestRoot, SupportPlanReportResponseRoot>(M, "supportplan/getsupportplanreport", (request, _) =>
         {

@@ -13,5 +13,7 @@ public static class IOCServicesLoader
     {
         builder.AddSingleton<IHardwareService, HardwareService>();
         builder.AddSingleton<INativeCrashReporter, NativeCrashReporter>();
+        // The submission-status service's client: outside code, its stand-in in stubs/Cassowary.Client.
+        builder.AddSingleton<Toolbox.Mobile.Assessments.Repositories.ICassowaryClient, Cassowary.Client.CassowaryClient>();
     }
 }
