@@ -17,7 +17,7 @@ namespace LORROLIO.Tests.Start;
 
 public class StartTests
 {
-    private static string TestFolder() => PlatformStandIn.Install(Path.Combine(Path.GetTempPath(), "lorrolio-start-" + Environment.ProcessId));
+    internal static string TestFolder() => PlatformStandIn.Install(Path.Combine(Path.GetTempPath(), "lorrolio-start-" + Environment.ProcessId));
 
     [Fact]
     public async Task TheProgramsContainerResolvesEveryServiceAndItsDatabaseWorks()

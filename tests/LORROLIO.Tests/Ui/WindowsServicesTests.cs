@@ -1,6 +1,5 @@
 using System.Text;
 using LORROLIO.Host;
-using Maui.Platform;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Toolbox.Mobile.Ui.Services.Interfaces;
@@ -53,7 +52,7 @@ public class WindowsServicesTests
     /// <summary>Starts the program as the host does and hands the test its container.</summary>
     private static async Task WithStartedApp(Func<IServiceProvider, Task> test)
     {
-        PlatformStandIn.Install(Path.Combine(Path.GetTempPath(), "lorrolio-start-" + Environment.ProcessId));
+        Start.StartTests.TestFolder();
         var previous = Application.Current;
         var started = PlatformHead.Launch();
         try
