@@ -17,7 +17,9 @@ public class WindowsServicesTests
         var log = Path.Combine(Microsoft.Maui.Storage.FileSystem.AppDataDirectory, "logs", $"LORROLIO_log_{DateTime.Now:yyyyMMdd}.txt");
         var logged = File.Exists(log) ? ReadShared(log).Length : 0;
 
-        Assert.Equal(2, Assert.IsAssignableFrom<ICollection<ImageSource>>(await pdf.PdfAsWebViewSource(Pdf(2))).Count);
+        var pages = Assert.IsAssignableFrom<ICollection<ImageSource>>(await pdf.PdfAsWebViewSource(Pdf(2)));
+        Assert.Equal(2, pages.Count);
+        Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(Assert.IsType<FileImageSource>(pages.First()).File)[..4]);
         Assert.Equal(3, Assert.IsAssignableFrom<ICollection<ImageSource>>(await pdf.PdfAsWebViewSource(Pdf(3))).Count);
         Assert.Null(await pdf.PdfAsWebViewSource(Encoding.ASCII.GetBytes("not a pdf")));
         Assert.Contains("Document is not a valid PDF.", ReadShared(log)[logged..]);
