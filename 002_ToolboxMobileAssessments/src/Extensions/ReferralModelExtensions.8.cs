@@ -221,6 +221,9 @@ public static partial class ReferralModelExtensions
         // Contacts Merge Logic
         if (unknownBaseReferral.Client.Relationships is not null)
         {
+            if (baseReferral.Client.Relationships == null)
+                baseReferral.Client.Relationships = new();
+
             foreach (var unknownRelationship in unknownBaseReferral.Client.Relationships)
             {
                 // 1. Add all new print contacts to the base referral
