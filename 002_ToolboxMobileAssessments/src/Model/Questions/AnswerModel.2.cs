@@ -34,11 +34,18 @@ namespace Toolbox.Mobile.Assessments.Model.Questions
             {
                 // This is a list of answers. The intended format:
                 // ["answer1","answer2","answer3"]
-                var result = JsonSerializer.Deserialize(this.Text, typeof(List<string>), AssessmentsSerializerContext.Default) as List<string>;
-                // A JSON null literal deserializes to null, so the raw text is then returned as a
-                // single answer.
-                if (result != null)
-                    return result.ToArray();
+                try
+                {
+                    var result = JsonSerializer.Deserialize(this.Text, typeof(List<string>), AssessmentsSerializerContext.Default) as List<string>;
+                    // A JSON null literal deserializes to null, so the raw text is then returned as a
+                    // single answer.
+                    if (result != null)
+                        return result.ToArray();
+                }
+                catch (JsonException)
+                {
+                    // Text that is not a valid JSON string list is returned as a single answer.
+                }
 
                 return [this.Text];
             }
