@@ -11,7 +11,7 @@ namespace Toolbox.Mobile.Assessments.Model.Questions;
 /// specific answer properties without type-checking <see cref="Data"/>.
 /// </para>
 /// </summary>
-public class AnswerModel : BaseModel
+public partial class AnswerModel : BaseModel
 {
     /// <summary>
     /// The serialized answer data produced by <see cref="BaseQuestion.PrepareDataForService"/>.
