@@ -608,7 +608,7 @@ namespace Toolbox.Mobile.Assessments.Model.Referrals
 
             // Server identity and status fields are adopted only while the referral has not been
             // downloaded to this device.
-            if (!IsDownloaded)
+            if (!IsDownloaded && Assessment != null)
             {
                 if(Assessment?.Status.ToDescriptionString() != assessmentServiceModel.Status
                     || Assessment?.OPAAssessmentId != assessmentServiceModel.OPAAssessmentID
