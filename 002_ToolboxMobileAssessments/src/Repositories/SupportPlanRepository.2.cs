@@ -336,9 +336,8 @@ public partial class SupportPlanRepository
             return false;
         }
 
-        // Unlike SaveRecommendation, this does not create GoalsAndRecommendations when it is
-        // missing. A null here throws before the try block and is not caught.
-        GoalsAndRecommendationsModel goals = referral.Assessment.SupportPlan.GoalsAndRecommendations;
+        // Like SaveRecommendation, this creates GoalsAndRecommendations when it is missing.
+        GoalsAndRecommendationsModel goals = referral.Assessment.SupportPlan.GoalsAndRecommendations ??= new GoalsAndRecommendationsModel();
 
         try
         {
@@ -522,11 +521,13 @@ public partial class SupportPlanRepository
 
     private void RemoveRecommendation(ObservableRangeCollection<RecommendationModel> set, RecommendationModel model)
     {
-        // Removal matches on Id or ServiceId only, never on Description. A recommendation with
-        // neither value set removes nothing here, yet the caller still returns true. Matches are
+        // Removal matches the same instance, or on Id or ServiceId, never on Description. A
+        // recommendation with neither value set removes only that instance when it is held in the
+        // set; otherwise nothing is removed, yet the caller still returns true. Matches are
         // collected into a list before removal so the set is not changed while it is enumerated.
         // Reset raises one change notification for the whole batch.
-        set.RemoveRange(set.Where(x => (!string.IsNullOrEmpty(x.Id)        && x.Id         == model.Id) ||
+        set.RemoveRange(set.Where(x => ReferenceEquals(x, model) ||
+                                        (!string.IsNullOrEmpty(x.Id)        && x.Id         == model.Id) ||
                                         (!string.IsNullOrEmpty(x.ServiceId) && x.ServiceId  == model.ServiceId)).ToList(),
                         NotifyCollectionChangedAction.Reset);
     }
