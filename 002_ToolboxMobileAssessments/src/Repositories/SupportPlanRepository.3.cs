@@ -74,8 +74,8 @@ namespace Toolbox.Mobile.Assessments.Repositories
                 }
             }
 
-            // These null checks guard only the assignments. The classification checks above and
-            // the log below dereference Assessment, so they throw if it is null.
+            // These null checks guard only the assignments. The classification checks above
+            // dereference Assessment, so they throw if it is null.
             if (referral.Assessment is not null)
                 referral.Assessment.ATOngoingPromptFlag = ATOngoingPromptFlag;
             
@@ -90,7 +90,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
             // carries them.
             await referralDataRepository.UpsertAsync(referral.ToIATReferralDataModel(null));
 
-            Logger.Debug($"CalculatePrompts: ATOngoingPrompt:{referral.Assessment.ATOngoingPromptFlag}, HMShortTermPrompt: {referral.Assessment.HMShortTermPromptFlag}, ATShortTermPrompt: {referral.Assessment.ATShortTermPromptFlag}");
+            Logger.Debug($"CalculatePrompts: ATOngoingPrompt:{referral.Assessment?.ATOngoingPromptFlag}, HMShortTermPrompt: {referral.Assessment?.HMShortTermPromptFlag}, ATShortTermPrompt: {referral.Assessment?.ATShortTermPromptFlag}");
         }
     }
 }
