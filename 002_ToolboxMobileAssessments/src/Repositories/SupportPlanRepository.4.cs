@@ -37,10 +37,10 @@ public partial class SupportPlanRepository
                 recommendations = recommendations.Where(r =>
                     localRecommendations.Exists(lr => lr.ExactSupportPlanClassificationMatch(r))).ToList();
 
-                // A local recommendation counts as unmatched while its RecommendedClassificationId
-                // is null or empty. If there are none, the whole section is skipped.
+                // A local recommendation counts as unmatched while its Id is not a server Id
+                // (local ones carry a Guid). If there are none, the whole section is skipped.
                 var localUnMatchedRecommendations =
-                    localRecommendations.Where(r => string.IsNullOrEmpty(r.RecommendedClassificationId)).ToList();
+                    localRecommendations.Where(r => !r.Id.IsRemoteId()).ToList();
 
                 if (localUnMatchedRecommendations.Count > 0)
                 {
@@ -338,7 +338,7 @@ public partial class SupportPlanRepository
                 referral.Assessment.SupportPlan.UploadStatusBackup = model.Value;
                 await referral.UpsertAsync();
             }
-            else if (referral.Assessment.SupportPlan.UploadStatus is SupportPlanUploadStatus.ReturnedApprove
+            else if (!isBackup && referral.Assessment.SupportPlan.UploadStatus is SupportPlanUploadStatus.ReturnedApprove
                      or SupportPlanUploadStatus.ReviewingSupportPlan or SupportPlanUploadStatus.UploadingSupportPlan
                      or SupportPlanUploadStatus.UploadFailed or SupportPlanUploadStatus.ContactSent && model is not null)
             {
