@@ -21,7 +21,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
         /// <param name="referralModel">The referral containing the goals.</param>
         /// <param name="goalsToRemove">The collection of goals to remove.</param>
         /// <returns>
-        /// True if any recommendations were changed and the referral was saved; otherwise, false.
+        /// True if any goals or recommendations were changed and the referral was saved; otherwise, false.
         /// </returns>
         public async Task<bool> RemoveGoalsAsync(IATReferralModel referralModel, IList<GoalModel> goalsToRemove)
         {
@@ -43,7 +43,10 @@ namespace Toolbox.Mobile.Assessments.Repositories
                         AreaOfConcernModel? areaOfConcern = referralModel.Assessment.SupportPlan.GoalsAndRecommendations.AreasOfConcern
                             .FirstOrDefault(areaOfConcern => areaOfConcern.Goals.Contains(goal));
 
-                        areaOfConcern?.Goals.Remove(goal);
+                        if (areaOfConcern?.Goals.Remove(goal) is true)
+                        {
+                            anyChanges = true;
+                        }
                     }
 
                     // Every recommendation, classified or not, is checked for
@@ -76,8 +79,7 @@ namespace Toolbox.Mobile.Assessments.Repositories
             // Persist the referral data if there were any changes made
             if (anyChanges is true)
             {
-                // Only recommendation edits set anyChanges, so a removal that touched only an area
-                // of concern returns false and is not saved here.
+                // Goal removals from an area of concern and recommendation edits both set anyChanges.
                 await referralDataRepository.UpsertAsync(referralModel.ToIATReferralDataModel(null));
             }
 
