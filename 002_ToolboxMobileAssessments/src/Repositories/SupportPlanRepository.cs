@@ -228,11 +228,13 @@ public partial class SupportPlanRepository
             if (recommendedClassification == null)
                 continue;
 
+            recommendation.RecommendedClassification?.Recommendations?.Remove(recommendation);
             recommendation.RecommendedClassificationId = recommendedClassification.Id;
             recommendation.RecommendedClassification = recommendedClassification;
             // Recommendations is assumed non-null here, unlike the null-conditional access in the
             // removal loop above.
-            recommendation.RecommendedClassification.Recommendations.Add(recommendation);
+            if (!recommendation.RecommendedClassification.Recommendations.Contains(recommendation))
+                recommendation.RecommendedClassification.Recommendations.Add(recommendation);
             recommendation.GoalsAndRecommendationsId = supportPlanSummaryId;
         }
 
