@@ -25,14 +25,13 @@ public class CheckGroupVM(IAnalyticsService analyticsService, QuestionUIFactory 
         if (ret)
         {
             var checkVM = SubQuestionsVMVisible.Where(q => q is CheckVM && q.IsVisible);
-            // Lists are only replaced when their counts differ, so a change that keeps the count
-            // but swaps which items are visible leaves the old list shown.
-            if (checkVM.Count() != CheckQuestionsVMVisible.Count)
+            // Lists are only replaced when their contents differ.
+            if (!checkVM.SequenceEqual(CheckQuestionsVMVisible))
             {
                 CheckQuestionsVMVisible.ReplaceRange(checkVM);
             }
             var otherQuestions = SubQuestionsVMVisible.Where(q => q is not CheckVM && q.IsVisible);
-            if (otherQuestions.Count() != OtherQuestionsVMVisible.Count)
+            if (!otherQuestions.SequenceEqual(OtherQuestionsVMVisible))
             {
                 OtherQuestionsVMVisible.ReplaceRange(otherQuestions);
             }
