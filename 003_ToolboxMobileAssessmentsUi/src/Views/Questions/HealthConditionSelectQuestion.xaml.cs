@@ -28,11 +28,11 @@ public partial class HealthConditionSelectQuestion : BaseQuestionControl<ListHea
         {
             return ((SOLLENORPickerEntry)HCSelectField).ItemsSource.Cast<object>().Where(x =>
             {
-                // Whitespace is stripped from each item's Concatenated text but not from the typed
-                // text, so a query containing a space matches nothing. Matching is
+                // Whitespace is stripped from each item's Concatenated text and from the typed
+                // text before comparing. Matching is
                 // case-insensitive through invariant lowercasing.
-                return AutoCompleteRegex().Replace(((HealthConditionModel)x).Concatenated.ToLowerInvariant(), string.Empty).Contains(text.ToLowerInvariant());
-            }).OrderByDescending(x => AutoCompleteRegex().Replace(((HealthConditionModel)x).Concatenated, string.Empty).StartsWith(text, System.StringComparison.CurrentCultureIgnoreCase));
+                return AutoCompleteRegex().Replace(((HealthConditionModel)x).Concatenated.ToLowerInvariant(), string.Empty).Contains(AutoCompleteRegex().Replace(text.ToLowerInvariant(), string.Empty));
+            }).OrderByDescending(x => AutoCompleteRegex().Replace(((HealthConditionModel)x).Concatenated, string.Empty).StartsWith(AutoCompleteRegex().Replace(text, string.Empty), System.StringComparison.CurrentCultureIgnoreCase));
         };
 
     }
