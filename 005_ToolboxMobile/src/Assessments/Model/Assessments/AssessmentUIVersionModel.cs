@@ -62,8 +62,8 @@ namespace Toolbox.Mobile.Assessments.Model.Assessments
             {
                 // Dates come from the attached assessment version, not this UI version's own
                 // StartDate/EndDate. A missing bound counts as open, and both ends are inclusive.
-                var startDateCheck = Version.StartDate.HasValue ? Version.StartDate <= matchDate : true;
-                var endDateCheck = Version.EndDate.HasValue ? Version.EndDate >= matchDate : true;
+                var startDateCheck = Version?.StartDate.HasValue == true ? Version.StartDate <= matchDate : true;
+                var endDateCheck = Version?.EndDate.HasValue == true ? Version.EndDate >= matchDate : true;
                 return startDateCheck && endDateCheck;
             }
             return false;
