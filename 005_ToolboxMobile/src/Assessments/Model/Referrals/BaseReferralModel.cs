@@ -295,13 +295,13 @@ public abstract partial class BaseReferralModel : BaseModel
 			ClientModel? client = newValue as ClientModel;
 			// A null new value subscribes nothing. The detach before the attach stops the same
 			// client from getting a second handler when it is assigned again.
+			if (oldValue is ClientModel oldClient)
+			{
+				oldClient.PropertyChanged -= ClientOnPropertyChanged;
+			}
+
 			if (client is not null)
 			{
-				if (Client != null)
-				{
-					Client.PropertyChanged -= ClientOnPropertyChanged;
-				}
-
 				client.PropertyChanged += ClientOnPropertyChanged;
 			}
 		}
