@@ -423,7 +423,7 @@ public partial class RecommendationModel : BaseModel
 						// level. Residential Respite Care adds two checks, and any type except "No
 						// Care Approval" adds one for end date. For example, an HCP service with
 						// an end date has 1 + 5 + 2 + 1 = 9 checks.
-						if (ServiceType.StartsWith("Home Care Package"))
+						if (ServiceType?.StartsWith("Home Care Package") ?? false)
 						{
 							if (HCPPriority.ProbablyEqual(model?.HCPPriority))
 							{
