@@ -218,7 +218,7 @@ public class UserModel
     public bool IsTraineeAssessor =>
         UserPositions?.Any(x =>
             x.Position == ANACC_POSITION_SHADOW_TRAINEE
-            || (ANACC_POSITION_SHADOW_TRAINEE.StartsWith(x.Position) && ANACC_POSITION_SHADOW != x.Position)) ==
+            || (!string.IsNullOrEmpty(x.Position) && ANACC_POSITION_SHADOW_TRAINEE.StartsWith(x.Position) && ANACC_POSITION_SHADOW != x.Position)) ==
         true;
 
     /// <summary>
