@@ -129,9 +129,8 @@ namespace Toolbox.Mobile.Business.Model
                     // matching name and size with a different type gives 2 / 3, about 0.67.
                     double outOf = 3;
 
-                    // This throws if this Name is null, while a null Name on the other model only
-                    // counts as a mismatch.
-                    if(Name.Equals(model.Name, StringComparison.InvariantCultureIgnoreCase))
+                    // A null Name on either model counts as a mismatch.
+                    if(Name != null && Name.Equals(model.Name, StringComparison.InvariantCultureIgnoreCase))
                         matchCount += 1;
 
                     if (FileSize == model.FileSize)
