@@ -176,7 +176,7 @@ namespace Toolbox.Mobile.Business.Model
             {
                 // The sender chain grows at each level. A child raises [child], and its parent
                 // forwards [child, parent], so the model that raised last is always at the end.
-                var senders = (sender is List<object>) ? (List<object>)sender : new List<object>();
+                var senders = (sender is List<object> senderList) ? new List<object>(senderList) : new List<object>();
 
                 // make sure this model is last in the list
                 senders.Add(this);
