@@ -496,9 +496,10 @@ namespace Toolbox.Mobile.Core.Common
 
         public static long MillisecondsSinceEpoch(this DateTime dateTime)
         {
-            // A Local or Unspecified value is subtracted by ticks alone, without converting to UTC
-            // first.
-            var time = dateTime.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
+            // A Local value is converted to UTC first; an Unspecified value is subtracted by ticks
+            // alone.
+            var utcDateTime = dateTime.Kind == DateTimeKind.Local ? dateTime.ToUniversalTime() : dateTime;
+            var time = utcDateTime.Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
             return Convert.ToInt64(time);
 
         }
