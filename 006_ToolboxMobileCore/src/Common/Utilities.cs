@@ -39,8 +39,7 @@ namespace Toolbox.Mobile.Core.Common
         }
 
         /// <summary>
-        /// Arbitrary random bytes decoded as UTF-8, so the string length and content need not match
-        /// keyLength.
+        /// Arbitrary random bytes encoded as Base64, so the string length need not match keyLength.
         /// </summary>
         public static string RandomKey(int keyLength)
         {
@@ -49,7 +48,7 @@ namespace Toolbox.Mobile.Core.Common
             {
                 crng.GetBytes(data);
             }
-            return Encoding.UTF8.GetString(data);
+            return Convert.ToBase64String(data);
         }
 
         public static string RandomName()
@@ -188,9 +187,8 @@ namespace Toolbox.Mobile.Core.Common
         /// </summary>
         public static T DifferentEnum<T>(T aEnum, T from) where T : System.Enum
         {
-            // The values are of the underlying type, so OfType<T> may filter every one of them
-            // out.
-            var array = typeof(T).GetEnumValuesAsUnderlyingType().OfType<T>().ToList();
+            // The values are of the enum type itself, so each casts directly to T.
+            var array = typeof(T).GetEnumValues().Cast<T>().ToList();
             array.Remove(from);
 
             return array.ElementAtOrDefault(CoreConstants.Random.Next(0, array.Count));
