@@ -8,6 +8,9 @@ namespace Toolbox.Mobile.Core.Extensions
 {
     public static class ListExtensions
     {
+        [ThreadStatic]
+        private static HashSet<object>? _visiting;
+
         /// <summary>
         /// Compares two sequences of equal length position by position. The kind of comparison
         /// depends on the runtime type of the first non-null item in first.
@@ -54,7 +57,7 @@ namespace Toolbox.Mobile.Core.Extensions
                             {
                                 TSource item = first.ElementAt(i);
                                 TSource item2 = second.ElementAt(i);
-                                equals = RecursiveReflectionCompare(item, item2, fieldNames).Count <= 0;
+                                equals = (item == null || item2 == null) ? (item == null && item2 == null) : RecursiveReflectionCompare(item, item2, fieldNames).Count <= 0;
                                 if (!equals)
                                 {
                                     break;
@@ -96,7 +99,7 @@ namespace Toolbox.Mobile.Core.Extensions
             var propertyInfos = objType.GetProperties();
             foreach (PropertyInfo info in propertyInfos)
             {
-                if (info.Name == "IsDirty" || info.Name == "IsLoading")
+                if (info.Name == "IsDirty" || info.Name == "IsLoading" || info.GetIndexParameters().Length > 0)
                 {
                     continue;
                 }
@@ -128,12 +131,19 @@ namespace Toolbox.Mobile.Core.Extensions
                             {
                                 AddDifference(differences, obj1, obj2, info, objType);
                             }
-                            else
+                            else if ((_visiting ??= new HashSet<object>(ReferenceEqualityComparer.Instance)).Add(obj1))
                             {
-                                var results = RecursiveReflectionCompare(obj1, obj2);
-                                if (results.Count > 0)
+                                try
                                 {
-                                    differences.AddRange(results);
+                                    var results = RecursiveReflectionCompare(obj1, obj2);
+                                    if (results.Count > 0)
+                                    {
+                                        differences.AddRange(results);
+                                    }
+                                }
+                                finally
+                                {
+                                    _visiting.Remove(obj1);
                                 }
                             }
                         }
