@@ -434,19 +434,19 @@ public static partial class StringExtensions
         if (string.IsNullOrEmpty(input)) return 0;
 
         var multiLines = 0;
-        for (var i = 2; i < input.Length - 1; i += 2)
+        for (var i = Environment.NewLine.Length; i < input.Length - Environment.NewLine.Length + 1; i += Environment.NewLine.Length)
         {
             i = input.IndexOf(Environment.NewLine, i, StringComparison.Ordinal);
             if (i == -1) break; //end
-            if (i > 1)
+            if (i >= Environment.NewLine.Length)
             {
-                if (input[(i - 2)..(i - 2 + 2)] == Environment.NewLine) multiLines++;
+                if (input[(i - Environment.NewLine.Length)..i] == Environment.NewLine) multiLines++;
             }
         }
 
         //Start and end check
         if (input.StartsWith(Environment.NewLine)) multiLines++;
-        if (input.Length > 1 && input[^2..] == Environment.NewLine) multiLines++;
+        if (input.Length >= Environment.NewLine.Length && input[^Environment.NewLine.Length..] == Environment.NewLine) multiLines++;
 
         return input.Replace(Environment.NewLine, string.Empty).Length + multiLines;
     }
