@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -48,9 +49,8 @@ namespace Toolbox.Mobile.Core.JsonConverters
                 string input = reader.GetString()!; // Differences from DoubleToIntConverter
                 if (int.TryParse(input, out int intVal))
                 { return intVal; }
-                // Parsed with the current culture, so a comma decimal separator depends on the
-                // device settings.
-                if (double.TryParse(input, out double doubleVal))
+                // Parsed with the invariant culture, so the decimal separator is always a dot.
+                if (double.TryParse(input, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double doubleVal))
                 { return doubleVal; }
                 throw new Exception($"unable to parse {input} to number");
             }
@@ -60,13 +60,12 @@ namespace Toolbox.Mobile.Core.JsonConverters
                 // long values can lose precision.
                 if (reader.TryGetInt32(out int i)) // Differences from DoubleToIntConverter
                 {
-                    // The boxed result is an int or a double, not necessarily the requested
-                    // numeric type.
-                    return i;
+                    // The boxed result is converted to the requested numeric type.
+                    return Convert.ChangeType(i, typeToConvert, CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    return reader.GetDouble();
+                    return Convert.ChangeType(reader.GetDouble(), typeToConvert, CultureInfo.InvariantCulture);
                 }
             }
 
