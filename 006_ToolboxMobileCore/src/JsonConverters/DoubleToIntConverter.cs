@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 namespace Toolbox.Mobile.Core.JsonConverters
 {
     /// <summary>
-    /// Applies only to double targets, but Read returns a boxed int.
+    /// Applies only to double targets; Read returns a boxed double holding an integral value.
     /// </summary>
     public class DoubleToIntConverter : JsonConverter<object>
     {
@@ -19,7 +19,7 @@ namespace Toolbox.Mobile.Core.JsonConverters
             if (reader.TokenType == JsonTokenType.Number)
             {
                 // The cast truncates toward zero, so 3.9 becomes 3 and -3.9 becomes -3.
-                return (int)reader.GetDouble();
+                return (double)(int)reader.GetDouble();
             }
 
             // Anything other than a JSON number, quoted numbers included, is rejected.
