@@ -70,9 +70,17 @@ public class BackgroundTaskScheduler : TaskScheduler
 					break;
 
 				case State.Resume:
-					// Starts one more loop without counting it in _delegatesQueuedOrRunning, so
-					// the count can drift from the real loop number.
-					NotifyThreadPoolOfPendingWork();
+					// Starts counted loops for the queued tasks, up to the cap.
+					lock (_tasks)
+					{
+						var toStart = Math.Min(_maxDegreeOfParallelism - _delegatesQueuedOrRunning, _tasks.Count);
+
+						for (var i = 0; i < toStart; i++)
+						{
+							++_delegatesQueuedOrRunning;
+							NotifyThreadPoolOfPendingWork();
+						}
+					}
 					break;
 
 				default: break;
@@ -112,21 +120,21 @@ public class BackgroundTaskScheduler : TaskScheduler
 		// Each loop drains the queue until it is empty or the scheduler is paused.
 		ThreadPool.UnsafeQueueUserWorkItem(_ =>
 		{
-			// Sets the priority on a shared pool thread; it is not restored afterwards.
+			// Sets the priority on a shared pool thread; it is restored afterwards.
+			var previousPriority = Thread.CurrentThread.Priority;
 			Thread.CurrentThread.Priority = ThreadPriority;
 			_currentThreadIsProcessingItems = true;
 
 			try
 			{
-				// A pause leaves the loop without decrementing the counter, so fewer new loops may
-				// start after resume.
-				while (_state != State.Pause)
+				// A pause leaves the loop and decrements the counter under the lock.
+				while (true)
 				{
 					Task task;
 
 					lock (_tasks)
 					{
-						if (_tasks.Count == 0)
+						if (_tasks.Count == 0 || _state == State.Pause)
 						{
 							// Decremented under the lock so QueueTask sees the count and the empty
 							// queue consistently.
@@ -156,6 +164,7 @@ public class BackgroundTaskScheduler : TaskScheduler
 			finally
 			{
 				_currentThreadIsProcessingItems = false;
+				Thread.CurrentThread.Priority = previousPriority;
 			}
 		}, null);
 	}
