@@ -37,25 +37,32 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 			if (_state is WorkflowState.Resume or WorkflowState.Clear)
 				foreach (var relink in _relink) relink(_state);
 
-			// The factory's scheduler is the default one unless replaced, so pause, resume and
-			// clear here may not reach the priority schedulers.
-			if (BackgroundTaskFactory.Scheduler is not BackgroundTaskScheduler scheduler) return;
-
+			// Pause, resume and clear reach the priority schedulers and, when it is one, the
+			// factory's scheduler.
 			switch (_state)
 			{
 				case WorkflowState.Pause:
-					scheduler.State = Tasks.State.Pause;
+					SetSchedulerState(Tasks.State.Pause);
 					break;
 
 				case WorkflowState.Resume:
-					scheduler.State = Tasks.State.Resume;
+					SetSchedulerState(Tasks.State.Resume);
 					break;
 
 				case WorkflowState.Clear:
-					scheduler.State = Tasks.State.Clear;
+					SetSchedulerState(Tasks.State.Clear);
 					break;
 			}
 		}
+	}
+
+	private void SetSchedulerState(Tasks.State state)
+	{
+		if (BackgroundTaskFactory.Scheduler is BackgroundTaskScheduler scheduler)
+			scheduler.State = state;
+
+		foreach (var priorityScheduler in _schedulers.Values)
+			priorityScheduler.State = state;
 	}
 	
 	public readonly CancellationToken CancellationToken = token;
@@ -97,10 +104,11 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 	};
 
 	/// <summary>
-	/// Keyed by request type for untyped requests and by TResult for typed ones; not synchronised,
-	/// so concurrent first posts can race on Add.
+	/// Keyed by request type for untyped requests and by TResult for typed ones; guarded by
+	/// _pipelinesLock.
 	/// </summary>
 	private Dictionary<Type, IDataflowBlock> _pipelines = [];
+	private readonly object _pipelinesLock = new();
 	private readonly List<Action<WorkflowState>> _relink = [];
 
 	public async Task Post(BackgroundTaskRequest request)
@@ -108,14 +116,17 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 		Type type = typeof(BackgroundTaskRequest);
 		TransformBlock<BackgroundTaskRequest, BackgroundTask> transformBlock;
 
-		if (_pipelines.ContainsKey(type))
+		lock (_pipelinesLock)
 		{
-			transformBlock = (TransformBlock<BackgroundTaskRequest, BackgroundTask>)_pipelines[type];
-		}
-		else
-		{
-			transformBlock = CreatePipeline();
-			_pipelines.Add(typeof(BackgroundTaskRequest), transformBlock);
+			if (_pipelines.ContainsKey(type))
+			{
+				transformBlock = (TransformBlock<BackgroundTaskRequest, BackgroundTask>)_pipelines[type];
+			}
+			else
+			{
+				transformBlock = CreatePipeline();
+				_pipelines.Add(typeof(BackgroundTaskRequest), transformBlock);
+			}
 		}
 
 		// SendAsync waits while the transform block holds Capacity items.
@@ -128,14 +139,17 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 
 		TransformBlock<BackgroundTaskRequest<TResult>, BackgroundTask<TResult>> transformBlock;
 
-		if (_pipelines.ContainsKey(type))
+		lock (_pipelinesLock)
 		{
-			transformBlock = (TransformBlock<BackgroundTaskRequest<TResult>, BackgroundTask<TResult>>)_pipelines[type];
-		}
-		else
-		{
-			transformBlock = CreatePipeline<TResult>();
-			_pipelines.Add(type, transformBlock);
+			if (_pipelines.ContainsKey(type))
+			{
+				transformBlock = (TransformBlock<BackgroundTaskRequest<TResult>, BackgroundTask<TResult>>)_pipelines[type];
+			}
+			else
+			{
+				transformBlock = CreatePipeline<TResult>();
+				_pipelines.Add(type, transformBlock);
+			}
 		}
 
 		await transformBlock.SendAsync(request);
@@ -208,10 +222,13 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 	{
 		// Completion flows down to the action blocks through PropagateCompletion; the map is
 		// emptied so later posts build new pipelines.
-		foreach (var block in _pipelines.Values)
-			block.Complete();
+		lock (_pipelinesLock)
+		{
+			foreach (var block in _pipelines.Values)
+				block.Complete();
 
-		_pipelines.Clear();
+			_pipelines.Clear();
+		}
 		_relink.Clear();
 	}
 }
