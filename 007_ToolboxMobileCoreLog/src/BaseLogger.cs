@@ -218,10 +218,10 @@ namespace Toolbox.Mobile.Core.Log
                     {
                         // Exception entries are re-sent as exceptions so the chained logger
                         // rebuilds the tree and keeps LoggedException; the original caller info is
-                        // not passed on.
+                        // passed on.
                         if (data.LoggedException != null)
                         {
-                            logger.Log(data.Level, data.LoggedException);
+                            logger.Log(data.Level, data.LoggedException, data.MethodName, data.TypeName, data.LineNumber);
                         }
                         else
                         {
