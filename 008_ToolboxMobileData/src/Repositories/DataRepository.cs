@@ -16,10 +16,10 @@ namespace Toolbox.Mobile.Data.Repositories
         }
 
         /// <summary>
-        /// Blocks on the async lookup, so the first touch may run Initialise synchronously on the
-        /// calling thread.
+        /// Blocks on the async lookup, which runs on the thread pool, so the first touch may run
+        /// Initialise while the calling thread waits.
         /// </summary>
-        protected AsyncTableQuery<T> Table => GetTableAsync().Result;
+        protected AsyncTableQuery<T> Table => Task.Run(() => GetTableAsync()).Result;
 
         private async Task<AsyncTableQuery<T>> GetTableAsync()
         {
