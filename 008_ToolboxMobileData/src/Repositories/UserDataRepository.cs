@@ -77,7 +77,7 @@ namespace Toolbox.Mobile.Data.Repositories
                 return await db.GetAllWithChildrenAsync<UserDataModel>(user => userIds.Contains(user.Id) && user.ClinicalStatus == "Clinical", true);
             }
 
-            return await db.GetAllWithChildrenAsync<UserDataModel>(user => userIds.Contains(user.Id) && user.ClinicalStatus != "Clinical", true);
+            return await db.GetAllWithChildrenAsync<UserDataModel>(user => userIds.Contains(user.Id) && (user.ClinicalStatus == null || user.ClinicalStatus != "Clinical"), true);
         }
 
         /// <summary>
