@@ -33,11 +33,11 @@ public class BaseReferralDataModel : BaseDataModel
     public string ClientId { get; set; }
 
     /// <summary>
-    /// ManyToOne with CascadeOperation.All: recursive writes and deletes on a referral reach the
-    /// shared client. Deleting one referral can therefore remove a client that other referrals
-    /// still point to.
+    /// ManyToOne with read and insert cascades: recursive reads and writes on a referral reach the
+    /// shared client. Recursive deletes do not, so a client that other referrals still point to
+    /// is kept.
     /// </summary>
-    [ManyToOne(CascadeOperations = CascadeOperation.All)]
+    [ManyToOne(CascadeOperations = CascadeOperation.CascadeRead | CascadeOperation.CascadeInsert)]
     public ClientDataModel Client { get; set; }
 
     public string LinkMergeServerReferralId { get; set; }
