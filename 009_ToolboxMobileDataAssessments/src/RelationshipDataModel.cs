@@ -28,10 +28,10 @@ public class RelationshipDataModel : BaseDataModel
 
     public string RelatedClientId { get; set; }
     /// <summary>
-    /// Cascading all on a many-to-one means saving or deleting the relationship also writes or
-    /// deletes the related client row.
+    /// Cascades on read and insert: saving the relationship also writes the related client row,
+    /// which is stored through this link only. Deleting the relationship leaves that row untouched.
     /// </summary>
-    [ManyToOne("RelatedClientId", CascadeOperations = CascadeOperation.All)]
+    [ManyToOne("RelatedClientId", CascadeOperations = CascadeOperation.CascadeRead | CascadeOperation.CascadeInsert)]
     public ClientDataModel RelatedClient { get; set; }
 
     public string Type { get; set; }
