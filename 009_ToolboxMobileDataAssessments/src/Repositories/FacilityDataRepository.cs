@@ -95,9 +95,8 @@ public class FacilityDataRepository(IDatabase database) : DataRepository<Facilit
         {
             if (clearExisting)
             {
-                // If the table was already empty, result becomes false and nothing is inserted, so
-                // clearing an empty table also skips the insert.
-                result = conn.DeleteAll<FacilityDataModel>() > 0;  // Remove dataset
+                // The table may already be empty; the insert below still runs either way.
+                conn.DeleteAll<FacilityDataModel>();  // Remove dataset
             }
 
             if (result)
