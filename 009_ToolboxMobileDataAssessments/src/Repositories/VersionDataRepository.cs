@@ -72,9 +72,9 @@ public class VersionDataRepository : DataRepository<AssessmentVersionDataModel>
     /// </summary>
     public async Task<AssessmentUIVersionDataModel?> GetAsync(string assessmentType, double assessmentVersionId, double uiVersion)
     {
-        var assessmentVersion = await (await GetDatabaseConnectionAsync()).GetWithChildrenAsync<AssessmentVersionDataModel>(GetVersionKey(assessmentType, assessmentVersionId), true);
+        var assessmentVersion = await (await GetDatabaseConnectionAsync()).FindWithChildrenAsync<AssessmentVersionDataModel>(GetVersionKey(assessmentType, assessmentVersionId), true);
 
-        return assessmentVersion.IsCurrent
+        return assessmentVersion != null && assessmentVersion.IsCurrent
             ? assessmentVersion.UIVersions.FirstOrDefault(x => x.IsCurrent && x.UIVersionNumber.Same(uiVersion))
             : null;
     }
@@ -157,7 +157,8 @@ public class VersionDataRepository : DataRepository<AssessmentVersionDataModel>
 
     /// <summary>
     /// With a version number, it returns that version only if it is current and has at least one
-    /// current UI version. Without one, it returns the current version with the greatest key.
+    /// current UI version. Without one, it returns the current version of that type with the
+    /// highest version number, or null.
     /// </summary>
     public async Task<AssessmentVersionDataModel?> GetAsync(string assessmentType, double? assessmentVersionId = null)
     {
@@ -166,7 +167,7 @@ public class VersionDataRepository : DataRepository<AssessmentVersionDataModel>
         if (assessmentVersionId.HasValue)
         {
             var assessmentVersionIdValue = assessmentVersionId.Value;
-            var data = await (await GetDatabaseConnectionAsync()).GetWithChildrenAsync<AssessmentVersionDataModel>(GetVersionKey(assessmentType, assessmentVersionIdValue), true);
+            var data = await (await GetDatabaseConnectionAsync()).FindWithChildrenAsync<AssessmentVersionDataModel>(GetVersionKey(assessmentType, assessmentVersionIdValue), true);
 
             if (data != null && data.IsCurrent && data.UIVersions.Any(uv => uv.IsCurrent))
             {
@@ -177,12 +178,12 @@ public class VersionDataRepository : DataRepository<AssessmentVersionDataModel>
         {
             var all = await (await GetDatabaseConnectionAsync()).GetAllWithChildrenAsync<AssessmentVersionDataModel>();
 
-            // Keys are sorted as strings, so "10_X" comes before "9_X". First() throws when no
-            // version is current.
+            // The type is matched as a key suffix from the "{version}_{type}" layout of
+            // GetVersionKey, and versions are sorted by number.
             assessmentVersion = all
-                .Where(x => x.IsCurrent)
-                .OrderByDescending(x => x.Id)
-                .First();
+                .Where(x => x.IsCurrent && x.Id.EndsWith("_" + assessmentType))
+                .OrderByDescending(x => x.VersionId)
+                .FirstOrDefault();
         }
 
         return assessmentVersion;
