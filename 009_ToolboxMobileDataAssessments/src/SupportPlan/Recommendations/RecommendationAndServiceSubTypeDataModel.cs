@@ -4,8 +4,8 @@ using SQLiteNetExtensions.Attributes;
 namespace Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations;
 
 /// <summary>
-/// Join row linking a recommendation to a service sub-type; the sub-type it points to cascades with
-/// this row.
+/// Join row linking a recommendation to a service sub-type; the sub-type it points to is read and
+/// inserted with this row.
 /// </summary>
 [Table("RecommendationAndServiceSubTypes")]
 public class RecommendationAndServiceSubTypeDataModel : BaseDataModel
@@ -20,9 +20,9 @@ public class RecommendationAndServiceSubTypeDataModel : BaseDataModel
     public string? ServiceSubTypeId { get; set; }
 
     /// <summary>
-    /// With cascade All, deleting this link also deletes the sub-type row, even if other links
-    /// still point to it.
+    /// Reads and inserts cascade; deleting this link leaves the sub-type row, which other links
+    /// may still point to.
     /// </summary>
-    [OneToOne(CascadeOperations = CascadeOperation.All)]
+    [OneToOne(CascadeOperations = CascadeOperation.CascadeRead | CascadeOperation.CascadeInsert)]
     public RecommendedServiceSubTypeDataModel? ServiceSubType { get; set; }
 }

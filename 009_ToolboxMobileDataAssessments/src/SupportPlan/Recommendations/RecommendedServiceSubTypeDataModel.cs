@@ -3,7 +3,7 @@ using SQLite;
 namespace Toolbox.Mobile.Data.Assessments.SupportPlan.Recommendations;
 
 /// <summary>
-/// A lookup row holding just a key and a value; it is saved and deleted through its join row.
+/// A lookup row holding just a key and a value; it is read and saved through its join row.
 /// </summary>
 [Table("RecommendedServiceSubTypes")]
 public class RecommendedServiceSubTypeDataModel : BaseDataModel
