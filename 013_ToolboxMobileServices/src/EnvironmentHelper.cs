@@ -30,6 +30,7 @@ public class EnvironmentHelper(ISettingService settingService)
         set
         {
             _environmentName = value;
+            PortNumber = null;
             Initialise();
         }
     }
