@@ -40,11 +40,9 @@ namespace Toolbox.Mobile.Services.Models.Analytics.Event
         {
             if (!_store.ContainsKey(ev.Id))
             {
-                var result = false;
                 // TryAdd fails only if the key now exists; another thread adding the same Id
-                // between the check and the add would make this loop spin without end.
-                while (!result)
-                    result = _store.TryAdd(ev.Id, ev);
+                // between the check and the add keeps its event, and this one is ignored.
+                _store.TryAdd(ev.Id, ev);
             }
         }
 
@@ -68,11 +66,9 @@ namespace Toolbox.Mobile.Services.Models.Analytics.Event
         {
             if (_store.ContainsKey(id))
             {
-                var result = false;
-                // If another thread removes the same id after the check, TryRemove keeps returning
-                // false and this loop never ends.
-                while (!result)
-                    result = _store.TryRemove(id, out _);
+                // If another thread removes the same id after the check, TryRemove returns
+                // false and there is nothing left to do.
+                _store.TryRemove(id, out _);
             }
         }
     }
