@@ -21,7 +21,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportP
         [MinLength(1)]
         [MaxLength(11)]
         [DataMember]
-        [JsonConverter(typeof(SingleOrArrayConverter<int>))]
+        [JsonConverter(typeof(SingleOrArrayConverter<Content>))]
         public List<Content> Content { get; set; }
     }
 }
