@@ -20,10 +20,10 @@ public class GetServiceInventoryInput
     public string OutletID { get; set; }
 
     /// <summary>
-    /// Accepts one value or an array; the converter is typed for int while the list holds strings.
+    /// Accepts one value or an array.
     /// </summary>
     [DataMember]
-    [JsonConverter(typeof(SingleOrArrayConverter<int>))]
+    [JsonConverter(typeof(SingleOrArrayConverter<string>))]
     public List<string> ServiceInventoryID { get; set; }
 
     [DataMember]
