@@ -261,9 +261,9 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
             {
                 _logger.Error("SubmitWalletCheck returned non-success - ClientId :" + clientWalletCheck.ClientId);
                 var messages = transaction?.Messages?.Message;
-                // When there are no messages at all, All() on the empty sequence is true, so a
-                // non-success reply with no messages is also reported as successful.
-                if ((messages ?? Enumerable.Empty<Message>())
+                // A non-success reply with no messages is not treated as a duplicate and stays
+                // reported as failed.
+                if (messages is not null && messages.Any() && messages
                     .All(x => x.MessageDescription?.Contains("a record with identical values already exists in the Siebel database") ?? false))
                 {
                     _logger.Warn("All wallet check errors are duplicate errors; check is reported as successful");
