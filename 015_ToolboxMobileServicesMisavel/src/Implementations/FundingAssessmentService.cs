@@ -312,7 +312,9 @@ public class FundingAssessmentService : IFundingAssessmentService
             }
             else
             {
-                error = "You cannot reject this referral because the referral has been closed. Please remove it because it is no longer required";
+                var firstMessage = response?.UpdateFundingAssessmentReferralResponse?.UpdateFundingAssessmentReferralOutput?.TransactionStatus?.Messages?.Message?.FirstOrDefault()?.MessageDescription;
+                Logger.Error($"RejectFundingAssessmentReferral Failed AssessmentReferralId:{referralId}, Result:{result}, MessageDescription:{firstMessage}");
+                error = string.IsNullOrEmpty(firstMessage) ? "Unable to reject this referral, please try again or contact the helpdesk" : firstMessage;
             }
 
         }
