@@ -68,9 +68,14 @@ public class HandshakeService(IRestWebService restWebService, IPubSubService pub
         {
             Logger.Error("FetchHandshakeMessagesAsync - Not Connected Exception");
         }
+        catch (Exception)
+        {
+            _pubSubService.Raise("PerformedHandshake", null);
+            throw;
+        }
 
         // Raised on every path that returns, including not-connected, so listeners waiting on
-        // PerformingHandshake always get a matching end. Other exceptions skip it and propagate.
+        // PerformingHandshake always get a matching end. Other exceptions raise it and propagate.
         _pubSubService.Raise("PerformedHandshake", null);
 
         return new HandshakeServiceModel(configs, messages);
