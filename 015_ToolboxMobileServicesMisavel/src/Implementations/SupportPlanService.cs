@@ -256,8 +256,8 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
             if (result != null)
             {
                 var review = result.ListSupportPlanReviewResponse?.ListSupportPlanReviewOutput?.SupportPlanReviewList?.SupportPlanReview?
-                    .Where(r => r.ReviewStatus == "Review Complete")
-                    .OrderBy(ro => ro.ReviewStatus == supportPlanReviewId)
+                    .Where(r => r.ReviewStatus == "Review in Progress")
+                    .OrderByDescending(ro => ro.SupportPlanReviewID == supportPlanReviewId)
                     .FirstOrDefault();
 
                 return MISAVELDataContractsToServiceModelMapper.ToSupportPlanReviewServiceModel(review);
@@ -463,7 +463,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
             // The plan is mapped only on a Success code. A missing response or status returns
             // null.
             return result?.TransactionStatus?.TransactionStatusCode == Toolbox.Mobile.Services.Misavel.DataContracts.Common.TransactionStatusCode.Success
-                ? MISAVELDataContractsToServiceModelMapper.ToSupportPlanServiceModel(result.MergeSupportPlanOutput)
+                ? MISAVELDataContractsToServiceModelMapper.ToSupportPlanServiceModel(DecodeResponseFields(result).MergeSupportPlanOutput)
                 : null;
         }
 
