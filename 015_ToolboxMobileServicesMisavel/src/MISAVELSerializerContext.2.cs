@@ -120,12 +120,15 @@ public partial class MISAVELSerializerContext : JsonSerializerContext
     {
         get
         {
-            // The copy starts from the generated defaults, so it has the same indentation, null
-            // handling, number handling and converter. The context constructor takes over the
+            // The copy starts from the generated defaults, so it has the same indentation, number
+            // handling and converter, but writes null properties. The context constructor takes over the
             // options instance it is given and needs it still mutable. The shared generated
             // options may already be in use, so a fresh copy is passed instead of s_defaultOptions
             // itself.
-            return new MISAVELSerializerContext(new JsonSerializerOptions(s_defaultOptions));
+            return new MISAVELSerializerContext(new JsonSerializerOptions(s_defaultOptions)
+            {
+                DefaultIgnoreCondition = JsonIgnoreCondition.Never
+            });
         }
     }
 }
