@@ -129,7 +129,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
             MiddleName = model.MiddleName,
             NickName = model.NickName,
             Gender = model.Gender,
-            ExpectedDepartureDate = model.ExpectedDepartureDate != null ? DateTimeOffset.Parse(model.ExpectedDepartureDate) : null,
+            ExpectedDepartureDate = !string.IsNullOrWhiteSpace(model.ExpectedDepartureDate) ? DateTimeOffset.Parse(model.ExpectedDepartureDate) : null,
             BirthDate = model.BirthDate,
             ContactDetails = ToContactDetailsServiceModel(model.ContactDetails),
             MaritalStatus = model.MaritalStatus,
