@@ -70,7 +70,6 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.ListResponsibilityToAction) + "." + nameof(DataContracts.BusinessObjects.Assessment.ListResponsibilityToAction.ResponsibilityToAction), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.ActionResponsibilities))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.AssessmentID), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AssessmentId))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.CreatedDateTime), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreateDate))]
-        [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.CreatedDateTime), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.CreateDate))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.IsReadOnly), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.IsReadOnly))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.AddedOn), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.AddedOn))]
         [MapProperty(nameof(DataContracts.BusinessObjects.Service.RecommendedServiceBasic.IsPriorApproved), nameof(Services.Models.SupportPlan.Recommendations.RecommendationServiceModel.PriorApproval))]
