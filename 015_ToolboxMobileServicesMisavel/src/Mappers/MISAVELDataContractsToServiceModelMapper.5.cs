@@ -114,11 +114,13 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   public static partial RecommendationServiceModel? ToRecommendationServiceModelBasic(this ServiceRecommendation? model);
 
   /// <summary>
-  /// The ServiceRecommendation overload has no [UserMapping(Default = true)], unlike the
-  /// OtherRecommendation one. Where Mapperly maps a ServiceRecommendation inside a generated
-  /// mapping, it may pick either overload, so the delegate flag may go unset there.
+  /// The ServiceRecommendation overload is marked as the default, like the OtherRecommendation one,
+  /// and is non-null in and out, as the list items are, since only then Mapperly uses a hand-written
+  /// method for them. Where Mapperly maps a ServiceRecommendation inside a generated mapping, it
+  /// calls this method, so the delegate flag is set there too.
   /// </summary>
-  public static RecommendationServiceModel? ToRecommendationServiceModel(this ServiceRecommendation? model)
+  [UserMapping(Default = true)]
+  public static RecommendationServiceModel ToRecommendationServiceModel(this ServiceRecommendation model)
   {
     if (model == null)
     {
