@@ -1,5 +1,6 @@
 using Riok.Mapperly.Abstractions;
 using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Assessment;
 using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Person;
@@ -50,6 +51,7 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
       this LovAttachmentType? model);
 
     // Mapping function with computed properties
+    [UserMapping(Default = true)]
     public static AttachmentTypeAccessServiceModel? ToAttachmentTypeAccessServiceModel(
       this LovAttachmentType? model)
     {
@@ -105,12 +107,12 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
 
     /// <summary>
     /// Returns 0 when the input is null, empty or not a number, so a bad amount becomes 0 and no
-    /// exception is thrown. Parsing uses the current culture, so the decimal separator follows the
-    /// device's settings.
+    /// exception is thrown. Parsing uses the invariant culture, so the decimal separator is a dot
+    /// whatever the device's settings.
     /// </summary>
     private static decimal ParseDecimal(string input)
     {
-      return decimal.TryParse(input, out var result) ? result : 0;
+      return decimal.TryParse(input, NumberStyles.Number, CultureInfo.InvariantCulture, out var result) ? result : 0;
     }
 
     /// <summary>
