@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Riok.Mapperly.Abstractions;
 using Toolbox.Mobile.Services.Models.Addresses;
@@ -366,7 +367,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
             Type = model.Type,
             Description = model.Description,
             Status = model.Status,
-            EndDate = model.EndDate is null ? null : DateTimeOffset.Parse(model.EndDate),
+            EndDate = string.IsNullOrWhiteSpace(model.EndDate) ? null : DateTimeOffset.Parse(model.EndDate, CultureInfo.InvariantCulture),
             CreatedByOrganisationName = model.CreatedByOrganisationName,
             CreatedByOutletName = model.CreatedByOutletName,
             CreatedByFirstName = model.CreatedByFirstName,
@@ -374,8 +375,8 @@ public static partial class MISAVELDataContractsToServiceModelMapper
             CreatedByUserType = model.CreatedByUserType,
             
         };
-        // EndDate above uses DateTimeOffset.Parse, which follows the current culture and throws
-        // FormatException for an empty or malformed string; only null is treated as "no end date".
+        // EndDate above uses DateTimeOffset.Parse with the invariant culture, which throws
+        // FormatException for a malformed string; null, empty or whitespace is treated as "no end date".
         // For example, an ISO value such as "2024-01-31T00:00:00+10:00" keeps its +10:00 offset,
         // while a value with no offset gets the local offset of the machine.
         return target;
