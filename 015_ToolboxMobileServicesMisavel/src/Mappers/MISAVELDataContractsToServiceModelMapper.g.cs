@@ -227,8 +227,8 @@ namespace Toolbox.Mobile.Services.Misavel.Mappers
 
             var target = model.ToPrimaryAddressServiceModelBasic();
 
-            target.Latitude = model.Latitude == null ? 0.0 : double.Parse(model.Latitude);
-            target.Longitude = model.Longitude == null ? 0.0 : double.Parse(model.Longitude);
+            target.Latitude = string.IsNullOrWhiteSpace(model.Latitude) ? 0.0 : double.Parse(model.Latitude, global::System.Globalization.CultureInfo.InvariantCulture);
+            target.Longitude = string.IsNullOrWhiteSpace(model.Longitude) ? 0.0 : double.Parse(model.Longitude, global::System.Globalization.CultureInfo.InvariantCulture);
 
             return target;
         }
