@@ -14,6 +14,7 @@ public class MarqueeBehavior : Behavior<Label>
     /// Read by the timer callback on every tick; once false, the timer stops at its next tick.
     /// </summary>
     private bool _isStartTimer;
+    private bool _isTimerRunning;
 
     public double PageWidth
     {
@@ -72,12 +73,17 @@ public class MarqueeBehavior : Behavior<Label>
     /// </summary>
     private void StartAnimation()
     {
+        _isStartTimer = true;
+        if (_isTimerRunning)
+            return;
+        _isTimerRunning = true;
         Application.Current.Dispatcher.StartTimer(TimeSpan.FromMilliseconds(100), () =>
         {
             _label.TranslationX -= 5;
             if (Math.Abs(_label.TranslationX) > PageWidth - Offset)
                 _label.TranslationX = PageWidth - Offset; 
 
+            _isTimerRunning = _isStartTimer;
             return _isStartTimer;
         });
     }
