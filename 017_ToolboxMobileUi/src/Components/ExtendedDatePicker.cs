@@ -185,7 +185,7 @@ public class ExtendedDatePicker : ContentView, IDisposable
         BindableProperty.Create(nameof(Placeholder), typeof(string), typeof(ExtendedDatePicker), defaultBindingMode: BindingMode.OneWay, propertyChanged: PlaceholderChanged);
 
     public static readonly BindableProperty PlaceholderColorProperty =
-        BindableProperty.Create(nameof(PlaceholderColor), typeof(string), typeof(ExtendedDatePicker), defaultBindingMode: BindingMode.OneWay, propertyChanged: PlaceholderColorChanged);
+        BindableProperty.Create(nameof(PlaceholderColor), typeof(Microsoft.Maui.Graphics.Color), typeof(ExtendedDatePicker), defaultBindingMode: BindingMode.OneWay, propertyChanged: PlaceholderColorChanged);
 
     public static readonly BindableProperty FontSizeProperty =
         BindableProperty.Create(nameof(FontSize), typeof(double), typeof(ExtendedDatePicker), 16d, BindingMode.OneWay, propertyChanged: FontSizeChanged);
