@@ -14,7 +14,7 @@ public partial class HtmlToSpanLabelConverter : IValueConverter
 
     [GeneratedRegex(@"href=""(.+?)""", RegexOptions.IgnoreCase)]
     private static partial Regex _aHrefRegex();
-    [GeneratedRegex(@"<li\s*?(.*?)>(.+?)<\/li>", RegexOptions.IgnoreCase)]
+    [GeneratedRegex(@"<li\s*?(.*?)>(.+?)<\/li>", RegexOptions.IgnoreCase | RegexOptions.Singleline)]
     private static partial Regex _liRegex();
     [GeneratedRegex(@"</?\w+((\s+\w+(\s*=\s*(?:"".*?""|'.*?'|[^'"">\s]+))?)+\s*|\s*)/?>", RegexOptions.Multiline)]
     private static partial Regex _removeHtmlTags();
@@ -74,7 +74,7 @@ public partial class HtmlToSpanLabelConverter : IValueConverter
                 CreateSimpleText(valueAsStr, FontAttributes.None)
             };
 
-            // Lists go first (Order 3), then paragraphs (2), then inline tags (1), so an outer
+            // Lists go first (Order 3), then paragraphs and headings (2), then inline tags (1), so an outer
             // block is replaced before the inline tags inside it are searched for.
             foreach (var tag in FindTags(valueAsStr).OrderByDescending(a => a.Order))
             {
@@ -255,6 +255,10 @@ public partial class HtmlToSpanLabelConverter : IValueConverter
                         text = text.Remove(end, endTag.Length);
                         text = text.Remove(start, startTag.Length);
                         text = text.Insert(start, Environment.NewLine);
+                    }
+                    else
+                    {
+                        break;
                     }
                 }
             } while (text.Contains(startTag) &&
@@ -516,7 +520,7 @@ public partial class HtmlToSpanLabelConverter : IValueConverter
                 return TagType switch
                 {
                     "ol" or "ul" => 3,
-                    "p"          => 2,
+                    "p" or "h1" or "h2" or "h3" or "h4" or "h5" or "h6" => 2,
                     _            => 1
                 };
             }
