@@ -32,11 +32,11 @@ namespace Toolbox.Mobile.Ui.Converters
                 {
                     return new GridLength(1, GridUnitType.Star);
                 }
-                else if (lengthString.EndsWith("*") && double.TryParse(lengthString.TrimEnd('*'), out double starValue))
+                else if (lengthString.EndsWith("*") && double.TryParse(lengthString.TrimEnd('*'), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double starValue))
                 {
                     return new GridLength(starValue, GridUnitType.Star);
                 }
-                else if (double.TryParse(lengthString, out double pixelValue))
+                else if (double.TryParse(lengthString, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double pixelValue))
                 {
                     return new GridLength(pixelValue, GridUnitType.Absolute);
                 }
