@@ -6,7 +6,7 @@ namespace Toolbox.Mobile.Ui.Extensions
     {
         /// <summary>
         /// Sorts in place through Move, so bindings receive move notifications and not a reset.
-        /// IndexOf finds the first equal item, so duplicate values may not move as expected.
+        /// Each item is searched from its target position onward, so duplicate values are placed correctly.
         /// </summary>
         public static void Sort<T>(this ObservableCollection<T> collection, Comparison<T> comparison)
         {
@@ -15,7 +15,9 @@ namespace Toolbox.Mobile.Ui.Extensions
 
             for (int i = 0; i < sortableList.Count; i++)
             {
-                collection.Move(collection.IndexOf(sortableList[i]), i);
+                int j = i;
+                while (!EqualityComparer<T>.Default.Equals(collection[j], sortableList[i])) j++;
+                collection.Move(j, i);
             }
         }
     }
