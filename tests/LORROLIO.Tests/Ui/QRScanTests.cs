@@ -37,8 +37,8 @@ public class QRScanTests
     }
 
     [Fact]
-    public void A_repeated_key_fails_the_parse()
+    public void A_repeated_key_keeps_its_last_value()
     {
-        Assert.Throws<ArgumentException>(() => new ScanResult("a:1;a:2"));
+        Assert.Equal("2", new ScanResult("a:1;a:2").GetValue("a"));
     }
 }

@@ -37,9 +37,8 @@ namespace Toolbox.Mobile.Ui.Models.QRScanner
                     var keyVal = val.Split(KEY_VALUE_SEPARATOR);
                     if (keyVal.Length == 2)
                     {
-                        // A repeated key throws ArgumentException from Add, so the whole
-                        // constructor fails.
-                        Values.Add(keyVal[0], keyVal[1]);
+                        // A repeated key overwrites the earlier value, so the last one wins.
+                        Values[keyVal[0]] = keyVal[1];
                         if (keyVal[0].Equals("activationCode", StringComparison.OrdinalIgnoreCase))
                         {
                             HasActivationCode = true;
