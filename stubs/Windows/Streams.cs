@@ -18,6 +18,8 @@ namespace Windows.Storage.Streams
 
         Stream IRandomAccessStream.Stream => _stream;
 
+        public void Seek(ulong position) => _stream.Position = (long)position;
+
         public void Dispose() => _stream.Dispose();
     }
 

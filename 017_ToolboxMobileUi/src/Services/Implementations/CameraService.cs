@@ -105,6 +105,7 @@ public class CameraService : ICameraService
         encoder.BitmapTransform.ScaledHeight = (uint)(decoder.PixelHeight * scale);
 
         await encoder.FlushAsync();
+        outputStream.Seek(0);
 
         return outputStream.AsStream();
     }
