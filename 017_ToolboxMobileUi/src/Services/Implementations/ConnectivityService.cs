@@ -291,7 +291,14 @@ namespace Toolbox.Mobile.Ui.Services.Implementations
             // returned or the device has gone offline.
             if (IsOnline && !HasInternet)
             {
-                _ = EvaluateInternetConnection();
+                _ = Task.Run(async () =>
+                {
+                    await EvaluateInternetConnection();
+                    if (HasInternet)
+                    {
+                        await EvaluateReAuthenticate();
+                    }
+                });
             }
         }
         
