@@ -1,6 +1,6 @@
 // Stand-in for WinRT Windows.Data.Pdf (PdfDocument, PdfPage), as 017 PdfService calls it. The page count is read from
 // the document: its page objects (/Type /Page) are counted. A page renders as a blank image (a 1x1 white PNG),
-// left for the caller to read: the stream's position is put back where the image starts.
+// written at the stream's position, which is then left after it.
 // Bytes without a PDF header fail as WinRT's loader does: a COMException with E_FAIL (0x80004005).
 using System.Runtime.InteropServices;
 using System.Text;
@@ -43,13 +43,7 @@ namespace Windows.Data.Pdf
         {
         }
 
-        /// <summary>Writes the page's image at the stream's position and puts the position back where it starts, so the caller reads it.</summary>
-        public async Task RenderToStreamAsync(IRandomAccessStream outputStream)
-        {
-            var stream = outputStream.AsStream();
-            var start = stream.Position;
-            await stream.WriteAsync(BlankPng);
-            stream.Position = start;
-        }
+        /// <summary>Writes the page's image at the stream's position.</summary>
+        public Task RenderToStreamAsync(IRandomAccessStream outputStream) => outputStream.AsStream().WriteAsync(BlankPng).AsTask();
     }
 }

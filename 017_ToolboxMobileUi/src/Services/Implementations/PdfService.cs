@@ -84,6 +84,7 @@ namespace Toolbox.Mobile.Ui.Services.Implementations
                         // The render stream is copied into a MemoryStream because the storage
                         // service takes a .NET Stream.
                         await page.RenderToStreamAsync(renderStream);
+                        renderStream.Seek(0);
                         using var imageStream = new MemoryStream();
                         renderStream.AsStream().CopyTo(imageStream);
 
