@@ -43,6 +43,11 @@ namespace Toolbox.Mobile.Ui.ThemeResources
             _settingService = settingService;
             _pubSubService = pubSubService;
 
+            if (Application.Current != null)
+            {
+                Application.Current.RequestedThemeChanged += Current_RequestedThemeChanged;
+            }
+
             // BaseSOLLENOR is the default, so UserAppTheme is left alone and the app keeps
             // following the device setting.
             if (CurrentAppTheme != Theme.BaseSOLLENOR)
@@ -131,7 +136,7 @@ namespace Toolbox.Mobile.Ui.ThemeResources
                 }
 
                 // Update current theme
-                ApplyCurrentTheme();
+                ChangeTheme(selectedTheme);
 
                 // Publish
                 _pubSubService.Raise("AppThemeChanged", null);
