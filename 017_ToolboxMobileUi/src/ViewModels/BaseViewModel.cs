@@ -283,8 +283,11 @@ namespace Toolbox.Mobile.Ui.ViewModels
             Task.Run(() => StartTrackSessionAsync(appInactivityTimeoutInSeconds));
         }
 
+        private int _sessionGeneration;
+
         public virtual async Task StartTrackSessionAsync(int? appInactivityTimeoutInSeconds = null)
         {
+            _sessionGeneration++;
             IsSessionActive = true;
             // A null timeout falls back to 15 * 60 = 900 seconds.
             SessionDuration = TimeSpan.FromSeconds(appInactivityTimeoutInSeconds ?? InactivityLockOutTimeInSeconds); // 15 minutes by default
@@ -317,16 +320,20 @@ namespace Toolbox.Mobile.Ui.ViewModels
             if (IsSessionActive)
             {
                 LogToConsole("Inactivity - Started waiting for session expiration");
+                var generation = _sessionGeneration;
                 var now = DateTime.Now;
 
-                // The wait is computed once from the expiration time at this moment; a later
-                // ExtendSession does not lengthen a delay already running.
-                if (now < SessionExpirationTime)
+                // The wait is recomputed from the expiration time after each delay, so a later
+                // ExtendSession lengthens the wait.
+                while (now < SessionExpirationTime)
                 {
                     TimeSpan timeToWait = SessionExpirationTime - now;
                     LogToConsole($"Inactivity - Session duration {DatetimeHelper.ToPrettyPrint(timeToWait, true)}, waiting ...");
                     // The cast to int limits a single wait to about 24.8 days of milliseconds.
                     await Task.Delay((int)timeToWait.TotalMilliseconds);
+                    if (generation != _sessionGeneration)
+                        return;
+                    now = DateTime.Now;
                 }
                 // Checked again after the wait because EndTrackSession may have stopped the
                 // session meanwhile.
