@@ -54,9 +54,16 @@ namespace Toolbox.Mobile.Ui.ViewModels
                     DismissButtonText = Message.DismissButtonText;
                     MessageState = Message.State;
                     MessagePosition = Message.MessagePosition;
-                    // The countdown restarts only when the new value differs, so a second message
-                    // with the same TimeToLive keeps the old timer running.
-                    TimeToLive = Message.TimeToLive;
+                    // The countdown restarts for every new message, also when its TimeToLive
+                    // equals the previous one.
+                    if (TimeToLive == Message.TimeToLive)
+                    {
+                        BeginCountdown();
+                    }
+                    else
+                    {
+                        TimeToLive = Message.TimeToLive;
+                    }
 
                 }
             }
