@@ -228,6 +228,7 @@ namespace Toolbox.Mobile.Ui.ViewModels
             // Close only navigates once per appearance; clearing the flag here lets a reused view
             // close again.
             _hasNavigatedBack = false;  // reset close guard for window reuse
+            BarcodeResult = null!;
         }
 
         public override async Task ViewDisappearing()
