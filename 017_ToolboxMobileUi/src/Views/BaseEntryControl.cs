@@ -1005,7 +1005,7 @@ namespace Toolbox.Mobile.Ui.Views
         {
             if (bindable is BaseEntryControl control)
             {
-                RefreshCompletionProperties(control);
+                RefreshValidationProperties(control);
             }
         }
 
