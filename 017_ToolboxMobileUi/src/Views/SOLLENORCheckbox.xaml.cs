@@ -66,8 +66,10 @@ public partial class SOLLENORCheckbox : ContentView
 		get => (bool)GetValue(IsCheckedProperty);
 		set
 		{
+			var changed = IsChecked != value;
 			SetValue(IsCheckedProperty, value);
-			SwitchState(value);
+			if (!changed)
+				SwitchState(value);
 		}
 	}
 
