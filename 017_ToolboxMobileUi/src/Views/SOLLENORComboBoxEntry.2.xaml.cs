@@ -81,28 +81,28 @@ namespace Toolbox.Mobile.Ui.Views
         #endregion
 
         #region Public properties
-        public bool IsDynamicHeight { get; set; }
+        public bool IsDynamicHeight { get => (bool)GetValue(IsDynamicHeightProperty); set => SetValue(IsDynamicHeightProperty, value); }
 
         /// <summary>
         /// Gets the current input text and returns the matching suggestion items.
         /// </summary>
-        public Func<string, IEnumerable<object>> FilterSuggestionsFunc { get; set; }
+        public Func<string, IEnumerable<object>> FilterSuggestionsFunc { get => (Func<string, IEnumerable<object>>)GetValue(FilterSuggestionsFuncProperty); set => SetValue(FilterSuggestionsFuncProperty, value); }
 
-        public Style SOLLENORComboBoxStyle { get; set; }
+        public Style SOLLENORComboBoxStyle { get => (Style)GetValue(SOLLENORComboBoxStyleProperty); set => SetValue(SOLLENORComboBoxStyleProperty, value); }
 
-        public bool IsGroupedSuggestions { get; set; }
+        public bool IsGroupedSuggestions { get => (bool)GetValue(IsGroupedSuggestionsProperty); set => SetValue(IsGroupedSuggestionsProperty, value); }
 
-        public string GroupingDisplayName { get; set; }
+        public string GroupingDisplayName { get => (string)GetValue(GroupingDisplayNameProperty); set => SetValue(GroupingDisplayNameProperty, value); }
 
-        public string GroupingDisplayShortName { get; set;}
+        public string GroupingDisplayShortName { get => (string)GetValue(GroupingDisplayShortNameProperty); set => SetValue(GroupingDisplayShortNameProperty, value); }
         
-        public int RowHeight { get; set; }
+        public int RowHeight { get => (int)GetValue(RowHeightProperty); set => SetValue(RowHeightProperty, value); }
 
-        public string TextMemberPath { get; set; }
+        public string TextMemberPath { get => (string)GetValue(TextMemberPathProperty); set => SetValue(TextMemberPathProperty, value); }
         
-        public string DisplayMemberPath { get; set; }
+        public string DisplayMemberPath { get => (string)GetValue(DisplayMemberPathProperty); set => SetValue(DisplayMemberPathProperty, value); }
 
-        public DataTemplate SuggestionItemDataTemplate { get; set; }
+        public DataTemplate SuggestionItemDataTemplate { get => (DataTemplate)GetValue(SuggestionItemDataTemplateProperty); set => SetValue(SuggestionItemDataTemplateProperty, value); }
 
         #endregion
     }
