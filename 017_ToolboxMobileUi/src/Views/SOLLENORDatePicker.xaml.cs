@@ -34,10 +34,10 @@ public partial class SOLLENORDatePicker : ContentView
     public static readonly BindableProperty ShowClearButtonProperty = BindableProperty.Create(nameof(ShowClearButton), typeof(bool), typeof(SOLLENORDatePicker), true, BindingMode.OneWay, null, ShowClearButtonChanged, null);
     public static readonly BindableProperty PlaceholderProperty = BindableProperty.Create(nameof(Placeholder), typeof(string), typeof(SOLLENORDatePicker), null, BindingMode.OneWay, null, PlaceholderChanged, null);
     /// <summary>
-    /// The property type is string, while PlaceholderTextColor casts the stored value to Color. The
+    /// The property type is Color, matching PlaceholderTextColor. The
     /// change handler goes through ConvertColor, which accepts either a Color or a colour string.
     /// </summary>
-    public static readonly BindableProperty PlaceholderColorProperty = BindableProperty.Create(nameof(PlaceholderTextColor), typeof(string), typeof(SOLLENORDatePicker), null, BindingMode.OneWay, null, PlaceholderColorChanged, null);
+    public static readonly BindableProperty PlaceholderColorProperty = BindableProperty.Create(nameof(PlaceholderTextColor), typeof(Color), typeof(SOLLENORDatePicker), null, BindingMode.OneWay, null, PlaceholderColorChanged, null);
     public static readonly BindableProperty FontSizeProperty = BindableProperty.Create(nameof(FontSize), typeof(double), typeof(SOLLENORDatePicker), 16.0, BindingMode.OneWay, null, FontSizeChanged, null);
     public static readonly BindableProperty IsEnabledProperty = BindableProperty.Create(nameof(IsEnabled), typeof(bool), typeof(SOLLENORDatePicker), true, BindingMode.OneWay, null, IsEnabledChanged, null);
     public static readonly BindableProperty IsValidProperty = BindableProperty.Create(nameof(IsValid), typeof(bool), typeof(SOLLENORDatePicker), true);
