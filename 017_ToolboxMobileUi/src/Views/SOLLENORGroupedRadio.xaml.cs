@@ -282,7 +282,17 @@ public partial class SOLLENORGroupedRadio : BaseEntryControl
     {
         // The template binds the FlexLayout's ItemsSource, SelectedValue and GroupName to this
         // control, so buttons exist only after it is applied.
+        this.DescendantAdded += OnDescendantAdded;
         this.InitializeComponent();
+    }
+
+    private void OnDescendantAdded(object sender, ElementEventArgs e)
+    {
+        if (e.Element is RadioButton radioBtn)
+        {
+            radioBtn.CheckedChanged -= RadioBtn_CheckedChanged;
+            radioBtn.CheckedChanged += RadioBtn_CheckedChanged;
+        }
     }
 
     private static void OnRadioListPropertyChanged(BindableObject bindable, object oldValue, object newValue)
@@ -295,7 +305,7 @@ public partial class SOLLENORGroupedRadio : BaseEntryControl
 
             // The template holds a single FlexLayout, so the first one found is the radio
             // container. This runs on every source change, and only buttons present at that moment
-            // get the handler; if none have been created yet, nothing is subscribed.
+            // get the handler here; buttons created later are subscribed as they are added.
             var flexLayout = control?.GetVisualTreeDescendants().OfType<FlexLayout>().FirstOrDefault();
 
             if (flexLayout != null)
