@@ -16,42 +16,42 @@ public partial class SOLLENORMenuItem : ContentView
 {
     #region properties
     //item state as defined by the custom toolbox menu
-    public MenuItemState ItemState { get; set; }
+    public MenuItemState ItemState { get => (MenuItemState)GetValue(ItemStateProperty); set => SetValue(ItemStateProperty, value); }
     
     //selected mvvm property
-    public bool IsSelected { get; set; }
+    public bool IsSelected { get => (bool)GetValue(IsSelectedProperty); set => SetValue(IsSelectedProperty, value); }
 
     //persistent identifier
     public string Identifier { get; set; }
 
     //item's short text
-    public string Text { get; set; }
+    public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
     //item's long text
-    public string LongText { get; set; }
+    public string LongText { get => (string)GetValue(LongTextProperty); set => SetValue(LongTextProperty, value); }
 
     //font color
-    public Color TextColor { get; set; }
+    public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
     //font size
-    public double FontSize { get; set; }
+    public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
 
     //border color
-    public Color BorderColor { get; set; }
+    public Color BorderColor { get => (Color)GetValue(BorderColorProperty); set => SetValue(BorderColorProperty, value); }
     //corner radius
-    public int CornerRadius { get; set; }
+    public int CornerRadius { get => (int)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 
     //font image color
-    public Color FontImageColor { get; set; }
+    public Color FontImageColor { get => (Color)GetValue(FontImageColorProperty); set => SetValue(FontImageColorProperty, value); }
     //font image glyph
-    public string FontImageGlyph { get; set; }
+    public string FontImageGlyph { get => (string)GetValue(FontImageGlyphProperty); set => SetValue(FontImageGlyphProperty, value); }
     //font image font family
-    public string FontImageFontFamily { get; set; }
+    public string FontImageFontFamily { get => (string)GetValue(FontImageFontFamilyProperty); set => SetValue(FontImageFontFamilyProperty, value); }
     //font image size
-    public double FontImageSize { get; set; }
+    public double FontImageSize { get => (double)GetValue(FontImageSizeProperty); set => SetValue(FontImageSizeProperty, value); }
 
     //badge text
-    public string? BadgeText { get; set; }
+    public string? BadgeText { get => (string?)GetValue(BadgeTextProperty); set => SetValue(BadgeTextProperty, value); }
     //badge style (e.g. colors, font, etc.)
-    public Microsoft.Maui.Controls.Style? BadgeStyle { get; set; }
+    public Microsoft.Maui.Controls.Style? BadgeStyle { get => (Microsoft.Maui.Controls.Style?)GetValue(BadgeStyleProperty); set => SetValue(BadgeStyleProperty, value); }
     #endregion properties
 
     #region IsSelected mvvm property
