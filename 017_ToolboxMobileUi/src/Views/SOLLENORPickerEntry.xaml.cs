@@ -94,9 +94,9 @@ public partial class SOLLENORPickerEntry : BaseEntryControl
         get => GetValue(SelectedItemProperty);
         set
         {
-            // SetValue alone does not raise change notifications for ClearButtonVisible or
-            // InteractionState, because they are computed properties. The setter raises them
-            // explicitly after the value is stored.
+            // ClearButtonVisible and InteractionState are computed properties, so their change
+            // notifications are raised by hand: by SelectedItemChanged for any SetValue, and again
+            // here after the value is stored.
             SetValue(SelectedItemProperty, value);
             OnPropertyChanged(nameof(ClearButtonVisible));
             OnPropertyChanged(nameof(InteractionState));
@@ -266,6 +266,11 @@ public partial class SOLLENORPickerEntry : BaseEntryControl
     /// <param name="newValue">New Item Value</param>
     private static void SelectedItemChanged(BindableObject bindable, object oldValue, object? newValue)
     {
+        if (bindable is SOLLENORPickerEntry entry)
+        {
+            entry.OnPropertyChanged(nameof(ClearButtonVisible));
+            entry.OnPropertyChanged(nameof(InteractionState));
+        }
         // The command only runs when bound and when CanExecute accepts the new item. It receives
         // null when the selection is cleared.
         if (bindable is SOLLENORPickerEntry retVal && retVal.SelectedChangedCommand != null)
@@ -287,6 +292,11 @@ public partial class SOLLENORPickerEntry : BaseEntryControl
     /// <param name="newValue">New Item Number</param>
     private static void SelectedIndexChanged(BindableObject bindable, object oldValue, object newValue)
     {
+        if (bindable is SOLLENORPickerEntry entry)
+        {
+            entry.OnPropertyChanged(nameof(ClearButtonVisible));
+            entry.OnPropertyChanged(nameof(InteractionState));
+        }
     }
 
     #endregion //Control-Properties
