@@ -13,9 +13,8 @@ namespace Toolbox.Mobile.Ui.Views
           validateValue: null, defaultBindingMode: BindingMode.OneWay);
 
         /// <summary>
-        /// This property is declared but the SizeChangedCommand member below is a plain
-        /// auto-property, so values set through the bindable property are not seen by the
-        /// size-changed handler.
+        /// Backing store for the SizeChangedCommand member below, which the size-changed
+        /// handler runs.
         /// </summary>
         public static readonly BindableProperty SizeChangedCommandProperty = BindableProperty.Create(nameof(SizeChangedCommand),
             typeof(Command), typeof(BaseEntryControl), default(Command),
@@ -30,7 +29,11 @@ namespace Toolbox.Mobile.Ui.Views
 
         #endregion
 
-        public Command SizeChangedCommand { get; set; }
+        public Command SizeChangedCommand
+        {
+            get => (Command) GetValue(SizeChangedCommandProperty);
+            set => SetValue(SizeChangedCommandProperty, value);
+        }
 
         private readonly List<EventHandler> _raisedCompletedEventDelegates = new List<EventHandler>();
 
