@@ -192,6 +192,8 @@ public partial class SOLLENORViewImage : ContentView
         // of it.
         modalContent.Children.Add(this._bClose);
         largeImagePage.Content = modalContent;
+        // Leaving the page by any route allows the picture to be opened again.
+        largeImagePage.Disappearing += (_, _) => this._isEnlarged = false;
 
         // Each opening creates a new button. Dispose can only unsubscribe the latest one.
         this._bClose.Clicked += this.OnbCloseOnClicked;
