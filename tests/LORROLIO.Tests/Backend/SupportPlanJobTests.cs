@@ -6,6 +6,7 @@ using Toolbox.Mobile.Assessments.Repositories;
 using Toolbox.Mobile.Business.Model.EnumTypes;
 using Toolbox.Mobile.Data.Assessments.Repositories;
 using Toolbox.Mobile.Services.Interfaces;
+using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareSupportPlan;
 
 namespace LORROLIO.Tests.Backend;
 
@@ -44,6 +45,28 @@ public class SupportPlanJobTests
         Assert.NotNull((await stored.GetAsync(referral.Id)).Assessment.SupportPlan);
         Assert.NotNull((await stored.GetAsync(review.Id)).Assessment.SupportPlan);
         Assert.Equal(["Cognitive decline"], (await repository.GetAsync("CLI-200")).IdentifiedNeeds.ComplexityIndicators);
+    }
+
+    [Fact]
+    public async Task A_fetched_recommendation_with_a_care_approval_is_listed_once_under_its_classification()
+    {
+        await using var host = await BackendHost.StartProgramAsync();
+        host.Server.Store.SupportPlans["CLI-100"] = new MergeSupportPlanOutput
+        {
+            AssessmentSummary = new() { SummaryText = string.Empty },
+            RecommendedClassifications = new() { RecommendedClassification = [new() { ClassificationId = "RC-1", Category = "SaH Class", AssessmentId = "ASM-1" }] },
+            GoalsAndRecommendations = new() { ServiceRecommendations = new() { ServiceRecommendation = [new()
+            {
+                ID = "REC-1", AssessmentId = "ASM-1", ClassificationId = "RC-1", Goals = new() { RecommendationGoal = [] },
+                ServiceSubTypes = new() { ServiceRecommendationSubType = [] },
+            }] } },
+        };
+        var referral = Referral("CLI-100");
+        referral.Assessment.SupportPlanSummary = new SupportPlanSummaryModel { CareApprovals = [new CareApprovalModel { RecommendedServiceId = "REC-1" }] };
+
+        var plan = await host.Get<SupportPlanRepository>().GetAsync(referral);
+        var recommendation = Assert.Single(plan.GoalsAndRecommendations.ServiceRecommendations);
+        Assert.Same(recommendation, Assert.Single(Assert.Single(plan.RecommendedClassifications).Recommendations));
     }
 
     [Fact]
