@@ -81,6 +81,19 @@ public class AssessmentsTests
     }
 
     [Fact]
+    public async Task AContactSavedOfflineIsMergedIntoAClientWithoutContacts()
+    {
+        var known = Fixture.Referral();
+        known.Client = new Toolbox.Mobile.Business.Model.ClientModel { Id = "C1", Relationships = null };
+        var contact = new Toolbox.Mobile.Business.Model.RelationshipModel { Type = "Carer", IsLocalSaved = true };
+        var offline = new IATReferralModel { Client = new Toolbox.Mobile.Business.Model.ClientModel { Relationships = [contact] } };
+
+        await known.LinkFromUnknownClient(offline, null, null, null, null, null, new FakeAnalytics());
+
+        Assert.Same(contact, Assert.Single(known.Client.Relationships));
+    }
+
+    [Fact]
     public async Task IatReferralPermissionsFollowTheUsersFeatures()
     {
         var features = new FeatureService(new FakePersistence());
