@@ -50,5 +50,11 @@ public class QuestionUIFactoryTests
         var sub = Assert.Single(vm.SubQuestionsVMVisible);
         Assert.Equal("visible", sub.Question.ServerId);
         Assert.Equal(1, sub.Depth);
+
+        // Swapping which one is shown keeps the count but must still refresh the group's list.
+        group.SubQuestions[0].IsVisible = false;
+        group.SubQuestions[1].IsVisible = true;
+        UiHost.Run(() => vm.RerenderAsync(true, false).GetAwaiter().GetResult());
+        Assert.Equal("hidden", Assert.Single(((CheckGroupVM)vm).OtherQuestionsVMVisible).Question.ServerId);
     }
 }
