@@ -1,5 +1,7 @@
+using Toolbox.Mobile.Assessments.Model.EnumTypes;
 using Toolbox.Mobile.Assessments.Model.Referrals;
 using Toolbox.Mobile.Assessments.Model.SupportPlan;
+using Toolbox.Mobile.Assessments.Model.SupportPlan.Recommendations;
 using Toolbox.Mobile.Business.Definitions.Model;
 using Toolbox.Mobile.Business.Model;
 using Toolbox.Mobile.Business.Model.EnumTypes;
@@ -31,6 +33,7 @@ public class ReferralAndMatchTests
         Assert.True(referral.IsDownloadAllowed);
         Assert.True(referral.IsRejectionAllowed(assessor));
         Assert.False(referral.IsRejectionAllowed(departmental));
+        Assert.True(referral.IsRejectionAllowed(new UserModel { UserPositions = [new UserPositionModel(), new UserPositionModel { Position = "" }] }));
 
         referral.State = ReferralStateModel.Uploaded;
         Assert.False(referral.IsDownloadAllowed);
@@ -47,6 +50,10 @@ public class ReferralAndMatchTests
 
         var same = Person("Ada");
         Assert.Equal(1d, same.ProbableMatch(new OtherPersonModel { Id = same.Id }).Confidence);
+
+        // A care recommendation whose service type is not chosen yet is still scored.
+        static RecommendationModel Care() => new() { RecommendationType = RecommendationTypeModel.CareRecommendation };
+        Assert.InRange(Care().ProbableMatch(Care()).Confidence, 0d, 1d);
     }
 
     [Fact]
