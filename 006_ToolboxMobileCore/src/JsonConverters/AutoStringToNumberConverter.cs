@@ -45,13 +45,13 @@ namespace Toolbox.Mobile.Core.JsonConverters
             // Read and parse as int.
             if (reader.TokenType == JsonTokenType.String)
             {
-                // Tries int first, then double, so "42" gives an int and "4.5" gives a double.
+                // Tries int first, then double, converting to the requested numeric type.
                 string input = reader.GetString()!; // Differences from DoubleToIntConverter
                 if (int.TryParse(input, out int intVal))
-                { return intVal; }
+                { return Convert.ChangeType(intVal, typeToConvert, CultureInfo.InvariantCulture); }
                 // Parsed with the invariant culture, so the decimal separator is always a dot.
                 if (double.TryParse(input, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double doubleVal))
-                { return doubleVal; }
+                { return Convert.ChangeType(doubleVal, typeToConvert, CultureInfo.InvariantCulture); }
                 throw new Exception($"unable to parse {input} to number");
             }
             if (reader.TokenType == JsonTokenType.Number)
