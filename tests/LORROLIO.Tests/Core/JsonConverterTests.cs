@@ -19,6 +19,9 @@ public class JsonConverterTests
         [JsonConverter(typeof(StringOrObjectConverter<Inner>))] public Inner Other { get; set; }
         [JsonConverter(typeof(NumberToDecimalConverter))] public decimal Order { get; set; }
         [JsonConverter(typeof(IntToStringConverter))] public string Position { get; set; }
+        [JsonConverter(typeof(AutoStringToNumberConverter))] public long Count { get; set; }
+        [JsonConverter(typeof(AutoStringToNumberConverter))] public double Ratio { get; set; }
+        [JsonConverter(typeof(DoubleToIntConverter))] public double Score { get; set; }
     }
 
     [Fact]
@@ -26,7 +29,7 @@ public class JsonConverterTests
     {
         const string json = """
             {"Flag":"TRUE","MaybeFlag":null,"Code":"42","Latitude":-33.86,"Category":"null",
-             "List":"","Other":{"Name":"a"},"Order":"1.5","Position":7}
+             "List":"","Other":{"Name":"a"},"Order":"1.5","Position":7,"Count":12,"Ratio":"2","Score":3.9}
             """;
         var c = JsonSerializer.Deserialize<Contract>(json)!;
         Assert.True(c.Flag);
@@ -38,6 +41,7 @@ public class JsonConverterTests
         Assert.Equal("a", c.Other.Name);
         Assert.Equal(1.5m, c.Order);
         Assert.Equal("7", c.Position);
+        Assert.Equal((12L, 2.0, 3.0), (c.Count, c.Ratio, c.Score));
 
         c.MaybeFlag = false;
         var written = JsonSerializer.Serialize(c);
