@@ -27,5 +27,8 @@ public class LoggerTests
         Assert.Contains("kept", root.Lines[0]);
         Assert.Single(network.Lines);
         Assert.Contains("kept", network.Lines[0]);
+
+        root.Log(LogLevel.Error, new InvalidOperationException("boom"), "m", "/src/RestWebService.cs");
+        Assert.Contains("boom", network.Lines.Last());
     }
 }
