@@ -56,8 +56,9 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// <summary>
   /// This is marked as the default so that Mapperly calls it, and not the Basic variant, wherever
   /// it maps an OtherRecommendation inside another mapping, such as the OtherRecommendations list.
-  /// The type-of-support step then runs for every nested item. Its attributes repeat the Basic ones
-  /// because the method is written by hand.
+  /// The type-of-support step then runs for every nested item. It is non-null in and out, as the
+  /// list items are, since only then Mapperly uses a hand-written method for them. Its attributes
+  /// repeat the Basic ones because the method is written by hand.
   /// </summary>
   [UserMapping(Default = true)]
   [MapProperty("AssociatedGoalList.RecommendationGoal", nameof(RecommendationServiceModel.AssociatedGoals))]
@@ -65,7 +66,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(OtherRecommendation.RecommendationId), nameof(RecommendationServiceModel.Id))]
   [MapProperty(nameof(OtherRecommendation.ReadOnly), nameof(RecommendationServiceModel.IsReadOnly))]
   [MapProperty(nameof(OtherRecommendation.ReasonComments), nameof(RecommendationServiceModel.Comments))]
-  public static RecommendationServiceModel? ToRecommendationServiceModel(this OtherRecommendation? model)
+  public static RecommendationServiceModel ToRecommendationServiceModel(this OtherRecommendation model)
   {
     if (model == null)
     {
