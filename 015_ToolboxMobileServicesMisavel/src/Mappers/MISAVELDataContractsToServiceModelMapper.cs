@@ -127,14 +127,14 @@ public static partial class MISAVELDataContractsToServiceModelMapper
         // The basic mapper skips Latitude and Longitude, which are converted to decimal separately
         // below.
         var result = model.ToGeoLocationDetailsServiceModelBasic();
-        // A missing latitude stays null rather than becoming zero, so "no coordinate" is
-        // distinguishable from a point on the equator. Convert.ToDecimal throws OverflowException
-        // for values outside the decimal range or for NaN and infinity, and may round away digits
-        // beyond decimal's precision.
-        result!.Latitude = model.Latitude is not { } latitudeValue ? null : Convert.ToDecimal(latitudeValue);
-        // Same rule as latitude: null stays null, and a present value is converted with
-        // Convert.ToDecimal, which throws on NaN, infinity or out-of-range values.
-        result.Longitude = model.Longitude is not { } longitudeValue ? null : Convert.ToDecimal(longitudeValue);
+        // A missing or blank latitude stays null rather than becoming zero, so "no coordinate" is
+        // distinguishable from a point on the equator. Convert.ToDecimal reads it with the
+        // invariant culture, throws OverflowException for values outside the decimal range, and
+        // may round away digits beyond decimal's precision.
+        result!.Latitude = string.IsNullOrWhiteSpace(model.Latitude) ? null : Convert.ToDecimal(model.Latitude, CultureInfo.InvariantCulture);
+        // Same rule as latitude: null or blank stays null, and a present value is converted with
+        // Convert.ToDecimal and the invariant culture.
+        result.Longitude = string.IsNullOrWhiteSpace(model.Longitude) ? null : Convert.ToDecimal(model.Longitude, CultureInfo.InvariantCulture);
 
         return result;
     }
