@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Toolbox.Mobile.Services.Interfaces;
@@ -7,6 +8,9 @@ using Toolbox.Mobile.Services.Misavel.Mappers;
 using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareClient;
 using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareInterview;
 using Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCareNotes;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address;
+using Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.SupportPlan;
+using Toolbox.Mobile.Services.Models.EnumTypes;
 using Contracts = Toolbox.Mobile.Services.Misavel.DataContracts;
 
 namespace LORROLIO.Tests.Misavel;
@@ -108,6 +112,42 @@ public class MisavelTests
         var answer = Assert.Single(model.Answers);
         Assert.Equal(("Q1", "Yes", true), (answer.ControlID, answer.Value, answer.Overridden));
         Assert.Equal("A", Assert.Single(model.IATAttributes).Answer);
+    }
+
+    [Fact]
+    public void Listed_recommendations_keep_their_delegate_confirmation_and_support_type()
+    {
+        var model = new GoalsAndRecommendations
+        {
+            ValidationMessages = new() { String = [] },
+            ServiceRecommendations = new() { ServiceRecommendation = [new() { DelegateConfirmation = "Yes", Goals = new() { RecommendationGoal = [] }, ServiceSubTypes = new() { ServiceRecommendationSubType = [] } }] },
+            GeneralRecommendations = new() { GeneralRecommendation = [] },
+            CareRecommendations = new() { CareRecommendation = [] },
+            OtherRecommendations = new() { OtherRecommendation = [new() { TypeOfSupport = "Reablement", AssociatedGoalList = new() { RecommendationGoal = [] } }] },
+            AreaOfConcerns = new() { AreaOfConcern = [] },
+        }.ToGoalsAndRecommendationsServiceModel()!;
+
+        Assert.True(Assert.Single(model.ServiceRecommendations).IsDelegateConfirmed);
+        Assert.Equal(RecommendationTypeServiceModel.Reablement, Assert.Single(model.OtherRecommendations).RecommendationType);
+    }
+
+    [Fact]
+    public void Coordinates_and_amounts_are_read_with_a_dot_on_a_comma_culture_and_blank_coordinates_are_none()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            var primary = new MandatoryStructuredAddressType { Latitude = "-33.86", Longitude = "" }.ToPrimaryAddressServiceModel()!;
+            Assert.Equal((-33.86, 0.0), (primary.Latitude, primary.Longitude));
+            var geo = new GeoLocationDetailsExtended { Latitude = "-33.86", Longitude = " " }.ToGeoLocationDetailsServiceModel()!;
+            Assert.Equal((-33.86m, (decimal?)null), (geo.Latitude, geo.Longitude));
+            Assert.Equal(12.50m, new ClassificationLov { Amount = "12.50" }.ToClassificationLovServiceModel()!.Amount);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]
