@@ -32,4 +32,14 @@ public class ConverterTests
         Assert.Equal("Take two tablets", string.Concat(text.Spans.Select(s => s.Text)));
         Assert.Equal(FontAttributes.Bold, text.Spans.Single(s => s.Text == "two").FontAttributes);
     }
+
+    [Theory]
+    [InlineData("<ul><li>one<br>two</li></ul>", "\n  • one\ntwo")]
+    [InlineData("one</p>two<p>three", "onetwothree")]
+    public async Task HtmlToSpanLabel_keeps_list_items_over_several_lines_and_ends_on_an_unpaired_paragraph(string html, string expected)
+    {
+        var text = await Task.Run(() => new HtmlToSpanLabelConverter().Convert(html, typeof(FormattedString), null, CultureInfo.InvariantCulture)).WaitAsync(TimeSpan.FromSeconds(5));
+
+        Assert.Equal(expected, string.Concat(Assert.IsType<FormattedString>(text).Spans.Select(s => s.Text)));
+    }
 }
