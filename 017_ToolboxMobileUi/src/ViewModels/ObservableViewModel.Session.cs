@@ -49,9 +49,10 @@ namespace Toolbox.Mobile.Ui.ViewModels
             if (IsSessionActive)
             {
                 var timeToWait = SessionExpirationTime - DateTime.Now;
-                if (timeToWait > TimeSpan.Zero)
+                while (timeToWait > TimeSpan.Zero)
                 {
                     await Task.Delay(timeToWait);
+                    timeToWait = SessionExpirationTime - DateTime.Now;
                 }
 
                 if (IsSessionActive)
