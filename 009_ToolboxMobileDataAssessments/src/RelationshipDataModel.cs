@@ -89,11 +89,11 @@ public class RelationshipDataModel : BaseDataModel
     public string? SupportingParty { get; set; }
 
     /// <summary>
-    /// Key of RelatedOutlet; the outlet cascades on every operation, including delete.
+    /// Key of RelatedOutlet; the outlet, which its organisation holds, cascades on read and insert.
     /// </summary>
     [ForeignKey(typeof(OutletDataModel))]
     public string OutletId { get; set; }
-    [OneToOne(CascadeOperations = CascadeOperation.All)]
+    [OneToOne(CascadeOperations = CascadeOperation.CascadeRead | CascadeOperation.CascadeInsert)]
     public OutletDataModel RelatedOutlet { get; set; }
 
     public bool? CarerGatewayCallback { get; set; }
