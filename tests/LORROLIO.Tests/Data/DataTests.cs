@@ -138,6 +138,8 @@ public class DataTests : TempDatabaseTest
         await repo.UpsertAsync(user);
         await repo.UpsertAsync(new UserDataModel { Id = "u2", ClinicalStatus = "Other",
             UserPositions = new() { new UserPositionDataModel { Id = "p2", OutletId = "o1", Position = "Clerk" } } });
+        await repo.UpsertAsync(new UserDataModel { Id = "u3",
+            UserPositions = new() { new UserPositionDataModel { Id = "p3", OutletId = "o2", Position = "Assessor" } } });
 
         var read = await repo.GetByEmailAsync(" ann@example.org ");
         Assert.Equal("u1", Assert.Single(read.UserPositions).UserId);
@@ -147,6 +149,8 @@ public class DataTests : TempDatabaseTest
         Assert.Equal(new[] { "u1", "u2" }, (await repo.GetByOutletAsync("o1", null)).Select(x => x.Id).OrderBy(x => x));
         Assert.Equal("u2", Assert.Single(await repo.GetByOutletAsync("o1", "Clerk")).Id);
         Assert.Equal("u1", Assert.Single(await repo.GetClincalAssessorByOutletAsync("o1", true)).Id);
+        // A user with no clinical status stored counts as non-clinical.
+        Assert.Equal("u3", Assert.Single(await repo.GetClincalAssessorByOutletAsync("o2", false)).Id);
         Assert.Null(await repo.GetAsync("nobody"));
     }
 }
