@@ -37,6 +37,16 @@ public class EnvironmentHelperTests
         Assert.Equal("http://127.0.0.1:4567/agedcare/mobile/generic/api/client/C1/relationship/R2/activate",
             helper.ActivateRepresentativeRestUri("C1", "R2"));
     }
+
+    [Fact]
+    public void ChangingFromAFakeToARealEnvironmentDropsTheFakePort()
+    {
+        var helper = new EnvironmentHelper(SettingsProxy.Create(("Environment", "FAKE_LOCAL"), ("PortNumber", ":4567")));
+        Assert.Equal("http://127.0.0.1:4567/agedcare/mobile/generic/api/clients", helper.ClientSearchServiceRestUri);
+
+        helper.EnvironmentName = "PROD";
+        Assert.Equal("https://api-serviceportal.dept-c.example/agedcare/mobile/generic/api/clients", helper.ClientSearchServiceRestUri);
+    }
 }
 
 public class ClientServiceRoutingTests
