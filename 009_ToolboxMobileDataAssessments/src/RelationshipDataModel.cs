@@ -28,10 +28,10 @@ public class RelationshipDataModel : BaseDataModel
 
     public string RelatedClientId { get; set; }
     /// <summary>
-    /// Cascading all on a many-to-one means saving or deleting the relationship also writes or
-    /// deletes the related client row.
+    /// Cascades on read and insert: saving the relationship also writes the related client row,
+    /// which is stored through this link only. Deleting the relationship leaves that row untouched.
     /// </summary>
-    [ManyToOne("RelatedClientId", CascadeOperations = CascadeOperation.All)]
+    [ManyToOne("RelatedClientId", CascadeOperations = CascadeOperation.CascadeRead | CascadeOperation.CascadeInsert)]
     public ClientDataModel RelatedClient { get; set; }
 
     public string Type { get; set; }
@@ -89,11 +89,11 @@ public class RelationshipDataModel : BaseDataModel
     public string? SupportingParty { get; set; }
 
     /// <summary>
-    /// Key of RelatedOutlet; the outlet cascades on every operation, including delete.
+    /// Key of RelatedOutlet; the outlet, which its organisation holds, cascades on read and insert.
     /// </summary>
     [ForeignKey(typeof(OutletDataModel))]
     public string OutletId { get; set; }
-    [OneToOne(CascadeOperations = CascadeOperation.All)]
+    [OneToOne(CascadeOperations = CascadeOperation.CascadeRead | CascadeOperation.CascadeInsert)]
     public OutletDataModel RelatedOutlet { get; set; }
 
     public bool? CarerGatewayCallback { get; set; }

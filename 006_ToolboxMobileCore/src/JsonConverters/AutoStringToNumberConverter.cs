@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -44,14 +45,13 @@ namespace Toolbox.Mobile.Core.JsonConverters
             // Read and parse as int.
             if (reader.TokenType == JsonTokenType.String)
             {
-                // Tries int first, then double, so "42" gives an int and "4.5" gives a double.
+                // Tries int first, then double, converting to the requested numeric type.
                 string input = reader.GetString()!; // Differences from DoubleToIntConverter
                 if (int.TryParse(input, out int intVal))
-                { return intVal; }
-                // Parsed with the current culture, so a comma decimal separator depends on the
-                // device settings.
-                if (double.TryParse(input, out double doubleVal))
-                { return doubleVal; }
+                { return Convert.ChangeType(intVal, typeToConvert, CultureInfo.InvariantCulture); }
+                // Parsed with the invariant culture, so the decimal separator is always a dot.
+                if (double.TryParse(input, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double doubleVal))
+                { return Convert.ChangeType(doubleVal, typeToConvert, CultureInfo.InvariantCulture); }
                 throw new Exception($"unable to parse {input} to number");
             }
             if (reader.TokenType == JsonTokenType.Number)
@@ -60,13 +60,12 @@ namespace Toolbox.Mobile.Core.JsonConverters
                 // long values can lose precision.
                 if (reader.TryGetInt32(out int i)) // Differences from DoubleToIntConverter
                 {
-                    // The boxed result is an int or a double, not necessarily the requested
-                    // numeric type.
-                    return i;
+                    // The boxed result is converted to the requested numeric type.
+                    return Convert.ChangeType(i, typeToConvert, CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    return reader.GetDouble();
+                    return Convert.ChangeType(reader.GetDouble(), typeToConvert, CultureInfo.InvariantCulture);
                 }
             }
 

@@ -56,8 +56,9 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   /// <summary>
   /// This is marked as the default so that Mapperly calls it, and not the Basic variant, wherever
   /// it maps an OtherRecommendation inside another mapping, such as the OtherRecommendations list.
-  /// The type-of-support step then runs for every nested item. Its attributes repeat the Basic ones
-  /// because the method is written by hand.
+  /// The type-of-support step then runs for every nested item. It is non-null in and out, as the
+  /// list items are, since only then Mapperly uses a hand-written method for them. Its attributes
+  /// repeat the Basic ones because the method is written by hand.
   /// </summary>
   [UserMapping(Default = true)]
   [MapProperty("AssociatedGoalList.RecommendationGoal", nameof(RecommendationServiceModel.AssociatedGoals))]
@@ -65,7 +66,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   [MapProperty(nameof(OtherRecommendation.RecommendationId), nameof(RecommendationServiceModel.Id))]
   [MapProperty(nameof(OtherRecommendation.ReadOnly), nameof(RecommendationServiceModel.IsReadOnly))]
   [MapProperty(nameof(OtherRecommendation.ReasonComments), nameof(RecommendationServiceModel.Comments))]
-  public static RecommendationServiceModel? ToRecommendationServiceModel(this OtherRecommendation? model)
+  public static RecommendationServiceModel ToRecommendationServiceModel(this OtherRecommendation model)
   {
     if (model == null)
     {
@@ -114,11 +115,13 @@ public static partial class MISAVELDataContractsToServiceModelMapper
   public static partial RecommendationServiceModel? ToRecommendationServiceModelBasic(this ServiceRecommendation? model);
 
   /// <summary>
-  /// The ServiceRecommendation overload has no [UserMapping(Default = true)], unlike the
-  /// OtherRecommendation one. Where Mapperly maps a ServiceRecommendation inside a generated
-  /// mapping, it may pick either overload, so the delegate flag may go unset there.
+  /// The ServiceRecommendation overload is marked as the default, like the OtherRecommendation one,
+  /// and is non-null in and out, as the list items are, since only then Mapperly uses a hand-written
+  /// method for them. Where Mapperly maps a ServiceRecommendation inside a generated mapping, it
+  /// calls this method, so the delegate flag is set there too.
   /// </summary>
-  public static RecommendationServiceModel? ToRecommendationServiceModel(this ServiceRecommendation? model)
+  [UserMapping(Default = true)]
+  public static RecommendationServiceModel ToRecommendationServiceModel(this ServiceRecommendation model)
   {
     if (model == null)
     {

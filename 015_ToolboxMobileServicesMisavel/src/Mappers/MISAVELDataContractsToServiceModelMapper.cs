@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Riok.Mapperly.Abstractions;
 using Toolbox.Mobile.Services.Models.Addresses;
@@ -126,14 +127,14 @@ public static partial class MISAVELDataContractsToServiceModelMapper
         // The basic mapper skips Latitude and Longitude, which are converted to decimal separately
         // below.
         var result = model.ToGeoLocationDetailsServiceModelBasic();
-        // A missing latitude stays null rather than becoming zero, so "no coordinate" is
-        // distinguishable from a point on the equator. Convert.ToDecimal throws OverflowException
-        // for values outside the decimal range or for NaN and infinity, and may round away digits
-        // beyond decimal's precision.
-        result!.Latitude = model.Latitude is not { } latitudeValue ? null : Convert.ToDecimal(latitudeValue);
-        // Same rule as latitude: null stays null, and a present value is converted with
-        // Convert.ToDecimal, which throws on NaN, infinity or out-of-range values.
-        result.Longitude = model.Longitude is not { } longitudeValue ? null : Convert.ToDecimal(longitudeValue);
+        // A missing or blank latitude stays null rather than becoming zero, so "no coordinate" is
+        // distinguishable from a point on the equator. Convert.ToDecimal reads it with the
+        // invariant culture, throws OverflowException for values outside the decimal range, and
+        // may round away digits beyond decimal's precision.
+        result!.Latitude = string.IsNullOrWhiteSpace(model.Latitude) ? null : Convert.ToDecimal(model.Latitude, CultureInfo.InvariantCulture);
+        // Same rule as latitude: null or blank stays null, and a present value is converted with
+        // Convert.ToDecimal and the invariant culture.
+        result.Longitude = string.IsNullOrWhiteSpace(model.Longitude) ? null : Convert.ToDecimal(model.Longitude, CultureInfo.InvariantCulture);
 
         return result;
     }
@@ -366,7 +367,7 @@ public static partial class MISAVELDataContractsToServiceModelMapper
             Type = model.Type,
             Description = model.Description,
             Status = model.Status,
-            EndDate = model.EndDate is null ? null : DateTimeOffset.Parse(model.EndDate),
+            EndDate = string.IsNullOrWhiteSpace(model.EndDate) ? null : DateTimeOffset.Parse(model.EndDate, CultureInfo.InvariantCulture),
             CreatedByOrganisationName = model.CreatedByOrganisationName,
             CreatedByOutletName = model.CreatedByOutletName,
             CreatedByFirstName = model.CreatedByFirstName,
@@ -374,8 +375,8 @@ public static partial class MISAVELDataContractsToServiceModelMapper
             CreatedByUserType = model.CreatedByUserType,
             
         };
-        // EndDate above uses DateTimeOffset.Parse, which follows the current culture and throws
-        // FormatException for an empty or malformed string; only null is treated as "no end date".
+        // EndDate above uses DateTimeOffset.Parse with the invariant culture, which throws
+        // FormatException for a malformed string; null, empty or whitespace is treated as "no end date".
         // For example, an ISO value such as "2024-01-31T00:00:00+10:00" keeps its +10:00 offset,
         // while a value with no offset gets the local offset of the machine.
         return target;
