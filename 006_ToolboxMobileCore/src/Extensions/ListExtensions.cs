@@ -18,9 +18,8 @@ namespace Toolbox.Mobile.Core.Extensions
         public static bool SequenceProbablyEqual<TSource>(this IEnumerable<TSource> first, IEnumerable<TSource> second, List<string>? fieldNames = null, bool emptyIsEqual = true)
         {
             bool equals = false;
-            // This flag only reflects whether first is null or empty, despite its name.
-            bool bothEmpty = !(first?.Any() ?? false);
-            if (emptyIsEqual && bothEmpty)
+            bool firstEmpty = !(first?.Any() ?? false);
+            if (emptyIsEqual && firstEmpty)
             {
                 bool secondEmpty = !(second?.Any() ?? false);
                 if (secondEmpty)
@@ -30,7 +29,7 @@ namespace Toolbox.Mobile.Core.Extensions
             }
 
             // A non-empty first compared with a null second always stays false.
-            if (!bothEmpty && second != null)
+            if (!firstEmpty && second != null)
             {
                 int count = first.Count();
                 int? secondCount = second?.Count();
@@ -55,9 +54,9 @@ namespace Toolbox.Mobile.Core.Extensions
                         {
                             for (int i = 0; i < first.Count(); i++)
                             {
-                                TSource item = first.ElementAt(i);
-                                TSource item2 = second.ElementAt(i);
-                                equals = (item == null || item2 == null) ? (item == null && item2 == null) : RecursiveReflectionCompare(item, item2, fieldNames).Count <= 0;
+                                TSource firstItem = first.ElementAt(i);
+                                TSource secondItem = second.ElementAt(i);
+                                equals = (firstItem == null || secondItem == null) ? (firstItem == null && secondItem == null) : RecursiveReflectionCompare(firstItem, secondItem, fieldNames).Count <= 0;
                                 if (!equals)
                                 {
                                     break;
@@ -72,9 +71,9 @@ namespace Toolbox.Mobile.Core.Extensions
                             equals = first.Any();
                             for (int i = 0; i < first.Count(); i++)
                             {
-                                TSource item = first.ElementAt(i);
-                                TSource item2 = second.ElementAt(i);
-                                equals = equals && !CompareObject(item, item2);
+                                TSource firstItem = first.ElementAt(i);
+                                TSource secondItem = second.ElementAt(i);
+                                equals = equals && !CompareObject(firstItem, secondItem);
                                 if (!equals) break;
                             }
                         }
@@ -106,36 +105,36 @@ namespace Toolbox.Mobile.Core.Extensions
 
                 if (fieldNames == null || fieldNames.Contains(info.Name))
                 {
-                    object obj1 = info.GetValue(first, null);
-                    object obj2 = info.GetValue(second, null);
+                    object firstValue = info.GetValue(first, null);
+                    object secondValue = info.GetValue(second, null);
                     if (info.PropertyType == typeof(string))
                     {
                         // A string null and "" are treated alike. Only when both sides are
                         // non-empty are the values compared.
-                        bool bothNotNull = !string.IsNullOrEmpty(obj1 as string);
-                        bool oneNotNull = !string.IsNullOrEmpty(obj2 as string);
-                        if (bothNotNull != oneNotNull || (bothNotNull && oneNotNull))
+                        bool firstHasText = !string.IsNullOrEmpty(firstValue as string);
+                        bool secondHasText = !string.IsNullOrEmpty(secondValue as string);
+                        if (firstHasText != secondHasText || (firstHasText && secondHasText))
                         {
-                            AddDifference(differences, obj1, obj2, info, objType);
+                            AddDifference(differences, firstValue, secondValue, info, objType);
                         }
                     }
                     else if (info.PropertyType.IsSimpleType())
                     {
-                        AddDifference(differences, obj1, obj2, info, objType);
+                        AddDifference(differences, firstValue, secondValue, info, objType);
                     }
                     else if (info.PropertyType.IsClass)
                     {
-                        if (obj1 != null || obj2 != null)
+                        if (firstValue != null || secondValue != null)
                         {
-                            if (obj1 == null || obj2 == null)
+                            if (firstValue == null || secondValue == null)
                             {
-                                AddDifference(differences, obj1, obj2, info, objType);
+                                AddDifference(differences, firstValue, secondValue, info, objType);
                             }
-                            else if ((_visiting ??= new HashSet<object>(ReferenceEqualityComparer.Instance)).Add(obj1))
+                            else if ((_visiting ??= new HashSet<object>(ReferenceEqualityComparer.Instance)).Add(firstValue))
                             {
                                 try
                                 {
-                                    var results = RecursiveReflectionCompare(obj1, obj2);
+                                    var results = RecursiveReflectionCompare(firstValue, secondValue);
                                     if (results.Count > 0)
                                     {
                                         differences.AddRange(results);
@@ -143,14 +142,14 @@ namespace Toolbox.Mobile.Core.Extensions
                                 }
                                 finally
                                 {
-                                    _visiting.Remove(obj1);
+                                    _visiting.Remove(firstValue);
                                 }
                             }
                         }
                     }
                     else
                     {
-                        AddDifference(differences, obj1, obj2, info, objType);
+                        AddDifference(differences, firstValue, secondValue, info, objType);
                     }
                 }
             }
