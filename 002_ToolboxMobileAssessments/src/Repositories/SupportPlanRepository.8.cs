@@ -162,14 +162,14 @@ namespace Toolbox.Mobile.Assessments.Repositories
                 // True whenever any classification on the plan carries this assessment's server
                 // id, including the one just saved. That alone is enough to trigger the auto-add.
                 bool supportPlanHasMatch = referral.Assessment.SupportPlan?.RecommendedClassifications?.Any(x => x.AssessmentId == referral.Assessment.ServerAssessmentId) ?? false;
-                var shab = referral.Assessment.SupportPlan.GetRecommendedClassification(
+                var hmClassification = referral.Assessment.SupportPlan.GetRecommendedClassification(
                     new List<ClassificationCategoryTypeModel?> { ClassificationCategoryTypeModel.HM, null },
                     referral.Assessment.AssessmentId, false, true);
                 // Auto-adds HM Medium when this assessment already has a classification on the
                 // plan, when none is found, or when the found one is approved or draft but not
                 // already HM Medium. A found classification that is neither approved nor draft is
                 // left alone.
-                if (supportPlanHasMatch || shab == null || (((shab?.IsApproved(referral.Assessment.ServerAssessmentId, referral.IsSupportPlanReview) == true) || (shab?.IsDraft(referral.Assessment.ServerAssessmentId) == true)) && shab.Classification != "HM Medium"))
+                if (supportPlanHasMatch || hmClassification == null || (((hmClassification?.IsApproved(referral.Assessment.ServerAssessmentId, referral.IsSupportPlanReview) == true) || (hmClassification?.IsDraft(referral.Assessment.ServerAssessmentId) == true)) && hmClassification.Classification != "HM Medium"))
                 {
                     // A fresh group id is generated per auto-add so the generated service types
                     // share a group distinct from any earlier run.

@@ -177,9 +177,9 @@ public class AuthenticationManager
         {
             // Returns (access granted, must log out). Invalid mobile credentials or an inactivated
             // device set the second value.
-            var (accessGranted, httpErrorMessage, isActive) = await _restWebService.Reauthenticate();
+            var (accessGranted, httpErrorMessage, isInvalid) = await _restWebService.Reauthenticate();
             return (accessGranted, httpErrorMessage is AppConstant.ErrRespInvalidMobileCredentials or 
-                AppConstant.ErrRespInvalidDeviceInactivated || isActive);
+                AppConstant.ErrRespInvalidDeviceInactivated || isInvalid);
         }
         catch (InternalServerException)
         {

@@ -134,8 +134,7 @@ namespace toolbox.mobile.services.analytics.google.Mappers
                     };
 
                 case LoginEvent loginEvent:
-                    // This value comes from the role-mismatch property despite its local name.
-                    var roleAuthorised = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.RoleMismatch)?.Value;
+                    var roleMismatch = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.RoleMismatch)?.Value;
                     var failed = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.FailedAttempts)?.Value;
                     var loginResult = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.Login)?.Value;
                     var loginType = loginEvent.Properties.FirstOrDefault(prop => prop.Type == PropertyTypeServiceModel.LoginType)?.Value;
@@ -149,7 +148,7 @@ namespace toolbox.mobile.services.analytics.google.Mappers
                             SessionId = sessionEvent.SessionId,
                             EngagementTimeMsec = 1,
                             DebugMode = sessionEvent.DebugMode,
-                            RoleMismatch = roleAuthorised,
+                            RoleMismatch = roleMismatch,
                             FailedAttempts = failed,
                             LoginResult = loginResult,
                             LoginType = loginType

@@ -250,11 +250,11 @@ public static class MauiHelper
             {
                 var currentDate = DatetimeHelper.GetCurrentDate.ToString("yyyyMMdd");
 
-                var stuff = logFile.Substring(suffixDot);
+                var extension = logFile.Substring(suffixDot);
 
                 logFile = logFile.Substring(0, suffixDot);
 
-                logFile = logFile + currentDate + stuff;
+                logFile = logFile + currentDate + extension;
 
                 if (storageService.Exists(logFile))
                 {
