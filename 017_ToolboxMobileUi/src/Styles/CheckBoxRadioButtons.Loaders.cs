@@ -4,14 +4,14 @@ using Microsoft.Maui.Controls.Shapes;
 namespace Toolbox.Mobile.Ui.Styles;
 
 /// <summary>
-/// The template loaders InitializeComponent names (gl, gm, gn, go): each builds a fresh visual tree per radio button.
+/// The template loaders InitializeComponent names (RadioButtonTemplateLoader, TabSelectTemplateLoader, TabSelectIconTemplateLoader, SegmentedTemplateLoader): each builds a fresh visual tree per radio button.
 /// </summary>
 public partial class CheckBoxRadioButtons
 {
     /// <summary>
     /// SOLLENORRadioButtonTemplate: a bordered row with a radio circle and the caption (as in CheckboxRadioButton.xaml).
     /// </summary>
-    private sealed class gl
+    private sealed class RadioButtonTemplateLoader
     {
         internal CheckBoxRadioButtons root;
         internal object[] parentValues;
@@ -74,7 +74,7 @@ public partial class CheckBoxRadioButtons
     /// <summary>
     /// TabSelectRadioButtonTemplate: icon, error marker and caption (CreateRadioTabTemplateContent).
     /// </summary>
-    private sealed class gm
+    private sealed class TabSelectTemplateLoader
     {
         internal CheckBoxRadioButtons root;
         internal object[] parentValues;
@@ -85,7 +85,7 @@ public partial class CheckBoxRadioButtons
     /// <summary>
     /// TabSelectRadioButtonIconTemplate: the icon only (RadioTabTemplate).
     /// </summary>
-    private sealed class gn
+    private sealed class TabSelectIconTemplateLoader
     {
         internal CheckBoxRadioButtons root;
         internal object[] parentValues;
@@ -99,7 +99,7 @@ public partial class CheckBoxRadioButtons
         internal object[] parentValues;
     }
 
-    private sealed partial class go
+    private sealed partial class SegmentedTemplateLoader
     {
         internal CheckBoxRadioButtons root;
         internal object[] parentValues;

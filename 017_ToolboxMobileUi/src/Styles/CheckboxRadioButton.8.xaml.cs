@@ -5,7 +5,7 @@ using global::Microsoft.Maui.Controls.Internals;
 namespace Toolbox.Mobile.Ui.Styles;
 
 public partial class CheckBoxRadioButtons : global::Microsoft.Maui.Controls.ResourceDictionary {
-    private sealed partial class go
+    private sealed partial class SegmentedTemplateLoader
     {
         /// <summary>
         /// Builds a fresh visual tree on each call, so every radio button that uses the template

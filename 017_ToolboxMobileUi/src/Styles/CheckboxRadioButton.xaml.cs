@@ -159,7 +159,7 @@ namespace Toolbox.Mobile.Ui.Styles
             });
 
             var radioButtonTemplate = new ControlTemplate();
-            var radioButtonTemplateLoader = new gl { parentValues = new object[] { radioButtonTemplate, this }, root = this };
+            var radioButtonTemplateLoader = new RadioButtonTemplateLoader { parentValues = new object[] { radioButtonTemplate, this }, root = this };
             radioButtonTemplate.LoadTemplate = radioButtonTemplateLoader.LoadDataTemplate;
             Add("SOLLENORRadioButtonTemplate", radioButtonTemplate);
 
@@ -319,12 +319,12 @@ namespace Toolbox.Mobile.Ui.Styles
             });
 
             var tabSelectTemplate = new ControlTemplate();
-            var tabSelectTemplateLoader = new gm { parentValues = new object[] { tabSelectTemplate, this }, root = this };
+            var tabSelectTemplateLoader = new TabSelectTemplateLoader { parentValues = new object[] { tabSelectTemplate, this }, root = this };
             tabSelectTemplate.LoadTemplate = tabSelectTemplateLoader.LoadDataTemplate;
             Add("TabSelectRadioButtonTemplate", tabSelectTemplate);
 
             var tabSelectIconTemplate = new ControlTemplate();
-            var tabSelectIconTemplateLoader = new gn { parentValues = new object[] { tabSelectIconTemplate, this }, root = this };
+            var tabSelectIconTemplateLoader = new TabSelectIconTemplateLoader { parentValues = new object[] { tabSelectIconTemplate, this }, root = this };
             tabSelectIconTemplate.LoadTemplate = tabSelectIconTemplateLoader.LoadDataTemplate;
             Add("TabSelectRadioButtonIconTemplate", tabSelectIconTemplate);
 
@@ -370,7 +370,7 @@ namespace Toolbox.Mobile.Ui.Styles
             });
 
             var segmentedTemplate = new ControlTemplate();
-            var segmentedTemplateLoader = new go { parentValues = new object[] { segmentedTemplate, this }, root = this };
+            var segmentedTemplateLoader = new SegmentedTemplateLoader { parentValues = new object[] { segmentedTemplate, this }, root = this };
             segmentedTemplate.LoadTemplate = segmentedTemplateLoader.LoadDataTemplate;
             Add("SegmentedRadioButtonTemplate", segmentedTemplate);
 

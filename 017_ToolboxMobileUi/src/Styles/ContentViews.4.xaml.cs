@@ -5,7 +5,7 @@ using global::Microsoft.Maui.Graphics;
 using Path = Microsoft.Maui.Controls.Shapes.Path;
 namespace Toolbox.Mobile.Ui.Styles {
     public partial class ContentViews : global::Microsoft.Maui.Controls.ResourceDictionary {
-        private sealed partial class gx {
+        private sealed partial class CurvedHeaderTemplateLoader {
             internal object LoadDataTemplate() {
                 var parentView = new Grid
                 {

@@ -5,7 +5,7 @@ namespace Toolbox.Mobile.Ui.Styles
     public partial class ContentViews : global::Microsoft.Maui.Controls.ResourceDictionary
     {
         
-        private sealed partial class gz
+        private sealed partial class CurvedContentTemplateLoader
         {
             internal object LoadDataTemplate()
             {

@@ -11,7 +11,7 @@ namespace Toolbox.Mobile.Ui.Styles
 {
     public partial class ContentViews
     {
-        private sealed partial class ha
+        private sealed partial class RequiredFieldsContentTemplateLoader
         {
             internal object LoadDataTemplate()
             {

@@ -2,7 +2,7 @@ namespace Toolbox.Mobile.Ui.Styles;
 
 /// <summary>
 /// InitializeComponent of the C#-only ContentViews dictionary: the ContentView styles the views name, built on the
-/// template loaders of the other pieces (gq, CreateCalloutWarning, LoadHeaderContentTemplate).
+/// template loaders of the other pieces (CalloutTemplateLoader, CreateCalloutWarning, LoadHeaderContentTemplate).
 /// </summary>
 public partial class ContentViews
 {
@@ -42,7 +42,7 @@ public partial class ContentViews
         });
         Add("CalloutInformation", new Style(typeof(ContentView))
         {
-            Setters = { new Setter { Property = TemplatedView.ControlTemplateProperty, Value = new ControlTemplate(new gq { root = this }.LoadDataTemplate) } }
+            Setters = { new Setter { Property = TemplatedView.ControlTemplateProperty, Value = new ControlTemplate(new CalloutTemplateLoader { root = this }.LoadDataTemplate) } }
         });
         Add("CalloutWarning", new Style(typeof(ContentView))
         {
@@ -54,12 +54,12 @@ public partial class ContentViews
         });
     }
 
-    private sealed partial class gq
+    private sealed partial class CalloutTemplateLoader
     {
         internal object root;
     }
 
-    private sealed partial class ha
+    private sealed partial class RequiredFieldsContentTemplateLoader
     {
         internal object root;
         internal object[] parentValues;

@@ -6,7 +6,7 @@ namespace Toolbox.Mobile.Ui.Styles;
 
 public partial class ContentViews : ResourceDictionary
 {
-    private sealed partial class gq
+    private sealed partial class CalloutTemplateLoader
     {
         /// <summary>
         /// Builds the callout control template: a themed border around a three-column grid, icon in

@@ -3,7 +3,7 @@ using Microsoft.Maui.Controls.Internals;
 namespace Toolbox.Mobile.Ui.Views;
 
 /// <summary>
-/// Joins the pieces: the template InitializeComponent sets (SOLLENORMenuItem.2) is built by dp (SOLLENORMenuItem.xaml.sg.cs).
+/// Joins the pieces: the template InitializeComponent sets (SOLLENORMenuItem.2) is built by MenuItemTemplateLoader (SOLLENORMenuItem.xaml.sg.cs).
 /// </summary>
 public partial class SOLLENORMenuItem
 {
@@ -12,7 +12,7 @@ public partial class SOLLENORMenuItem
         // The template binds to the control through the name "this".
         var scope = new NameScope();
         ((INameScope)scope).RegisterName("this", this);
-        return new dp { parentValues = new object[] { this }, _scope0 = scope }.LoadDataTemplate();
+        return new MenuItemTemplateLoader { parentValues = new object[] { this }, _hostScope = scope }.LoadDataTemplate();
     }
 
     // The visual states follow IsSelected and ItemState through the StateTriggers set up in InitializeComponent.
@@ -24,10 +24,10 @@ public partial class SOLLENORMenuItem
     {
     }
 
-    private sealed partial class dp
+    private sealed partial class MenuItemTemplateLoader
     {
         internal object[] parentValues;
-        internal INameScope _scope0;
+        internal INameScope _hostScope;
         internal INameScope _scope154;
     }
 }

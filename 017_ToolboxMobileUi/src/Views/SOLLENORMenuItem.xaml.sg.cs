@@ -7,7 +7,7 @@ namespace Toolbox.Mobile.Ui.Views {
 
     public partial class SOLLENORMenuItem : ContentView
     {
-        private sealed partial class dp
+        private sealed partial class MenuItemTemplateLoader
         {
             /// <summary>
             /// Builds the visual tree for one menu entry and returns its root Border. Names are
@@ -41,7 +41,7 @@ namespace Toolbox.Mobile.Ui.Views {
                 // Resolves "this" through the local scope first, then the outer scopes; throws
                 // XamlParseException if none holds it, so the template cannot be built without a
                 // host control.
-                object self = FindReference("this", nameScope, _scope154, _scope0);
+                object self = FindReference("this", nameScope, _scope154, _hostScope);
 
                 // Every relative binding below resolves against the host control through this
                 // binding context, so the host's properties drive size, colour and state.
