@@ -30,30 +30,30 @@ public partial class CheckBoxRadioButtons : global::Microsoft.Maui.Controls.Reso
 
             global::Microsoft.Maui.Controls.VisualState valueVisualStateChecked = new global::Microsoft.Maui.Controls.VisualState();
             valueVisualStateChecked.Name = "Checked";
-            global::Microsoft.Maui.Controls.Setter valueObjectCheckedSetterValueb = new global::Microsoft.Maui.Controls.Setter();
-            valueObjectCheckedSetterValueb.Property = global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty;
+            global::Microsoft.Maui.Controls.Setter checkedBackgroundSetter = new global::Microsoft.Maui.Controls.Setter();
+            checkedBackgroundSetter.Property = global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty;
             // DynamicResource keeps the colour tied to the resource key, so swapping "Teal100" in
             // the app resources at runtime recolours checked rows without rebuilding the template.
-            valueObjectCheckedSetterValueb.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("Teal100");
-            valueVisualStateChecked.Setters.Add(valueObjectCheckedSetterValueb);
-            global::Microsoft.Maui.Controls.Setter valueObjectCheckedSetterValuea = new global::Microsoft.Maui.Controls.Setter();
-            valueObjectCheckedSetterValuea.Property = global::Microsoft.Maui.Controls.Border.StrokeProperty;
-            valueObjectCheckedSetterValuea.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("Teal100");
-            valueVisualStateChecked.Setters.Add(valueObjectCheckedSetterValuea);
+            checkedBackgroundSetter.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("Teal100");
+            valueVisualStateChecked.Setters.Add(checkedBackgroundSetter);
+            global::Microsoft.Maui.Controls.Setter checkedStrokeSetter = new global::Microsoft.Maui.Controls.Setter();
+            checkedStrokeSetter.Property = global::Microsoft.Maui.Controls.Border.StrokeProperty;
+            checkedStrokeSetter.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("Teal100");
+            valueVisualStateChecked.Setters.Add(checkedStrokeSetter);
             valueVisualStateGroupCheckedStates.States.Add(valueVisualStateChecked);
 
             global::Microsoft.Maui.Controls.VisualState valueVisualStateUnChecked = new global::Microsoft.Maui.Controls.VisualState();
             valueVisualStateUnChecked.Name = "Unchecked";
-            global::Microsoft.Maui.Controls.Setter valueObjectUnCheckedSetterValueb = new global::Microsoft.Maui.Controls.Setter();
-            valueObjectUnCheckedSetterValueb.Property = global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty;
+            global::Microsoft.Maui.Controls.Setter uncheckedBackgroundSetter = new global::Microsoft.Maui.Controls.Setter();
+            uncheckedBackgroundSetter.Property = global::Microsoft.Maui.Controls.VisualElement.BackgroundColorProperty;
             // Unchecked has to restore both background and stroke explicitly, otherwise a row that
             // was checked and then cleared would keep the Teal100 colours.
-            valueObjectUnCheckedSetterValueb.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("BackgroundTeal");
-            valueVisualStateUnChecked.Setters.Add(valueObjectUnCheckedSetterValueb);
-            global::Microsoft.Maui.Controls.Setter valueObjectUnCheckedSetterValuea = new global::Microsoft.Maui.Controls.Setter();
-            valueObjectUnCheckedSetterValuea.Property = global::Microsoft.Maui.Controls.Border.StrokeProperty;
-            valueObjectUnCheckedSetterValuea.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("BackgroundTeal");
-            valueVisualStateUnChecked.Setters.Add(valueObjectUnCheckedSetterValuea);
+            uncheckedBackgroundSetter.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("BackgroundTeal");
+            valueVisualStateUnChecked.Setters.Add(uncheckedBackgroundSetter);
+            global::Microsoft.Maui.Controls.Setter uncheckedStrokeSetter = new global::Microsoft.Maui.Controls.Setter();
+            uncheckedStrokeSetter.Property = global::Microsoft.Maui.Controls.Border.StrokeProperty;
+            uncheckedStrokeSetter.Value = new global::Microsoft.Maui.Controls.Internals.DynamicResource("BackgroundTeal");
+            valueVisualStateUnChecked.Setters.Add(uncheckedStrokeSetter);
             valueVisualStateGroupCheckedStates.States.Add(valueVisualStateUnChecked);
 
             global::Microsoft.Maui.Controls.VisualStateGroupList valueVisualStateGroupCheckedStatesList = new global::Microsoft.Maui.Controls.VisualStateGroupList();

@@ -19,9 +19,9 @@ namespace Toolbox.Mobile.Ui.Styles
                 var path = new Path();
                 var boxView = new BoxView();
                 var horizontalStackLayout = new HorizontalStackLayout();
-                var label = new Label();
-                var label2 = new Label();
-                var label3 = new Label();
+                var notePrefixLabel = new Label();
+                var asteriskLabel = new Label();
+                var noteSuffixLabel = new Label();
 
                 // Columns are content (star) and a fixed 50-wide corner; rows are content, the
                 // 5-high accent bar, and the 30-high note row. ColumnSpacing 0 keeps the corner
@@ -104,19 +104,19 @@ namespace Toolbox.Mobile.Ui.Styles
 
                 // The note is split across three labels so the asterisk can take its own style
                 // between the two text parts.
-                label.Text = "All fields marked with an asterisk (";
-                label.Style = (Style)FindStaticResource("SmallText");
-                label.VerticalOptions = LayoutOptions.End;
-                horizontalStackLayout.Children.Add(label);
+                notePrefixLabel.Text = "All fields marked with an asterisk (";
+                notePrefixLabel.Style = (Style)FindStaticResource("SmallText");
+                notePrefixLabel.VerticalOptions = LayoutOptions.End;
+                horizontalStackLayout.Children.Add(notePrefixLabel);
 
-                label2.Style = (Style)FindStaticResource("MandatoryStarLabelStyle");
-                label2.VerticalOptions = LayoutOptions.Center;
-                horizontalStackLayout.Children.Add(label2);
+                asteriskLabel.Style = (Style)FindStaticResource("MandatoryStarLabelStyle");
+                asteriskLabel.VerticalOptions = LayoutOptions.Center;
+                horizontalStackLayout.Children.Add(asteriskLabel);
 
-                label3.Text = ") are required.";
-                label3.Style = (Style)FindStaticResource("SmallText");
-                label3.VerticalOptions = LayoutOptions.End;
-                horizontalStackLayout.Children.Add(label3);
+                noteSuffixLabel.Text = ") are required.";
+                noteSuffixLabel.Style = (Style)FindStaticResource("SmallText");
+                noteSuffixLabel.VerticalOptions = LayoutOptions.End;
+                horizontalStackLayout.Children.Add(noteSuffixLabel);
 
                 grid.Children.Add(horizontalStackLayout);
                 return grid;
