@@ -40,10 +40,9 @@ public static partial class ReferralModelExtensions
             return null;
         }
 
-        // The cast assumes every IATReferralModel is a BaseReferralModel. Any other implementation
-        // throws InvalidCastException here. The last match in stored order wins, not a date-based
-        // choice. Returns null when Client or ApprovedClassifications is null.
-        return ((BaseReferralModel)referral).Client?.ApprovedClassifications?
+        // The last match in stored order wins, not a date-based choice. Returns null when Client or
+        // ApprovedClassifications is null.
+        return referral.Client?.ApprovedClassifications?
             .Where(ac => classificationCategoryTypes.Contains(ac.Category) && ac.IsActive)
             .LastOrDefault();
     }

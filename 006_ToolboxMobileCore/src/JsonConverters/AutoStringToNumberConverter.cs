@@ -85,11 +85,11 @@ namespace Toolbox.Mobile.Core.JsonConverters
             string input = value.ToString()!;
             if (int.TryParse(input, out int intVal)) // Differences from DoubleToIntConverter
             {
-                writer.WriteNumberValue((int)intVal);
+                writer.WriteNumberValue(intVal);
             }
             else if (double.TryParse(input, out double doubleVal)) // Differences from DoubleToIntConverter
             {
-                writer.WriteNumberValue((double)doubleVal);
+                writer.WriteNumberValue(doubleVal);
             }
             else
             {

@@ -80,10 +80,7 @@ public class ClientService : IClientService
         {
             if (service.Supports.Contains(nameof(FindDuplicatesAsync)))
             {
-                // Unlike the other methods this casts the provider to IClientService, so a
-                // provider claiming this name must also implement that interface or the cast
-                // throws InvalidCastException.
-                return await ((IClientService)service).FindDuplicatesAsync(firstName, lastName, birthDate);
+                return await service.FindDuplicatesAsync(firstName, lastName, birthDate);
             }
         }
         throw new NotImplementedException();

@@ -15,7 +15,7 @@ public class AndMultiConverter : IMultiValueConverter
             // A value that is not a bool, including null, counts as false. An empty array gives
             // true.
             var currentValue = values[i] is bool && (bool)values[i];
-            if (!(bool)currentValue)
+            if (!currentValue)
                 return false;
         }
 

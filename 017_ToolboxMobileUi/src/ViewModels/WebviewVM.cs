@@ -119,7 +119,7 @@ public class WebviewVM : BaseViewModelNavigationAware<WebviewModel>
     {
         // Event name ends with the title, so listeners must build the same string; a null title
         // gives "WebviewPageClosed_".
-        _pubSubService.Raise($"WebviewPageClosed_{Title}", (PubSubEventArgs)null);
+        _pubSubService.Raise($"WebviewPageClosed_{Title}", null);
         await base.ViewDisappearing();
     }
 
@@ -129,7 +129,7 @@ public class WebviewVM : BaseViewModelNavigationAware<WebviewModel>
 
     private void ButtonTapped()
     {
-        _pubSubService.Raise($"WebviewPageButtonTapped_{Title}", (PubSubEventArgs)null);
+        _pubSubService.Raise($"WebviewPageButtonTapped_{Title}", null);
 
         // The event is raised before the model's action runs, and navigation back happens only
         // after it.

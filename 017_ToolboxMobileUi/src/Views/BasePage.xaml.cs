@@ -11,12 +11,12 @@ public partial class WebviewPage : ContentPage<WebviewVM>
     this.InitializeComponent();
     // Binds the page to the passed view model, so the title, web view size and close commands read
     // from it.
-    this.BindingContext = (object) webviewVM;
+    this.BindingContext = webviewVM;
   }
 
   protected override void OnSizeAllocated(double width, double height)
   {
     base.OnSizeAllocated(width, height);
-    ((VisualElement) this.layoutPageTitle).MinimumWidthRequest = width - 125.0;
+    this.layoutPageTitle.MinimumWidthRequest = width - 125.0;
   }
 }

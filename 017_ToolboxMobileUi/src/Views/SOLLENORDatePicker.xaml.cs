@@ -385,7 +385,7 @@ public partial class SOLLENORDatePicker : ContentView
     {
         if (bindable is SOLLENORDatePicker datepicker && datepicker.dateDisplay != null)
         {
-            datepicker.dateDisplay.BackgroundColor = (Color)ConvertColor(newValue);
+            datepicker.dateDisplay.BackgroundColor = ConvertColor(newValue);
         }
     }
     private static void DateChanged(BindableObject bindable, object oldValue, object newValue)

@@ -354,7 +354,7 @@ public partial class SOLLENORGroupedRadio : BaseEntryControl
             if (radioButton.BindingContext is ICheck check)
             {
                 // A null command is skipped; the item is passed as the command parameter.
-                this.SelectedChangedCommand?.Execute(radioButton.BindingContext as ICheck);
+                this.SelectedChangedCommand?.Execute(check);
             }
 
             // InteractionState is computed, not stored, so this notification is what makes the

@@ -209,7 +209,7 @@ public class BusinessTests : IDisposable
     [Fact]
     public async Task NotesAreKeptAsOnePage()
     {
-        var notes = new NotesRepository(new NotesDataRepository((IDatabase)Manager().Database));
+        var notes = new NotesRepository(new NotesDataRepository(Manager().Database));
         var page = await notes.GetNotesAsync();
         Assert.Null(page.Text);
 
@@ -238,7 +238,7 @@ public class BusinessTests : IDisposable
     [Fact]
     public void LoaderRegistersTheManagersAndRepositories()
     {
-        var db = (IDatabase)Manager().Database;
+        var db = Manager().Database;
         var services = new ServiceCollection()
             .AddSingleton<ISettingService>(_settings).AddSingleton<IRestWebService>(_rest)
             .AddSingleton<IUserService>(new FakeUserService(null)).AddSingleton<IAnalyticsService>(new FakeAnalytics())

@@ -121,7 +121,7 @@ public class AssessmentValidator_IAT_12_1_1_0 : IAssessmentValidator
     {
         // Any entry that does not return a bool (a count, a date, an answer list) becomes null
         // through the as-cast and counts as false instead of throwing.
-        return linq == "TRUE" || (bool)(_linqMap[linq](answers, "Any") as bool?).GetValueOrDefault();
+        return linq == "TRUE" || (_linqMap[linq](answers, "Any") as bool?).GetValueOrDefault();
     }
 
     public IEnumerable<AnswerModel> Where(string linq, IEnumerable<AnswerModel> answers)

@@ -26,7 +26,7 @@ public partial class HealthConditionSelectQuestion : BaseQuestionControl<ListHea
         // their list order because the sort is stable.
         HCSelectField.FilterSuggestionsFunc = (text) =>
         {
-            return ((SOLLENORPickerEntry)HCSelectField).ItemsSource.Cast<object>().Where(x =>
+            return HCSelectField.ItemsSource.Cast<object>().Where(x =>
             {
                 // Whitespace is stripped from each item's Concatenated text and from the typed
                 // text before comparing. Matching is

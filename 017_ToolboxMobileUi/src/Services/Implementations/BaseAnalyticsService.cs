@@ -205,7 +205,7 @@ public abstract class BaseAnalyticsService : IAnalyticsService, IEventCompletion
 
     private string? GetId(AnalyticsTypeServiceModel type, string source, string metadata)
     {
-        return EventFactory.CreateEvent(type, source, metadata, (IEventCompletionCallback?)null)?.Id;
+        return EventFactory.CreateEvent(type, source, metadata, null)?.Id;
     }
 
     private void ExecuteOnBackgroundThread(Action action)
