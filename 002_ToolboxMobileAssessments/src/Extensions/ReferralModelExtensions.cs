@@ -351,7 +351,7 @@ public static partial class ReferralModelExtensions
                     if(referral.CareType is not null)
                         answer!.AnswerValue = referral.CareType != null ? referral.CareType.Value.ToDescriptionString() : null;
                     else
-                        answer!.AnswerValue = Guid.TryParse(referral.Id, out var guidx) ? "Residential Respite" : "Residential Permanent";
+                        answer!.AnswerValue = Guid.TryParse(referral.Id, out _) ? "Residential Respite" : "Residential Permanent";
                     isAnswerUpdated = true;
                     break;
                 case "referral.assessmentdate":

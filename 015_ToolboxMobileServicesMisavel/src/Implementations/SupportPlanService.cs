@@ -474,8 +474,7 @@ namespace Toolbox.Mobile.Services.Misavel.Implementations
         /// </summary>
         private static string CheckAndSetGuidToNull(string value)
         {
-            var isGuid = Guid.TryParse(value, out Guid result);
-            if (isGuid)
+            if (Guid.TryParse(value, out _))
             {
                 return null;
             }
