@@ -146,9 +146,9 @@ public class BusinessTests : IDisposable
         Assert.True(manager.ConfirmPasswordMatch("1234"));
         Assert.False(manager.ConfirmPasswordMatch("4321"));
 
-        _settings.LocalPinFailedAttempts = 4;
+        _settings.LocalPinFailedAttempts = AuthenticationManager.LocalPinAttempts - 1;
         Assert.False(manager.IsAppAuthLocked);
-        _settings.LocalPinFailedAttempts = 5;
+        _settings.LocalPinFailedAttempts = AuthenticationManager.LocalPinAttempts;
         Assert.True(manager.IsAppAuthLocked);
         manager.SetLocalPassword("5678");
         Assert.False(manager.IsAppAuthLocked);
