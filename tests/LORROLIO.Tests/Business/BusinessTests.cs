@@ -146,9 +146,9 @@ public class BusinessTests : IDisposable
         Assert.True(manager.ConfirmPasswordMatch("1234"));
         Assert.False(manager.ConfirmPasswordMatch("4321"));
 
-        _settings.LocalPinFailedAttempts = 4;
+        _settings.LocalPinFailedAttempts = AuthenticationManager.LocalPinAttempts - 1;
         Assert.False(manager.IsAppAuthLocked);
-        _settings.LocalPinFailedAttempts = 5;
+        _settings.LocalPinFailedAttempts = AuthenticationManager.LocalPinAttempts;
         Assert.True(manager.IsAppAuthLocked);
         manager.SetLocalPassword("5678");
         Assert.False(manager.IsAppAuthLocked);
@@ -209,7 +209,7 @@ public class BusinessTests : IDisposable
     [Fact]
     public async Task NotesAreKeptAsOnePage()
     {
-        var notes = new NotesRepository(new NotesDataRepository((IDatabase)Manager().Database));
+        var notes = new NotesRepository(new NotesDataRepository(Manager().Database));
         var page = await notes.GetNotesAsync();
         Assert.Null(page.Text);
 
@@ -238,7 +238,7 @@ public class BusinessTests : IDisposable
     [Fact]
     public void LoaderRegistersTheManagersAndRepositories()
     {
-        var db = (IDatabase)Manager().Database;
+        var db = Manager().Database;
         var services = new ServiceCollection()
             .AddSingleton<ISettingService>(_settings).AddSingleton<IRestWebService>(_rest)
             .AddSingleton<IUserService>(new FakeUserService(null)).AddSingleton<IAnalyticsService>(new FakeAnalytics())
