@@ -356,7 +356,7 @@ public static partial class ReferralModelExtensions
     // Left out of the build: this overload links through a server referral-link call, a KPI "found"
     // update, an upload job queue and an UnknownIATReferralModel with PersonalDetails/ApplyState,
     // none of which the first commit's service layer or models hold. The offline link
-    // (ReferralModelExtensions.8.cs) stands.
+    // (ReferralModelExtensions.UnknownClientLink.cs) stands.
 #if LINK_UNKNOWN_CLIENT_VIA_JOB_QUEUE
     public static async Task LinkFromUnknownClient(this BaseReferralModel baseReferral, BaseReferralModel unknownBaseReferral, SupportPlanRepository supportPlanRepository, ReferralRepository referralRepository, KpiRepository kpiRepository, AuthenticationManager authenticationManager, IAnalyticsService analyticsService, IATReferralsRepository iATReferralsRepository = null)
     {
