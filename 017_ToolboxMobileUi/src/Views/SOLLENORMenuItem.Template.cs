@@ -3,7 +3,7 @@ using Microsoft.Maui.Controls.Internals;
 namespace Toolbox.Mobile.Ui.Views;
 
 /// <summary>
-/// Joins the pieces: the template InitializeComponent sets (SOLLENORMenuItem.2) is built by MenuItemTemplateLoader (SOLLENORMenuItem.xaml.sg.cs).
+/// Joins the pieces: the template InitializeComponent sets (SOLLENORMenuItem.Initialize.cs) is built by MenuItemTemplateLoader (SOLLENORMenuItem.xaml.sg.cs).
 /// </summary>
 public partial class SOLLENORMenuItem
 {
