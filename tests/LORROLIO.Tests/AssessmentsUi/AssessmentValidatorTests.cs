@@ -29,6 +29,8 @@ public class AssessmentValidatorTests
         Assert.True(validator.Any("answers.Any(x => x.QuestionId == \"Age\" && x.Response.ValueDateTime.HasValue)", answers));
         Assert.Single(validator.Where("x.QuestionId == AgeQuestionId && x.Response.ValueDateTime.HasValue", answers));
         Assert.Equal(1, validator.Count("x.QuestionId == \"Age\"", answers));
+        Assert.Equal(0, validator.Count("x.Response.ValueBool == true", answers));
+        Assert.False(validator.Any("x.QuestionId == \"Age\"", answers));
         Assert.Same(answers[1], validator.FirstOrDefault("x.QuestionId == \"Functionality\" && x.Response.ValueInt.HasValue == true", answers));
         Assert.Equal(DateTime.Now.Year - 130, validator.GetDateTime("DateTime.Now.AddYears(-130)", answers)!.Value.Year);
         Assert.Throws<KeyNotFoundException>(() => validator.Any("not a rule", answers));

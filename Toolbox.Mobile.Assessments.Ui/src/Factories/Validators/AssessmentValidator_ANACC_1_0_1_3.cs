@@ -15,7 +15,7 @@ public class AssessmentValidator_ANACC_1_0_1_3 : IAssessmentValidator
     {
         { "x.Response.ValueBool == true", (answers, command ) => command switch{
             "Any" =>  answers.Any(x => x.AsBool() == true),
-            _ => default
+            _ => null
         } },
         { "x.QuestionId == AgeQuestionId && x.Response.ValueDateTime.HasValue", (answers, command ) => command switch{
             "Where" =>    answers.Where(x => x.ControlId == "Age" && x.AsDateTime().HasValue),
@@ -23,23 +23,23 @@ public class AssessmentValidator_ANACC_1_0_1_3 : IAssessmentValidator
         } },
         { "answers.Any(x => x.QuestionId == \"Age\" && x.Response.ValueDateTime.HasValue)", (answers, command ) => command switch{
             "Any" =>    answers.Any(x => x.ControlId == "Age" && x.AsDateTime().HasValue),
-            _ => default
+            _ => null
         } },
         { "TRUE", (answers, command ) => command switch{
             "Any" => true,
-            _ => default
+            _ => null
         } },
         { "x.QuestionId == \"Age\"",(answers, command ) => command switch{
             "Count" =>  answers.Count(x => x.ControlId == "Age"),
-            _ => default
+            _ => null
         } },
         { "DateTime.Now", (answers, command ) => command switch{
             "DateTime" => DatetimeHelper.GetCurrentDateTime,
-            _ => default
+            _ => null
         } },
        { "DateTime.Now.AddYears(-130)", (answers, command ) => command switch{
             "DateTime" => DatetimeHelper.GetCurrentDateTime.AddYears(-130),
-            _ => default
+            _ => null
         } },
        { "x.QuestionId == \"Functionality\" && x.Response.ValueInt.HasValue == true",(answers, command ) => command switch{
             "FirstOrDefault" =>    answers.FirstOrDefault(x => x.ControlId == "Functionality" && x.AsInt().HasValue == true),

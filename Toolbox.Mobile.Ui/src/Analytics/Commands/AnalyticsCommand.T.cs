@@ -17,10 +17,10 @@ public class AnalyticsCommand<T> : Command
 
     /// <summary>
     /// The parameter is cast to T, so a parameter of another type throws InvalidCastException. A
-    /// null result from LogEvent throws before the action runs.
+    /// null result from LogEvent still runs the action, with no outcome recorded.
     /// </summary>
     public AnalyticsCommand(string name, IAnalyticsService analyticsService, Func<T, bool> execute) : 
-        base((e) => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name)).Update(execute((T)e)))
+        base((e) => { var actionEvent = (ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name); var outcome = execute((T)e); actionEvent?.Update(outcome); })
     {
     }
 
@@ -32,7 +32,7 @@ public class AnalyticsCommand<T> : Command
     }
 
     public AnalyticsCommand(string name, IAnalyticsService analyticsService, Func<T, bool> execute, Func<object, bool> canExecute) :
-        base((e) => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name)).Update(execute((T)e)), canExecute)
+        base((e) => { var actionEvent = (ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name); var outcome = execute((T)e); actionEvent?.Update(outcome); }, canExecute)
     {
     }
 }

@@ -30,7 +30,7 @@ public class AnalyticsCommand : Command
     /// passed to Update.
     /// </summary>
     public AnalyticsCommand(string name, IAnalyticsService analyticsService, Func<bool> execute) : 
-        base(() => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name))?.Update(execute()))
+        base(() => { var actionEvent = (ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name); var outcome = execute(); actionEvent?.Update(outcome); })
     {
     }
 
@@ -39,7 +39,7 @@ public class AnalyticsCommand : Command
     }
 
     public AnalyticsCommand(string name, IAnalyticsService analyticsService, Func<bool> execute, Func<bool> canExecute) :
-        base(() => ((ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name))?.Update(execute()), canExecute)
+        base(() => { var actionEvent = (ActionEvent)analyticsService.LogEvent(AnalyticsTypeServiceModel.Click, name); var outcome = execute(); actionEvent?.Update(outcome); }, canExecute)
     {
     }
 }

@@ -37,7 +37,7 @@ namespace Toolbox.Mobile.Business.Model
         [property: Label("sys.label.mobile-phone-verification-status")]
         private string? _mobileNumberVerification;
 
-        [property: Label("ctl.door.opening.comments")]
+        [property: Label("sys.label.phone.2.number")]
         [property: SearchOrderAll(3)]
         [property: SetLogType(LogDataTypes.OTHER_PHONE)]
         private string? _otherPhoneNumber;
