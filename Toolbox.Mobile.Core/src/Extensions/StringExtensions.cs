@@ -530,25 +530,33 @@ public static partial class StringExtensions
     }
 
     /// <summary>
-    /// Decompresses a base64 deflated string; other strings are returned unchanged.
+    /// Decompresses a string made by Compress; other strings are returned unchanged.
     /// </summary>
     /// <param name="compressedString"></param>
     /// <returns></returns>
     public static string Decompress(this string compressedString)
     {
-        // Any string that is valid base64 is inflated, not only output of Compress. A plain word
-        // whose length is a multiple of four, such as "Test", passes this check, so it is not
-        // returned unchanged.
+        // A plain word whose length is a multiple of four, such as "Test", is valid base64 too; it
+        // is returned unchanged when inflating it throws or gives text that Compress does not turn
+        // back into it.
         if (compressedString.IsBase64(out var bytes))
         {
             var ms = new MemoryStream();
 
             using (var stream = new DeflateStream(new MemoryStream(bytes!), CompressionMode.Decompress))
             {
-                stream.CopyTo(ms);
+                try
+                {
+                    stream.CopyTo(ms);
+                }
+                catch (InvalidDataException)
+                {
+                    return compressedString;
+                }
             }
 
-            return Encoding.UTF8.GetString(ms.ToArray(), 0, ms.ToArray().Length);
+            var text = Encoding.UTF8.GetString(ms.ToArray(), 0, ms.ToArray().Length);
+            return text.Compress() == compressedString ? text : compressedString;
         }
 
         return compressedString;
