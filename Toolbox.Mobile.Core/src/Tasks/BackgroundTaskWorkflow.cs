@@ -163,9 +163,9 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 		ActionBlock<BackgroundTask> actionBlock =
 			new ActionBlock<BackgroundTask>(task => StartTask(task), LargeBufferParallelisedOptions);
 
-		// Output filtered by the current state: Resume passes to execution, Clear discards, and on
-		// Pause the item matches no link and stays in the block.
-		transformBlock.LinkTo(actionBlock, _linkOptions, _ => _state == WorkflowState.Resume);
+		// Output filtered by the current state: Resume and Complete pass to execution, Clear
+		// discards, and on Pause the item matches no link and stays in the block.
+		transformBlock.LinkTo(actionBlock, _linkOptions, _ => _state is WorkflowState.Resume or WorkflowState.Complete);
 		transformBlock.LinkTo(DataflowBlock.NullTarget<BackgroundTask>(), _ => _state == WorkflowState.Clear);
 		_relink.Add(state => transformBlock.LinkTo(state == WorkflowState.Resume ? actionBlock : DataflowBlock.NullTarget<BackgroundTask>(), _ => _state == state));
 
@@ -181,7 +181,7 @@ public class BackgroundTaskWorkflow(CancellationToken token, int maxDegreeOfPara
 		ActionBlock<BackgroundTask<TResult>> actionBlock =
 			new ActionBlock<BackgroundTask<TResult>>(task => StartTask(task), LargeBufferParallelisedOptions);
 
-		transformBlock.LinkTo(actionBlock, _linkOptions, _ => _state == WorkflowState.Resume);
+		transformBlock.LinkTo(actionBlock, _linkOptions, _ => _state is WorkflowState.Resume or WorkflowState.Complete);
 		transformBlock.LinkTo(DataflowBlock.NullTarget<BackgroundTask<TResult>>(), _ => _state == WorkflowState.Clear);
 		_relink.Add(state => transformBlock.LinkTo(state == WorkflowState.Resume ? actionBlock : DataflowBlock.NullTarget<BackgroundTask<TResult>>(), _ => _state == state));
 

@@ -24,6 +24,16 @@ public class BackgroundTaskTests
     }
 
     [Fact]
+    public async Task WorkflowRunsRequestsPostedAfterComplete()
+    {
+        var workflow = new BackgroundTaskWorkflow(CancellationToken.None) { State = WorkflowState.Complete };
+        var ran = new TaskCompletionSource<int>();
+
+        await workflow.Post(new BackgroundTaskRequest("t", "d", () => ran.TrySetResult(1), CancellationToken.None, default));
+        Assert.Equal(1, await ran.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+    }
+
+    [Fact]
     public async Task PausedSchedulerHoldsTasksUntilResumedAndClearDropsThem()
     {
         var scheduler = new BackgroundTaskScheduler(2, ThreadPriority.Normal) { State = State.Pause };
