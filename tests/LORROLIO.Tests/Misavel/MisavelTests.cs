@@ -132,6 +132,24 @@ public class MisavelTests
     }
 
     [Fact]
+    public void Outlet_address_reads_and_writes_the_service_spelling_of_its_types()
+    {
+        const string json = """
+            {"ListOutletsOutput":{"OutletList":{"Outlet":{"OutletID":"O1","PrimaryAddress":{"AddressPurpose":"Service Delivery",
+              "AddressType":"Street Address","UnitType":"Strata Unit","FloorType":"Lower Ground Floor","StreetType":"Right Of Way",
+              "StreetTypeSuffix":"North East","StreetNumberType":"Lot Number"}}},"TransactionStatus":{"TransactionStatusCode":"Success"}}}
+            """;
+
+        var response = JsonSerializer.Deserialize(json, MISAVELSerializerContext.Default.ListOutletsResponse)!;
+        var address = Assert.Single(response.ListOutletsOutput.OutletList.Outlet).PrimaryAddress;
+
+        Assert.Equal(Contracts.BusinessObjects.Address.MandatoryStructuredAddressTypeAddressPurpose.Service_Delivery, address.AddressPurpose);
+        Assert.Equal(Contracts.BusinessObjects.Address.MandatoryStructuredAddressTypeFloorType.Lower_Ground_Floor, address.FloorType);
+        var written = JsonSerializer.Serialize(response, MISAVELSerializerContext.Default.ListOutletsResponse);
+        Assert.All(["\"Service Delivery\"", "\"Street Address\"", "\"Strata Unit\"", "\"Lower Ground Floor\"", "\"Right Of Way\"", "\"North East\""], s => Assert.Contains(s, written));
+    }
+
+    [Fact]
     public void Coordinates_and_amounts_are_read_with_a_dot_on_a_comma_culture_and_blank_coordinates_are_none()
     {
         var culture = CultureInfo.CurrentCulture;

@@ -25,8 +25,8 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         public MandatoryStructuredAddressTypeAddressPurpose AddressPurpose { get; set; }
 
         /// <summary>
-        /// Each enum reads and writes its text name through the generic string converter, and a
-        /// null property stands for "not given".
+        /// Each enum reads and writes a member's wire text (its JsonStringEnumMemberName, else its
+        /// name) through the generic string converter, and a null property stands for "not given".
         /// </summary>
         [JsonConverter(typeof(JsonStringEnumConverter<MandatoryStructuredAddressTypeAddressType>))]
         [DataMember]

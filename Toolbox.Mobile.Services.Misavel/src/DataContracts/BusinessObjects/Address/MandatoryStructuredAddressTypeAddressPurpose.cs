@@ -16,6 +16,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [EnumMember(Value = "Postal")]
         Postal = 4,
         [EnumMember(Value = "Service Delivery")]
+        [JsonStringEnumMemberName("Service Delivery")]
         Service_Delivery = 5,
         [EnumMember(Value = "HOME")]
         HOME = 6,
@@ -28,6 +29,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [EnumMember(Value = "POSTAL")]
         POSTAL = 10,
         [EnumMember(Value = "SERVICE DELIVERY")]
+        [JsonStringEnumMemberName("SERVICE DELIVERY")]
         SERVICE_DELIVERY = 11,
     }
 }

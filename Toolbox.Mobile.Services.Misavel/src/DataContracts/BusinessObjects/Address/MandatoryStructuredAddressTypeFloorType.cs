@@ -16,10 +16,12 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [EnumMember(Value = "Lobby")]
         Lobby = 4,
         [EnumMember(Value = "Lower Ground Floor")]
+        [JsonStringEnumMemberName("Lower Ground Floor")]
         Lower_Ground_Floor = 5,
         [EnumMember(Value = "Mezzanine")]
         Mezzanine = 6,
         [EnumMember(Value = "Observation deck")]
+        [JsonStringEnumMemberName("Observation deck")]
         Observation_deck = 7,
         [EnumMember(Value = "Parking")]
         Parking = 8,
@@ -32,8 +34,10 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [EnumMember(Value = "Rooftop")]
         Rooftop = 12,
         [EnumMember(Value = "Sub-basement")]
+        [JsonStringEnumMemberName("Sub-basement")]
         SubBasement = 13,
         [EnumMember(Value = "Upper Ground Floor")]
+        [JsonStringEnumMemberName("Upper Ground Floor")]
         Upper_Ground_Floor = 14,
         [EnumMember(Value = "BASEMENT")]
         BASEMENT = 15,
@@ -46,10 +50,12 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [EnumMember(Value = "LOBBY")]
         LOBBY = 19,
         [EnumMember(Value = "LOWER GROUND FLOOR")]
+        [JsonStringEnumMemberName("LOWER GROUND FLOOR")]
         LOWER_GROUND_FLOOR = 20,
         [EnumMember(Value = "MEZZANINE")]
         MEZZANINE = 21,
         [EnumMember(Value = "OBSERVATION DECK")]
+        [JsonStringEnumMemberName("OBSERVATION DECK")]
         OBSERVATION_DECK = 22,
         [EnumMember(Value = "PARKING")]
         PARKING = 23,
@@ -62,8 +68,10 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [EnumMember(Value = "ROOFTOP")]
         ROOFTOP = 27,
         [EnumMember(Value = "SUB-BASEMENT")]
+        [JsonStringEnumMemberName("SUB-BASEMENT")]
         SUBBASEMENT = 28,
         [EnumMember(Value = "UPPER GROUND FLOOR")]
+        [JsonStringEnumMemberName("UPPER GROUND FLOOR")]
         UPPER_GROUND_FLOOR = 29,
     }
 }

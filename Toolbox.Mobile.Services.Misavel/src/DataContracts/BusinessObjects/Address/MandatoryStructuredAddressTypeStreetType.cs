@@ -211,6 +211,7 @@ public enum MandatoryStructuredAddressTypeStreetType
 	Cruiseway = 68,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"Cul-de-sac")]
+	[System.Text.Json.Serialization.JsonStringEnumMemberName(@"Cul-de-sac")]
 	CulDeSac = 69,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"Cut")]
@@ -646,6 +647,7 @@ public enum MandatoryStructuredAddressTypeStreetType
 	Ridgeway = 213,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"Right Of Way")]
+	[System.Text.Json.Serialization.JsonStringEnumMemberName(@"Right Of Way")]
 	Right_Of_Way = 214,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"Ring")]
@@ -736,6 +738,7 @@ public enum MandatoryStructuredAddressTypeStreetType
 	Stairs = 243,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"State Highway")]
+	[System.Text.Json.Serialization.JsonStringEnumMemberName(@"State Highway")]
 	State_Highway = 244,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"Steps")]
@@ -1096,6 +1099,7 @@ public enum MandatoryStructuredAddressTypeStreetType
 	CRUISEWAY = 363,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"CUL-DE-SAC")]
+	[System.Text.Json.Serialization.JsonStringEnumMemberName(@"CUL-DE-SAC")]
 	CULDESAC = 364,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"CUT")]
@@ -1531,6 +1535,7 @@ public enum MandatoryStructuredAddressTypeStreetType
 	RIDGEWAY = 508,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"RIGHT OF WAY")]
+	[System.Text.Json.Serialization.JsonStringEnumMemberName(@"RIGHT OF WAY")]
 	RIGHT_OF_WAY = 509,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"RING")]
@@ -1621,6 +1626,7 @@ public enum MandatoryStructuredAddressTypeStreetType
 	STAIRS = 538,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"STATE HIGHWAY")]
+	[System.Text.Json.Serialization.JsonStringEnumMemberName(@"STATE HIGHWAY")]
 	STATE_HIGHWAY = 539,
 
 	[System.Runtime.Serialization.EnumMember(Value = @"STEPS")]

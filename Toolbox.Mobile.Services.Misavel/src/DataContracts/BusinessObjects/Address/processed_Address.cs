@@ -24,8 +24,10 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "North")]
         North = 7,
         [System.Runtime.Serialization.EnumMember(Value = "North East")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("North East")]
         North_East = 8,
         [System.Runtime.Serialization.EnumMember(Value = "North West")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("North West")]
         North_West = 9,
         [System.Runtime.Serialization.EnumMember(Value = "Off")]
         Off = 10,
@@ -38,8 +40,10 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "South")]
         South = 14,
         [System.Runtime.Serialization.EnumMember(Value = "South East")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("South East")]
         South_East = 15,
         [System.Runtime.Serialization.EnumMember(Value = "South West")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("South West")]
         South_West = 16,
         [System.Runtime.Serialization.EnumMember(Value = "Upper")]
         Upper = 17,
@@ -62,8 +66,10 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "NORTH")]
         NORTH = 26,
         [System.Runtime.Serialization.EnumMember(Value = "NORTH EAST")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("NORTH EAST")]
         NORTH_EAST = 27,
         [System.Runtime.Serialization.EnumMember(Value = "NORTH WEST")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("NORTH WEST")]
         NORTH_WEST = 28,
         [System.Runtime.Serialization.EnumMember(Value = "OFF")]
         OFF = 29,
@@ -76,8 +82,10 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "SOUTH")]
         SOUTH = 33,
         [System.Runtime.Serialization.EnumMember(Value = "SOUTH EAST")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("SOUTH EAST")]
         SOUTH_EAST = 34,
         [System.Runtime.Serialization.EnumMember(Value = "SOUTH WEST")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("SOUTH WEST")]
         SOUTH_WEST = 35,
         [System.Runtime.Serialization.EnumMember(Value = "UPPER")]
         UPPER = 36,
@@ -105,6 +113,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "Maisonette")]
         Maisonette = 7,
         [System.Runtime.Serialization.EnumMember(Value = "Marine Berth")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("Marine Berth")]
         Marine_Berth = 8,
         [System.Runtime.Serialization.EnumMember(Value = "Office")]
         Office = 9,
@@ -135,6 +144,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "Antenna")]
         Antenna = 22,
         [System.Runtime.Serialization.EnumMember(Value = "Automated Teller Machine")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("Automated Teller Machine")]
         Automated_Teller_Machine = 23,
         [System.Runtime.Serialization.EnumMember(Value = "Barbecue")]
         Barbecue = 24,
@@ -183,6 +193,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "Store")]
         Store = 46,
         [System.Runtime.Serialization.EnumMember(Value = "Strata Unit")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("Strata Unit")]
         Strata_Unit = 47,
         [System.Runtime.Serialization.EnumMember(Value = "Substation")]
         Substation = 48,
@@ -211,6 +222,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "MAISONETTE")]
         MAISONETTE = 60,
         [System.Runtime.Serialization.EnumMember(Value = "MARINE BERTH")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("MARINE BERTH")]
         MARINE_BERTH = 61,
         [System.Runtime.Serialization.EnumMember(Value = "OFFICE")]
         OFFICE = 62,
@@ -241,6 +253,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "ANTENNA")]
         ANTENNA = 75,
         [System.Runtime.Serialization.EnumMember(Value = "AUTOMATED TELLER MACHINE")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("AUTOMATED TELLER MACHINE")]
         AUTOMATED_TELLER_MACHINE = 76,
         [System.Runtime.Serialization.EnumMember(Value = "BARBECUE")]
         BARBECUE = 77,
@@ -289,6 +302,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.BusinessObjects.Address
         [System.Runtime.Serialization.EnumMember(Value = "STORE")]
         STORE = 99,
         [System.Runtime.Serialization.EnumMember(Value = "STRATA UNIT")]
+        [System.Text.Json.Serialization.JsonStringEnumMemberName("STRATA UNIT")]
         STRATA_UNIT = 100,
         [System.Runtime.Serialization.EnumMember(Value = "SUBSTATION")]
         SUBSTATION = 101,
