@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.Text.Json;
+using System.Text.Json.Serialization.Metadata;
 using Microsoft.Extensions.DependencyInjection;
 using Toolbox.Mobile.Services.Interfaces;
 using Toolbox.Mobile.Services.Misavel;
@@ -90,6 +91,21 @@ public class MisavelTests
         Assert.Equal("AC1", client.GovernmentIDs.AgedCareId);
         Assert.Equal("Age Pension", Assert.Single(client.GovernmentBenefits!).Name);
         Assert.Equal(["N1", "N2"], client.ClientNotes!.Select(n => n.ID));
+    }
+
+    [Fact]
+    public void Support_plan_message_reads_and_writes_its_attribute()
+    {
+        const string json = """{"Attribute":{"EpisodeID":"E1","ClientID":"C1","ValueList":{}}}""";
+        // The context does not list this message, so the part's options fall back to reflection for it.
+        var options = new JsonSerializerOptions(MISAVELSerializerContext.Default.Options)
+        {
+            TypeInfoResolver = JsonTypeInfoResolver.Combine(MISAVELSerializerContext.Default, new DefaultJsonTypeInfoResolver()),
+        };
+
+        var plan = JsonSerializer.Deserialize<Contracts.MessagingObjects.AgedCareSupportPlan.AgedCareSupportPlan>(json, options);
+
+        Assert.Contains("\"EpisodeID\": \"E1\"", JsonSerializer.Serialize(plan, options));
     }
 
     [Fact]

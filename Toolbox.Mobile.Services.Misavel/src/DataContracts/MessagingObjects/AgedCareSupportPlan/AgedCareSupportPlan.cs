@@ -246,7 +246,7 @@ namespace Toolbox.Mobile.Services.Misavel.DataContracts.MessagingObjects.AgedCar
         [DataMember]
         public DataContracts.BusinessObjects.SupportPlan.ValueList ValueList { get; set; }
         [DataMember]
-        public System.Attribute Attribute { get; set; }
+        public DataContracts.BusinessObjects.SupportPlan.Attribute Attribute { get; set; }
         [DataMember]
         public DataContracts.BusinessObjects.SupportPlan.Value Value { get; set; }
         [DataMember]
