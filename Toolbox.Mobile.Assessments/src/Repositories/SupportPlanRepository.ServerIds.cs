@@ -349,8 +349,7 @@ public partial class SupportPlanRepository
             return (null, false);
         }
 
-        // The argument is passed straight to Task.Delay(int), which reads it as milliseconds.
-        await Task.Delay(retryWaitInSeconds);
+        await Task.Delay(retryWaitInSeconds * 1000);
         return await CheckForReviewApprovalStatusAsync(referral, retryWaitInSeconds, isBackup, ++retryCount);
     }
 }

@@ -95,4 +95,20 @@ public class SupportPlanJobTests
         Assert.Equal((null, false), await host.Get<SupportPlanRepository>().CheckForReviewApprovalStatusAsync(referral, 1, false, 0));
         Assert.Equal(SupportPlanUploadStatusTypeModel.Completed, referral.Assessment.SupportPlan.UploadStatus);
     }
+
+    [Fact]
+    public async Task Review_approval_polls_a_plan_not_yet_known_every_given_second()
+    {
+        await using var host = await BackendHost.StartProgramAsync();
+        var service = host.Get<ISupportPlanService>();
+        var referral = Referral("CLI-100");
+        referral.Assessment.SupportPlan = new SupportPlanModel { UploadRequestId = "SPU-8", UploadStatus = SupportPlanUploadStatusTypeModel.ReviewingSupportPlan };
+
+        var check = host.Get<SupportPlanRepository>().CheckForReviewApprovalStatusAsync(referral, 1, false, 0);
+        await Task.Delay(1000);
+        await service.UploadSupportPlanAsync("ASM-1", "CLI-100", false, "EPI-1", "SPU-8", await service.StartSupportPlanAsync("ASM-1", "CLI-100", "EPI-1"));
+
+        Assert.Equal((null, false), await check);
+        Assert.Equal(SupportPlanUploadStatusTypeModel.Completed, referral.Assessment.SupportPlan.UploadStatus);
+    }
 }
