@@ -38,15 +38,15 @@ public partial class SupportPlanRepository
             Logger.Info(
                 $"{nameof(CheckIfSuccessfullyUploaded)} ({referral.ClientId}): Not finished uploadRequestId: {uploadRequestId}");
             // The loop runs retryCount - 1 times, so a retryCount of 0 or 1 never waits and
-            // returns at once. Each nested call is given 1 second and 30 retries, so one pending
-            // check can wait about 29 seconds more.
+            // returns at once. Each nested call rechecks once with no retries of its own, so the
+            // wait ends after the given retries.
             for (var i = 1; i < retryCount; i++)
             {
                 await Task.Delay(retryWaitInSeconds * 1000);
 
                 // The nested call rereads the status, so any outcome other than still pending ends
                 // the loop with that call's result.
-                var result = await this.CheckIfSuccessfullyUploaded(referral, isBackup, 1, 30);
+                var result = await this.CheckIfSuccessfullyUploaded(referral, isBackup);
                 if (!result.shouldRetry)
                 {
                     return result;
@@ -83,9 +83,8 @@ public partial class SupportPlanRepository
                 return (false, false);
             }
 
-            // With no messages, a failed upload is recorded as an error only when the referral has
-            // a client; otherwise it falls through and is reported as success.
-            if (status == SupportPlanUploadStatusTypeModel.FailedValidation && referral.Client != null)
+            // With no messages, a failed upload is still recorded as an error.
+            if (status == SupportPlanUploadStatusTypeModel.FailedValidation)
             {
                 referral.SyncErrors.Add(
                     $"There are problems contained in this Support Plan preventing successful processing. Please address the Support Plan issues below and try again (Process ID {uploadRequestId}).{Environment.NewLine}Please note that the rest of the Support Plan will have successfully saved to the Assessor Portal, you can verify the the successfully saved information there.");
