@@ -246,4 +246,9 @@ public class AssessmentDatabase(
         await DatabaseConnection.CreateTableAsync<AssessmentVersionDataModel>();
         await DatabaseConnection.CreateTableAsync<IATReferralDataModel>();
     }
+
+    protected override async Task UpgradeFrom9To10()
+    {
+        await DatabaseConnection.CreateTableAsync<RecommendationDataModel>();
+    }
 }

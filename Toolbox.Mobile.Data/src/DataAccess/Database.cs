@@ -25,7 +25,7 @@ namespace Toolbox.Mobile.Data.DataAccess
         /// <summary>
         /// Must match the highest case in Migrate.
         /// </summary>
-        public const int LastDatabaseVersion = 9;
+        public const int LastDatabaseVersion = 10;
 
         public const SQLiteOpenFlags Flags =
            // open the database in read/write mode
@@ -84,7 +84,7 @@ namespace Toolbox.Mobile.Data.DataAccess
             {
                 // Versions run from user_version + 1 up to LastDatabaseVersion; a fresh file reads
                 // 0, so the loop starts at case 1 and builds the tables before any upgrade step.
-                // From version 6 it runs cases 7, 8 and 9 only.
+                // From version 6 it runs cases 7 to 10 only.
                 var startUpgradingFrom = currentDatabaseVersion + 1;
 
                 for (int v = startUpgradingFrom; v <= LastDatabaseVersion; v++)
@@ -138,6 +138,11 @@ namespace Toolbox.Mobile.Data.DataAccess
                         case 9:
                             await UpgradeFrom8To9();
                             await SetDatabaseToVersionAsync(9);
+                            continue;
+
+                        case 10:
+                            await UpgradeFrom9To10();
+                            await SetDatabaseToVersionAsync(10);
                             continue;
 
                         // Reached only if LastDatabaseVersion is raised without adding a matching
@@ -265,6 +270,7 @@ namespace Toolbox.Mobile.Data.DataAccess
         protected virtual Task UpgradeFrom6To7() => Task.CompletedTask;
         protected virtual Task UpgradeFrom7To8() => Task.CompletedTask;
         protected virtual Task UpgradeFrom8To9() => Task.CompletedTask;
+        protected virtual Task UpgradeFrom9To10() => Task.CompletedTask;
         #endregion
 
         #region Helper Upgrade Methods aka Do the Upgrade

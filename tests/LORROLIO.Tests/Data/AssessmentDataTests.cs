@@ -20,11 +20,11 @@ public class AssessmentDataTests : TempDatabaseTest
     }
 
     [Fact]
-    public async Task NewDatabaseMigratesToVersion9WithTheAssessmentTables()
+    public async Task NewDatabaseMigratesToVersion10WithTheAssessmentTables()
     {
         await db.Initialise();
 
-        Assert.Equal(9, await db.DatabaseConnection.ExecuteScalarAsync<int>("PRAGMA user_version"));
+        Assert.Equal(10, await db.DatabaseConnection.ExecuteScalarAsync<int>("PRAGMA user_version"));
         var tables = await TablesAsync(db);
         Assert.Equal(8 + 80, tables.Count);
         Assert.Subset(new HashSet<string>(tables), new HashSet<string>
@@ -137,6 +137,28 @@ public class AssessmentDataTests : TempDatabaseTest
         Assert.Equal("sp1", read.Assessment.SupportPlan.Id);
         Assert.Equal("i1", read.FirstIntervention.ReferralId);
         Assert.Equal(new[] { "k2" }, (await db.DatabaseConnection.Table<KpiDataModel>().ToListAsync()).Select(x => x.Id));
+    }
+
+    [Fact]
+    public async Task RecommendationKeepsItsProviderPreferenceApartFromItsSummaryPreferences()
+    {
+        var repo = new IATReferralDataRepository(db);
+        await repo.UpsertAsync(new IATReferralDataModel
+        {
+            Id = "i1", State = "Open", ClientId = "c1", Client = Client("c1"),
+            Assessment = new EpisodeAssessmentDataModel { Id = "e1", SupportPlan = new SupportPlanDataModel
+            {
+                Id = "sp1", GoalsAndRecommendations = new() { Id = "gr1", Recommendations = new() { new()
+                {
+                    Id = "rec1", ProviderPreference = new() { Id = "chosen" },
+                    ProviderPreferenceSummary = new() { new() { Id = "p1" }, new() { Id = "p2" } }
+                } } }
+            } }
+        });
+
+        var read = Assert.Single((await repo.GetAsync("i1")).Assessment.SupportPlan.GoalsAndRecommendations.Recommendations);
+        Assert.Equal("chosen", read.ProviderPreference.Id);
+        Assert.Equal(new[] { "p1", "p2" }, read.ProviderPreferenceSummary.Select(x => x.Id).OrderBy(x => x));
     }
 
     [Fact]

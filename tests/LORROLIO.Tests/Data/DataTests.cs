@@ -33,12 +33,12 @@ public abstract class TempDatabaseTest : IAsyncLifetime
 public class DataTests : TempDatabaseTest
 {
     [Fact]
-    public async Task NewDatabaseMigratesToVersion9WithItsTables()
+    public async Task NewDatabaseMigratesToVersion10WithItsTables()
     {
         var db = new Database(Options);
         await db.Initialise();
 
-        Assert.Equal(9, await db.DatabaseConnection.ExecuteScalarAsync<int>("PRAGMA user_version"));
+        Assert.Equal(10, await db.DatabaseConnection.ExecuteScalarAsync<int>("PRAGMA user_version"));
         Assert.Subset(new HashSet<string>(await TablesAsync(db)), new HashSet<string>
         {
             "HandshakeConfigs", "HandshakeMessages", "Notes", "AppVersions", "AppVersionDataVersions",

@@ -109,8 +109,8 @@ public class RecommendationDataModel : BaseDataModel
     public List<ServiceReferralDataModel>? ServiceReferralSummary { get; set; }
 
     /// <summary>
-    /// ProviderPreferenceDataModel takes part in both this list and the single ProviderPreference
-    /// below through the same RecommendationId, so loading can place the same rows under both.
+    /// The rows whose RecommendationId points here; the single ProviderPreference below is found
+    /// through SingleProviderPreferenceId instead.
     /// </summary>
     [OneToMany(CascadeOperations = CascadeOperation.All)]
     public List<ProviderPreferenceDataModel>? ProviderPreferenceSummary { get; set; }
@@ -142,6 +142,9 @@ public class RecommendationDataModel : BaseDataModel
 
     [OneToOne(CascadeOperations = CascadeOperation.All)]
     public RecommendedServiceDeliveryDataModel? ServiceDeliveryInfo { get; set; }
+
+    [ForeignKey(typeof(ProviderPreferenceDataModel))]
+    public string? SingleProviderPreferenceId { get; set; }
 
     [OneToOne(CascadeOperations = CascadeOperation.All)]
     public ProviderPreferenceDataModel? ProviderPreference { get; set; }
